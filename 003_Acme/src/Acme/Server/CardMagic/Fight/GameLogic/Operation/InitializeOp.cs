@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Acme.Server.CardMagic.Fight.Blocks;
+using Acme.Server.Util;
+
+using Common.Extension;
+using Acme.Svc;
+using Acme.Protoes;
+using Common.Conv;
+
+namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
+{
+    class InitializeOp : OpBase
+    {
+
+        private bool mIsReconnected;
+        
+        public InitializeOp(Game game,
+              List<SummonerEntity> toSummonerList,
+            bool mIsReconnect = false)
+            :base(game)
+        {                                               
+            
+            this.mToSummonerList.AddRange(toSummonerList);
+            this.mIsReconnected = mIsReconnect;
+        }
+        List<SummonerEntity> mToSummonerList = new List<SummonerEntity>();
+
+
+        public bool IsReconnected
+        {
+            get { return mIsReconnected; }
+            set { mIsReconnected = value; }
+        }
+    }
+}
