@@ -314,16 +314,16 @@ namespace Acme.Client
         global::ProtoBuf.ProtoWriter.EndSubItem(token_Acme_Protoes_Player_PlayerData, writer);
       }
       Acme.Protoes.Friend_FriendGroup News_Acme_Protoes_Friend_FriendGroup = obj.FriendGroup;
-      // The enum is written by explicit mapping, not by casting: BlackList goes as 1 and E as 2.
+      // The enum is written by explicit mapping, not by casting: Applying goes as 1 and Approved as 2.
       // Any other value, including the default 0, throws instead of putting an unmapped number on
       // the wire.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (News_Acme_Protoes_Friend_FriendGroup)
       {
-        case Acme.Protoes.Friend_FriendGroup.BlackList:
+        case Acme.Protoes.Friend_FriendGroup.Applying:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case Acme.Protoes.Friend_FriendGroup.E:
+        case Acme.Protoes.Friend_FriendGroup.Approved:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -357,10 +357,10 @@ namespace Acme.Client
             switch (News_int0)
             {
               case 1:
-                News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.BlackList;
+                News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.Applying;
                 break;
               case 2:
-                News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.E;
+                News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.Approved;
                 break;
               default:
                 // An unknown group number aborts the read instead of storing a value this client
@@ -387,10 +387,10 @@ namespace Acme.Client
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (obj)
       {
-        case Acme.Protoes.Friend_FriendGroup.BlackList:
+        case Acme.Protoes.Friend_FriendGroup.Applying:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case Acme.Protoes.Friend_FriendGroup.E:
+        case Acme.Protoes.Friend_FriendGroup.Approved:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -408,10 +408,10 @@ namespace Acme.Client
       switch (News_int)
       {
         case 1:
-          News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.BlackList;
+          News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.Applying;
           break;
         case 2:
-          News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.E;
+          News_Acme_Protoes_Friend_FriendGroup = Acme.Protoes.Friend_FriendGroup.Approved;
           break;
         default:
           reader.ThrowEnumException(typeof(Acme.Protoes.Friend_FriendGroup), News_int);
@@ -501,27 +501,27 @@ namespace Acme.Client
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (obj)
       {
-        case Acme.Protoes.ItemSrcType.NOT_FOLD_OUT:
+        case Acme.Protoes.ItemSrcType.None:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case Acme.Protoes.ItemSrcType.UPGRADE_REWARD:
+        case Acme.Protoes.ItemSrcType.Test:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case Acme.Protoes.ItemSrcType.INNER_RESET_REWARD:
+        case Acme.Protoes.ItemSrcType.OpenBox:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
-        case Acme.Protoes.ItemSrcType.SETTLE_ACCOUNT:
+        case Acme.Protoes.ItemSrcType.Carbon:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
-        case Acme.Protoes.ItemSrcType.GAME_REWARD_GET:
+        case Acme.Protoes.ItemSrcType.Player:
           // Wire numbers are not contiguous: 4 to 6, 8 and 9 have no member here. Write and Read
           // must keep the same table, otherwise a round trip changes or rejects the value.
           global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
-        case Acme.Protoes.ItemSrcType.ACTIVE:
+        case Acme.Protoes.ItemSrcType.Mail:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
-        case Acme.Protoes.ItemSrcType.OPERATION_NOTIFY:
+        case Acme.Protoes.ItemSrcType.Buy:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
         default:
@@ -536,25 +536,25 @@ namespace Acme.Client
       switch (News_int)
       {
         case 0:
-          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.NOT_FOLD_OUT;
+          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.None;
           break;
         case 1:
-          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.UPGRADE_REWARD;
+          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.Test;
           break;
         case 2:
-          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.INNER_RESET_REWARD;
+          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.OpenBox;
           break;
         case 3:
-          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.SETTLE_ACCOUNT;
+          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.Carbon;
           break;
         case 7:
-          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.GAME_REWARD_GET;
+          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.Player;
           break;
         case 10:
-          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.ACTIVE;
+          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.Mail;
           break;
         case 11:
-          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.OPERATION_NOTIFY;
+          News_Acme_Protoes_ItemSrcType = Acme.Protoes.ItemSrcType.Buy;
           break;
         default:
           // Numbers missing from the table, such as 4 or 9, throw rather than becoming an

@@ -9,7 +9,7 @@ namespace Acme.Client
         /// from the same table that produced these case numbers. The runtime type of value is never
         /// inspected on its own.
         /// </summary>
-        protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
             int num;
             // Valid keys run from 0 to 261 with no gaps. Any other key matches no case, so nothing

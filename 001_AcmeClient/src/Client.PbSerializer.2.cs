@@ -108,16 +108,16 @@ namespace Acme.Client
                         switch (num2)
                         {
                             case 0:
-                                tmp12 = global::Acme.Protoes.PlayerStatus.NONE;
+                                tmp12 = global::Acme.Protoes.PlayerStatus.Offline;
                                 break;
                             case 10:
-                                tmp12 = global::Acme.Protoes.PlayerStatus.CAMPAIGN;
+                                tmp12 = global::Acme.Protoes.PlayerStatus.OutLobby;
                                 break;
                             case 20:
-                                tmp12 = global::Acme.Protoes.PlayerStatus.ARENA;
+                                tmp12 = global::Acme.Protoes.PlayerStatus.InLobby;
                                 break;
                             case 30:
-                                tmp12 = global::Acme.Protoes.PlayerStatus.ARENA_OPPONENT;
+                                tmp12 = global::Acme.Protoes.PlayerStatus.Fighting;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Acme.Protoes.PlayerStatus), num2);
@@ -202,16 +202,16 @@ namespace Acme.Client
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case global::Acme.Protoes.PlayerStatus.NONE:
+                case global::Acme.Protoes.PlayerStatus.Offline:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::Acme.Protoes.PlayerStatus.CAMPAIGN:
+                case global::Acme.Protoes.PlayerStatus.OutLobby:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case global::Acme.Protoes.PlayerStatus.ARENA:
+                case global::Acme.Protoes.PlayerStatus.InLobby:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
-                case global::Acme.Protoes.PlayerStatus.ARENA_OPPONENT:
+                case global::Acme.Protoes.PlayerStatus.Fighting:
                     ProtoWriter.WriteInt32(30, writer);
                     break;
                 default:
@@ -230,16 +230,16 @@ namespace Acme.Client
             switch (num)
             {
                 case 0:
-                    result2 = global::Acme.Protoes.PlayerStatus.NONE;
+                    result2 = global::Acme.Protoes.PlayerStatus.Offline;
                     break;
                 case 10:
-                    result2 = global::Acme.Protoes.PlayerStatus.CAMPAIGN;
+                    result2 = global::Acme.Protoes.PlayerStatus.OutLobby;
                     break;
                 case 20:
-                    result2 = global::Acme.Protoes.PlayerStatus.ARENA;
+                    result2 = global::Acme.Protoes.PlayerStatus.InLobby;
                     break;
                 case 30:
-                    result2 = global::Acme.Protoes.PlayerStatus.ARENA_OPPONENT;
+                    result2 = global::Acme.Protoes.PlayerStatus.Fighting;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::Acme.Protoes.PlayerStatus), num);

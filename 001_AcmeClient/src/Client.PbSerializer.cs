@@ -22,64 +22,64 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_Mail) obj)
             {
-                case Acme.Protoes.CMD_Mail.MAIL_GETLIST_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_GetMailList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402690, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_GETLIST_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_GetMailList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300930, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_FETCH_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_GetMailData:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402691, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_FETCH_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_GetMailData:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300931, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_REMOVE_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_RcvNewMails:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300932, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_DELETE_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_RemoveMails:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402693, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_DELETE_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_RemoveMails:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300933, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_UNREAD_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_SendMail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402694, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_UNREAD_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_SendMail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300934, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_READ_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_LockMail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402695, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_READ_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_LockMail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300935, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_PICKUP_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_UnlockMail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402696, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_PICKUP_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_UnlockMail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300936, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_PICKUPALL_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_ExtractAttachment:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402697, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_PICKUPALL_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_ExtractAttachment:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300937, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_RANGE:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_ExtractAll:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402704, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_RANGE_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_ExtractAll:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300944, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_SUMUP_CLIENT:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_Readed:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402705, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_SUMUP_SERVER:
+                case Acme.Protoes.CMD_Mail.CMD_CS_Mail_GetUnReadMailCnt:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402706, writer);
                     break;
-                case Acme.Protoes.CMD_Mail.MAIL_ADD_OTHER:
+                case Acme.Protoes.CMD_Mail.CMD_SC_Mail_GetUnReadMailCnt:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300946, writer);
                     break;
                 default:
@@ -111,64 +111,64 @@ namespace Acme.Client
             switch (num)
             {
                 case 402690:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_GETLIST_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_GetMailList;
                     break;
                 case 6300930:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_GETLIST_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_GetMailList;
                     break;
                 case 402691:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_FETCH_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_GetMailData;
                     break;
                 case 6300931:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_FETCH_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_GetMailData;
                     break;
                 case 6300932:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_REMOVE_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_RcvNewMails;
                     break;
                 case 402693:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_DELETE_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_RemoveMails;
                     break;
                 case 6300933:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_DELETE_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_RemoveMails;
                     break;
                 case 402694:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_UNREAD_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_SendMail;
                     break;
                 case 6300934:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_UNREAD_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_SendMail;
                     break;
                 case 402695:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_READ_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_LockMail;
                     break;
                 case 6300935:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_READ_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_LockMail;
                     break;
                 case 402696:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_PICKUP_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_UnlockMail;
                     break;
                 case 6300936:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_PICKUP_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_UnlockMail;
                     break;
                 case 402697:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_PICKUPALL_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_ExtractAttachment;
                     break;
                 case 6300937:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_PICKUPALL_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_ExtractAttachment;
                     break;
                 case 402704:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_RANGE;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_ExtractAll;
                     break;
                 case 6300944:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_RANGE_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_ExtractAll;
                     break;
                 case 402705:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_SUMUP_CLIENT;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_Readed;
                     break;
                 case 402706:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_SUMUP_SERVER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_CS_Mail_GetUnReadMailCnt;
                     break;
                 case 6300946:
-                    result = global::Acme.Protoes.CMD_Mail.MAIL_ADD_OTHER;
+                    result = global::Acme.Protoes.CMD_Mail.CMD_SC_Mail_GetUnReadMailCnt;
                     break;
                 default:
                     // Unknown codes throw rather than map to a fallback member. A new command from
@@ -191,10 +191,10 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_Misc) obj)
             {
-                case Acme.Protoes.CMD_Misc.MIS_TBAN_CLIENT:
+                case Acme.Protoes.CMD_Misc.CMD_CS_Misc_GetServerTime:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393985, writer);
                     break;
-                case Acme.Protoes.CMD_Misc.MIS_TBAN_SERVER:
+                case Acme.Protoes.CMD_Misc.CMD_SC_Misc_GetServerTime:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6292225, writer);
                     break;
                 default:
@@ -215,10 +215,10 @@ namespace Acme.Client
             switch (num)
             {
                 case 393985:
-                    result = global::Acme.Protoes.CMD_Misc.MIS_TBAN_CLIENT;
+                    result = global::Acme.Protoes.CMD_Misc.CMD_CS_Misc_GetServerTime;
                     break;
                 case 6292225:
-                    result = global::Acme.Protoes.CMD_Misc.MIS_TBAN_SERVER;
+                    result = global::Acme.Protoes.CMD_Misc.CMD_SC_Misc_GetServerTime;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_Misc), num);
@@ -230,8 +230,8 @@ namespace Acme.Client
 
         #region Writers
         /// <summary>
-        /// Several members exist in only one direction, such as PLY_APPSTATUS_SERVER and
-        /// PLY_KEY_PUSH, which have no client counterpart. Their codes still need entries on both
+        /// Several members exist in only one direction, such as CMD_SC_Player_Upgrade and
+        /// CMD_SC_Player_ErrOccured, which have no client counterpart. Their codes still need entries on both
         /// the writer and the reader.
         /// </summary>
         private static void Write(global::Acme.Protoes.CMD_Player obj, global::ProtoBuf.ProtoWriter writer)
@@ -239,58 +239,58 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_Player) obj)
             {
-                case Acme.Protoes.CMD_Player.PLY_QUERY_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_CreatePlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393473, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_QUERY_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_CreatePlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291713, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_QUERYINFO_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_SelectPlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393474, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_QUERYINFO_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_SelectPlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291714, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_ADD_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_GetAllData:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393475, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_ADD_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_GetAllData:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291715, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_APPLY_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_GetPlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393476, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_APPLY_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_GetPlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291716, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_REPLACE_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_SearchPlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393477, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_REPLACE_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_SearchPlayer:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291717, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_REMOVE_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_GetPlayerStatus:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393478, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_REMOVE_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_GetPlayerStatus:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291718, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_APPSTATUS_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_Upgrade:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291719, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_KICK_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_ModiHeadId:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393480, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_KICK_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_ModiHeadId:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291720, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_QUIT_CLIENT:
+                case Acme.Protoes.CMD_Player.CMD_CS_Player_ModiNickName:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393481, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_QUIT_SERVER:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_ModiNickName:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291721, writer);
                     break;
-                case Acme.Protoes.CMD_Player.PLY_KEY_PUSH:
+                case Acme.Protoes.CMD_Player.CMD_SC_Player_ErrOccured:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291865, writer);
                     break;
                 default:
@@ -312,58 +312,58 @@ namespace Acme.Client
             switch (num)
             {
                 case 393473:
-                    result = global::Acme.Protoes.CMD_Player.PLY_QUERY_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_CreatePlayer;
                     break;
                 case 6291713:
-                    result = global::Acme.Protoes.CMD_Player.PLY_QUERY_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_CreatePlayer;
                     break;
                 case 393474:
-                    result = global::Acme.Protoes.CMD_Player.PLY_QUERYINFO_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_SelectPlayer;
                     break;
                 case 6291714:
-                    result = global::Acme.Protoes.CMD_Player.PLY_QUERYINFO_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_SelectPlayer;
                     break;
                 case 393475:
-                    result = global::Acme.Protoes.CMD_Player.PLY_ADD_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_GetAllData;
                     break;
                 case 6291715:
-                    result = global::Acme.Protoes.CMD_Player.PLY_ADD_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_GetAllData;
                     break;
                 case 393476:
-                    result = global::Acme.Protoes.CMD_Player.PLY_APPLY_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_GetPlayer;
                     break;
                 case 6291716:
-                    result = global::Acme.Protoes.CMD_Player.PLY_APPLY_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_GetPlayer;
                     break;
                 case 393477:
-                    result = global::Acme.Protoes.CMD_Player.PLY_REPLACE_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_SearchPlayer;
                     break;
                 case 6291717:
-                    result = global::Acme.Protoes.CMD_Player.PLY_REPLACE_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_SearchPlayer;
                     break;
                 case 393478:
-                    result = global::Acme.Protoes.CMD_Player.PLY_REMOVE_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_GetPlayerStatus;
                     break;
                 case 6291718:
-                    result = global::Acme.Protoes.CMD_Player.PLY_REMOVE_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_GetPlayerStatus;
                     break;
                 case 6291719:
-                    result = global::Acme.Protoes.CMD_Player.PLY_APPSTATUS_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_Upgrade;
                     break;
                 case 393480:
-                    result = global::Acme.Protoes.CMD_Player.PLY_KICK_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_ModiHeadId;
                     break;
                 case 6291720:
-                    result = global::Acme.Protoes.CMD_Player.PLY_KICK_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_ModiHeadId;
                     break;
                 case 393481:
-                    result = global::Acme.Protoes.CMD_Player.PLY_QUIT_CLIENT;
+                    result = global::Acme.Protoes.CMD_Player.CMD_CS_Player_ModiNickName;
                     break;
                 case 6291721:
-                    result = global::Acme.Protoes.CMD_Player.PLY_QUIT_SERVER;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_ModiNickName;
                     break;
                 case 6291865:
-                    result = global::Acme.Protoes.CMD_Player.PLY_KEY_PUSH;
+                    result = global::Acme.Protoes.CMD_Player.CMD_SC_Player_ErrOccured;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_Player), num);
@@ -383,10 +383,10 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_Rank) obj)
             {
-                case Acme.Protoes.CMD_Rank.RANK_GETINFO_CLIENT:
+                case Acme.Protoes.CMD_Rank.CMD_CS_Rank_GetCupRankList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(394754, writer);
                     break;
-                case Acme.Protoes.CMD_Rank.RANK_GETINFO_SERVER:
+                case Acme.Protoes.CMD_Rank.CMD_SC_Rank_GetCupRankList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6292994, writer);
                     break;
                 default:
@@ -407,10 +407,10 @@ namespace Acme.Client
             switch (num)
             {
                 case 394754:
-                    result = global::Acme.Protoes.CMD_Rank.RANK_GETINFO_CLIENT;
+                    result = global::Acme.Protoes.CMD_Rank.CMD_CS_Rank_GetCupRankList;
                     break;
                 case 6292994:
-                    result = global::Acme.Protoes.CMD_Rank.RANK_GETINFO_SERVER;
+                    result = global::Acme.Protoes.CMD_Rank.CMD_SC_Rank_GetCupRankList;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_Rank), num);
@@ -430,22 +430,22 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_RemoteStorage) obj)
             {
-                case Acme.Protoes.CMD_RemoteStorage.RS_QUERY_CLIENT:
+                case Acme.Protoes.CMD_RemoteStorage.CMD_CS_RemoteStorage_GetList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(394498, writer);
                     break;
-                case Acme.Protoes.CMD_RemoteStorage.RS_QUERY_SERVER:
+                case Acme.Protoes.CMD_RemoteStorage.CMD_SC_RemoteStorage_GetList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6292738, writer);
                     break;
-                case Acme.Protoes.CMD_RemoteStorage.RS_SAVE_CLIENT:
+                case Acme.Protoes.CMD_RemoteStorage.CMD_CS_RemoteStorage_GetElem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(394499, writer);
                     break;
-                case Acme.Protoes.CMD_RemoteStorage.RS_SAVE_SERVER:
+                case Acme.Protoes.CMD_RemoteStorage.CMD_SC_RemoteStorage_GetElem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6292739, writer);
                     break;
-                case Acme.Protoes.CMD_RemoteStorage.RS_REMOVE_CLIENT:
+                case Acme.Protoes.CMD_RemoteStorage.CMD_CS_RemoteStorage_SaveElem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(394500, writer);
                     break;
-                case Acme.Protoes.CMD_RemoteStorage.RS_REMOVE_SERVER:
+                case Acme.Protoes.CMD_RemoteStorage.CMD_SC_RemoteStorage_SaveElem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6292740, writer);
                     break;
                 default:
@@ -466,22 +466,22 @@ namespace Acme.Client
             switch (num)
             {
                 case 394498:
-                    result = global::Acme.Protoes.CMD_RemoteStorage.RS_QUERY_CLIENT;
+                    result = global::Acme.Protoes.CMD_RemoteStorage.CMD_CS_RemoteStorage_GetList;
                     break;
                 case 6292738:
-                    result = global::Acme.Protoes.CMD_RemoteStorage.RS_QUERY_SERVER;
+                    result = global::Acme.Protoes.CMD_RemoteStorage.CMD_SC_RemoteStorage_GetList;
                     break;
                 case 394499:
-                    result = global::Acme.Protoes.CMD_RemoteStorage.RS_SAVE_CLIENT;
+                    result = global::Acme.Protoes.CMD_RemoteStorage.CMD_CS_RemoteStorage_GetElem;
                     break;
                 case 6292739:
-                    result = global::Acme.Protoes.CMD_RemoteStorage.RS_SAVE_SERVER;
+                    result = global::Acme.Protoes.CMD_RemoteStorage.CMD_SC_RemoteStorage_GetElem;
                     break;
                 case 394500:
-                    result = global::Acme.Protoes.CMD_RemoteStorage.RS_REMOVE_CLIENT;
+                    result = global::Acme.Protoes.CMD_RemoteStorage.CMD_CS_RemoteStorage_SaveElem;
                     break;
                 case 6292740:
-                    result = global::Acme.Protoes.CMD_RemoteStorage.RS_REMOVE_SERVER;
+                    result = global::Acme.Protoes.CMD_RemoteStorage.CMD_SC_RemoteStorage_SaveElem;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_RemoteStorage), num);
@@ -501,31 +501,31 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_ShortMsg) obj)
             {
-                case Acme.Protoes.CMD_ShortMsg.SMSG_SINGLESEND_CLIENT:
+                case Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_GetPersonalShortMsgList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402945, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_SINGLESEND_SERVER:
+                case Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_GetPersonalShortMsgList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301185, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_GROUPSEND_CLIENT:
+                case Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_GetConferenceShortMsgList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402946, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_GROUPSEND_SERVER:
+                case Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_GetConferenceShortMsgList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301186, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_BROADCAST_CLIENT:
+                case Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_GetGlobalShortMsgList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402947, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_BROADCAST_SERVER:
+                case Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_GetGlobalShortMsgList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301187, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_ADMINSEND_SERVER:
+                case Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_RcvNewShortMsgs:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301188, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_MODIFY_CLIENT:
+                case Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_SendShortMsg:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402949, writer);
                     break;
-                case Acme.Protoes.CMD_ShortMsg.SMSG_MODIFY_SERVER:
+                case Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_SendShortMsg:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301189, writer);
                     break;
                 default:
@@ -546,31 +546,31 @@ namespace Acme.Client
             switch (num)
             {
                 case 402945:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_SINGLESEND_CLIENT;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_GetPersonalShortMsgList;
                     break;
                 case 6301185:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_SINGLESEND_SERVER;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_GetPersonalShortMsgList;
                     break;
                 case 402946:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_GROUPSEND_CLIENT;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_GetConferenceShortMsgList;
                     break;
                 case 6301186:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_GROUPSEND_SERVER;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_GetConferenceShortMsgList;
                     break;
                 case 402947:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_BROADCAST_CLIENT;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_GetGlobalShortMsgList;
                     break;
                 case 6301187:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_BROADCAST_SERVER;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_GetGlobalShortMsgList;
                     break;
                 case 6301188:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_ADMINSEND_SERVER;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_RcvNewShortMsgs;
                     break;
                 case 402949:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_MODIFY_CLIENT;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_CS_ShortMsg_SendShortMsg;
                     break;
                 case 6301189:
-                    result = global::Acme.Protoes.CMD_ShortMsg.SMSG_MODIFY_SERVER;
+                    result = global::Acme.Protoes.CMD_ShortMsg.CMD_SC_ShortMsg_SendShortMsg;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_ShortMsg), num);
@@ -590,28 +590,28 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_Store) obj)
             {
-                case Acme.Protoes.CMD_Store.STORE_CLIENT:
+                case Acme.Protoes.CMD_Store.CMD_CS_Store_GetCommonGoodsList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401921, writer);
                     break;
-                case Acme.Protoes.CMD_Store.STORE_SERVER:
+                case Acme.Protoes.CMD_Store.CMD_SC_Store_GetCommonGoodsList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300161, writer);
                     break;
-                case Acme.Protoes.CMD_Store.STORE_BUY_CLIENT:
+                case Acme.Protoes.CMD_Store.CMD_CS_Store_GetRefreshedGoodsList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401922, writer);
                     break;
-                case Acme.Protoes.CMD_Store.STORE_BUY_SERVER:
+                case Acme.Protoes.CMD_Store.CMD_SC_Store_GetRefreshedGoodsList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300162, writer);
                     break;
-                case Acme.Protoes.CMD_Store.STORE_QUERY_CLIENT:
+                case Acme.Protoes.CMD_Store.CMD_CS_Store_Buy:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401923, writer);
                     break;
-                case Acme.Protoes.CMD_Store.STORE_QUERY_SERVER:
+                case Acme.Protoes.CMD_Store.CMD_SC_Store_Buy:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300163, writer);
                     break;
-                case Acme.Protoes.CMD_Store.STORE_SYNC_CLIENT:
+                case Acme.Protoes.CMD_Store.CMD_CS_Store_GetOrderId:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401924, writer);
                     break;
-                case Acme.Protoes.CMD_Store.STORE_SYNC_SERVER:
+                case Acme.Protoes.CMD_Store.CMD_SC_Store_GetOrderId:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6300164, writer);
                     break;
                 default:
@@ -632,28 +632,28 @@ namespace Acme.Client
             switch (num)
             {
                 case 401921:
-                    result = global::Acme.Protoes.CMD_Store.STORE_CLIENT;
+                    result = global::Acme.Protoes.CMD_Store.CMD_CS_Store_GetCommonGoodsList;
                     break;
                 case 6300161:
-                    result = global::Acme.Protoes.CMD_Store.STORE_SERVER;
+                    result = global::Acme.Protoes.CMD_Store.CMD_SC_Store_GetCommonGoodsList;
                     break;
                 case 401922:
-                    result = global::Acme.Protoes.CMD_Store.STORE_BUY_CLIENT;
+                    result = global::Acme.Protoes.CMD_Store.CMD_CS_Store_GetRefreshedGoodsList;
                     break;
                 case 6300162:
-                    result = global::Acme.Protoes.CMD_Store.STORE_BUY_SERVER;
+                    result = global::Acme.Protoes.CMD_Store.CMD_SC_Store_GetRefreshedGoodsList;
                     break;
                 case 401923:
-                    result = global::Acme.Protoes.CMD_Store.STORE_QUERY_CLIENT;
+                    result = global::Acme.Protoes.CMD_Store.CMD_CS_Store_Buy;
                     break;
                 case 6300163:
-                    result = global::Acme.Protoes.CMD_Store.STORE_QUERY_SERVER;
+                    result = global::Acme.Protoes.CMD_Store.CMD_SC_Store_Buy;
                     break;
                 case 401924:
-                    result = global::Acme.Protoes.CMD_Store.STORE_SYNC_CLIENT;
+                    result = global::Acme.Protoes.CMD_Store.CMD_CS_Store_GetOrderId;
                     break;
                 case 6300164:
-                    result = global::Acme.Protoes.CMD_Store.STORE_SYNC_SERVER;
+                    result = global::Acme.Protoes.CMD_Store.CMD_SC_Store_GetOrderId;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_Store), num);
@@ -673,16 +673,16 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_TimeRef) obj)
             {
-                case Acme.Protoes.CMD_TimeRef.TIMER_QUERY_CLIENT:
+                case Acme.Protoes.CMD_TimeRef.CMD_CS_TimeRef_GetTimeRefElemList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(394241, writer);
                     break;
-                case Acme.Protoes.CMD_TimeRef.TIMER_QUERY_SERVER:
+                case Acme.Protoes.CMD_TimeRef.CMD_SC_TimeRef_GetTimeRefElemList:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6292481, writer);
                     break;
-                case Acme.Protoes.CMD_TimeRef.TIMER_ADJUST_CLIENT:
+                case Acme.Protoes.CMD_TimeRef.CMD_CS_TimeRef_GetTimeRefElem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(394242, writer);
                     break;
-                case Acme.Protoes.CMD_TimeRef.TIMER_ADJUST_SERVER:
+                case Acme.Protoes.CMD_TimeRef.CMD_SC_TimeRef_GetTimeRefElem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6292482, writer);
                     break;
                 default:
@@ -703,16 +703,16 @@ namespace Acme.Client
             switch (num)
             {
                 case 394241:
-                    result = global::Acme.Protoes.CMD_TimeRef.TIMER_QUERY_CLIENT;
+                    result = global::Acme.Protoes.CMD_TimeRef.CMD_CS_TimeRef_GetTimeRefElemList;
                     break;
                 case 6292481:
-                    result = global::Acme.Protoes.CMD_TimeRef.TIMER_QUERY_SERVER;
+                    result = global::Acme.Protoes.CMD_TimeRef.CMD_SC_TimeRef_GetTimeRefElemList;
                     break;
                 case 394242:
-                    result = global::Acme.Protoes.CMD_TimeRef.TIMER_ADJUST_CLIENT;
+                    result = global::Acme.Protoes.CMD_TimeRef.CMD_CS_TimeRef_GetTimeRefElem;
                     break;
                 case 6292482:
-                    result = global::Acme.Protoes.CMD_TimeRef.TIMER_ADJUST_SERVER;
+                    result = global::Acme.Protoes.CMD_TimeRef.CMD_SC_TimeRef_GetTimeRefElem;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_TimeRef), num);
@@ -731,10 +731,10 @@ namespace Acme.Client
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((global::Acme.Protoes.CMD_User) obj)
             {
-                case Acme.Protoes.CMD_User.USER_PING_CLIENT:
+                case Acme.Protoes.CMD_User.CMD_CS_User_ValidateToken:
                     global::ProtoBuf.ProtoWriter.WriteInt32(393729, writer);
                     break;
-                case Acme.Protoes.CMD_User.USER_PONG_SERVER:
+                case Acme.Protoes.CMD_User.CMD_SC_User_ValidateToken:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6291969, writer);
                     break;
                 default:
@@ -755,10 +755,10 @@ namespace Acme.Client
             switch (num)
             {
                 case 393729:
-                    result = global::Acme.Protoes.CMD_User.USER_PING_CLIENT;
+                    result = global::Acme.Protoes.CMD_User.CMD_CS_User_ValidateToken;
                     break;
                 case 6291969:
-                    result = global::Acme.Protoes.CMD_User.USER_PONG_SERVER;
+                    result = global::Acme.Protoes.CMD_User.CMD_SC_User_ValidateToken;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Acme.Protoes.CMD_User), num);

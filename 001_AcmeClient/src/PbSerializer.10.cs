@@ -21,22 +21,22 @@ namespace Acme.Client
 			int deskId = value.DeskId;
 			// DeskId is always written, even when zero. A negative value becomes a ten-byte varint
 			// because int32 is sign-extended on the wire.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(deskId, writer);
 			Lobby_LobbyPattern lobbyPattern = value.LobbyPattern;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (lobbyPattern)
 			{
-				case Lobby_LobbyPattern.LOBBY_PATTERN_SINGLE:
+				case Lobby_LobbyPattern.Arena:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Lobby_LobbyPattern.LOBBY_PATTERN_TEAM:
+				case Lobby_LobbyPattern.Tower:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Lobby_LobbyPattern.LOBBY_PATTERN_MULTIMATCH:
+				case Lobby_LobbyPattern.FriendPK:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case Lobby_LobbyPattern.LOBBY_PATTERN_SINGLEMORE:
+				case Lobby_LobbyPattern.Guide:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				default:
@@ -70,7 +70,7 @@ namespace Acme.Client
 			// This initial value only satisfies definite assignment. An unmapped raw value throws
 			// in the switch, so only a listed pattern is ever stored. Because the local lives
 			// outside the loop, a repeated field 2 overwrites it and the last occurrence wins.
-			Lobby_LobbyPattern lobbyPattern = Lobby_LobbyPattern.LOBBY_PATTERN_SINGLE;
+			Lobby_LobbyPattern lobbyPattern = Lobby_LobbyPattern.Arena;
 			int field;
 			// The loop ends when ReadFieldHeader returns 0, at the end of the current message or
 			// sub-item.
@@ -107,16 +107,16 @@ namespace Acme.Client
 						switch (raw)
 						{
 							case 1:
-								lobbyPattern = Lobby_LobbyPattern.LOBBY_PATTERN_SINGLE;
+								lobbyPattern = Lobby_LobbyPattern.Arena;
 								break;
 							case 2:
-								lobbyPattern = Lobby_LobbyPattern.LOBBY_PATTERN_TEAM;
+								lobbyPattern = Lobby_LobbyPattern.Tower;
 								break;
 							case 3:
-								lobbyPattern = Lobby_LobbyPattern.LOBBY_PATTERN_MULTIMATCH;
+								lobbyPattern = Lobby_LobbyPattern.FriendPK;
 								break;
 							case 4:
-								lobbyPattern = Lobby_LobbyPattern.LOBBY_PATTERN_SINGLEMORE;
+								lobbyPattern = Lobby_LobbyPattern.Guide;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(Lobby_LobbyPattern), raw);
@@ -149,7 +149,7 @@ namespace Acme.Client
 						{
 							List<Lobby_SeaterInfo> target = list;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							Lobby_SeaterInfo item = PbSerializer.Read(null, reader);
+							Lobby_SeaterInfo item = PbSerializer.Read((Lobby_SeaterInfo)null, reader);
 							ProtoReader.EndSubItem(token, reader);
 							target.Add(item);
 						}
@@ -185,19 +185,19 @@ namespace Acme.Client
 		/// </summary>
 		private static void Write(Lobby_LobbyPattern value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value)
 			{
-				case Lobby_LobbyPattern.LOBBY_PATTERN_SINGLE:
+				case Lobby_LobbyPattern.Arena:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Lobby_LobbyPattern.LOBBY_PATTERN_TEAM:
+				case Lobby_LobbyPattern.Tower:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Lobby_LobbyPattern.LOBBY_PATTERN_MULTIMATCH:
+				case Lobby_LobbyPattern.FriendPK:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case Lobby_LobbyPattern.LOBBY_PATTERN_SINGLEMORE:
+				case Lobby_LobbyPattern.Guide:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				default:
@@ -213,21 +213,21 @@ namespace Acme.Client
 		/// </summary>
 		private static Lobby_LobbyPattern Read(Lobby_LobbyPattern value, ProtoReader reader)
 		{
-			Lobby_LobbyPattern result = Lobby_LobbyPattern.LOBBY_PATTERN_SINGLE;
+			Lobby_LobbyPattern result = Lobby_LobbyPattern.Arena;
 			int raw = reader.ReadInt32();
 			switch (raw)
 			{
 				case 1:
-					result = Lobby_LobbyPattern.LOBBY_PATTERN_SINGLE;
+					result = Lobby_LobbyPattern.Arena;
 					break;
 				case 2:
-					result = Lobby_LobbyPattern.LOBBY_PATTERN_TEAM;
+					result = Lobby_LobbyPattern.Tower;
 					break;
 				case 3:
-					result = Lobby_LobbyPattern.LOBBY_PATTERN_MULTIMATCH;
+					result = Lobby_LobbyPattern.FriendPK;
 					break;
 				case 4:
-					result = Lobby_LobbyPattern.LOBBY_PATTERN_SINGLEMORE;
+					result = Lobby_LobbyPattern.Guide;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(Lobby_LobbyPattern), raw);
@@ -244,7 +244,7 @@ namespace Acme.Client
 				TypeModel.ThrowUnexpectedSubtype(typeof(Lobby_SeaterInfo), value.GetType());
 			}
 			int seatId = value.SeatId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(seatId, writer);
 			Player_PlayerData playerData = value.PlayerData;
 			bool hasPlayerData = playerData != null;
@@ -380,28 +380,28 @@ namespace Acme.Client
 				ProtoWriter.WriteString(senderName, writer);
 			}
 			int senderHeadId = value.SenderHeadId;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(senderHeadId, writer);
 			long rcvTimestamp = value.RcvTimestamp;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(rcvTimestamp, writer);
 			Mail_MailType mailType = value.MailType;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			// These wire numbers must stay identical to the table in Read, and to the standalone
 			// Mail_MailType pair below. Any value outside the four names throws. As varints, 65537
 			// to 196607 take three bytes each and 268435455 takes four.
 			switch (mailType)
 			{
-				case Mail_MailType.MAIL_TYPE_MAIL:
+				case Mail_MailType.MailType_GM:
 					ProtoWriter.WriteInt32(65537, writer);
 					break;
-				case Mail_MailType.MAIL_TYPE_VIDEO:
+				case Mail_MailType.MailType_Sys:
 					ProtoWriter.WriteInt32(131071, writer);
 					break;
-				case Mail_MailType.MAIL_TYPE_SKILL:
+				case Mail_MailType.MailType_Friend:
 					ProtoWriter.WriteInt32(196607, writer);
 					break;
-				case Mail_MailType.MAIL_TYPE_USERATTR:
+				case Mail_MailType.MailType_All:
 					ProtoWriter.WriteInt32(268435455, writer);
 					break;
 				default:
@@ -418,16 +418,16 @@ namespace Acme.Client
 			Mail_MailStatus mailStatus = value.MailStatus;
 			// MailStatus has no wire value 0. Every status is written as 1 to 3, and anything else
 			// throws.
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			switch (mailStatus)
 			{
-				case Mail_MailStatus.MAIL_STATUS_READED:
+				case Mail_MailStatus.Status_UnRead:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Mail_MailStatus.MAIL_STATUS_TAGGED:
+				case Mail_MailStatus.Status_Readed:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Mail_MailStatus.MAIL_STATUS_DELETED:
+				case Mail_MailStatus.Status_Lucked:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -460,8 +460,8 @@ namespace Acme.Client
 		{
 			// These are placeholder defaults, as with the lobby pattern. Unknown raw values throw
 			// before anything is stored, and the last occurrence of field 6 or 8 wins.
-			Mail_MailType mailType = Mail_MailType.MAIL_TYPE_MAIL;
-			Mail_MailStatus mailStatus = Mail_MailStatus.MAIL_STATUS_READED;
+			Mail_MailType mailType = Mail_MailType.MailType_GM;
+			Mail_MailStatus mailStatus = Mail_MailStatus.Status_UnRead;
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
@@ -559,16 +559,16 @@ namespace Acme.Client
 						switch (raw)
 						{
 							case 65537:
-								mailType = Mail_MailType.MAIL_TYPE_MAIL;
+								mailType = Mail_MailType.MailType_GM;
 								break;
 							case 131071:
-								mailType = Mail_MailType.MAIL_TYPE_VIDEO;
+								mailType = Mail_MailType.MailType_Sys;
 								break;
 							case 196607:
-								mailType = Mail_MailType.MAIL_TYPE_SKILL;
+								mailType = Mail_MailType.MailType_Friend;
 								break;
 							case 268435455:
-								mailType = Mail_MailType.MAIL_TYPE_USERATTR;
+								mailType = Mail_MailType.MailType_All;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(Mail_MailType), raw);
@@ -608,13 +608,13 @@ namespace Acme.Client
 						switch (raw)
 						{
 							case 1:
-								mailStatus = Mail_MailStatus.MAIL_STATUS_READED;
+								mailStatus = Mail_MailStatus.Status_UnRead;
 								break;
 							case 2:
-								mailStatus = Mail_MailStatus.MAIL_STATUS_TAGGED;
+								mailStatus = Mail_MailStatus.Status_Readed;
 								break;
 							case 3:
-								mailStatus = Mail_MailStatus.MAIL_STATUS_DELETED;
+								mailStatus = Mail_MailStatus.Status_Lucked;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(Mail_MailStatus), raw);
@@ -664,7 +664,7 @@ namespace Acme.Client
 						{
 							List<TC> target = list;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							TC item = PbSerializer.Read(null, reader);
+							TC item = PbSerializer.Read((TC)null, reader);
 							ProtoReader.EndSubItem(token, reader);
 							target.Add(item);
 						}
@@ -693,16 +693,16 @@ namespace Acme.Client
 
 		private static void Write(Mail_MailStatus value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value)
 			{
-				case Mail_MailStatus.MAIL_STATUS_READED:
+				case Mail_MailStatus.Status_UnRead:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Mail_MailStatus.MAIL_STATUS_TAGGED:
+				case Mail_MailStatus.Status_Readed:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Mail_MailStatus.MAIL_STATUS_DELETED:
+				case Mail_MailStatus.Status_Lucked:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -713,18 +713,18 @@ namespace Acme.Client
 
 		private static Mail_MailStatus Read(Mail_MailStatus value, ProtoReader reader)
 		{
-			Mail_MailStatus result = Mail_MailStatus.MAIL_STATUS_READED;
+			Mail_MailStatus result = Mail_MailStatus.Status_UnRead;
 			int raw = reader.ReadInt32();
 			switch (raw)
 			{
 				case 1:
-					result = Mail_MailStatus.MAIL_STATUS_READED;
+					result = Mail_MailStatus.Status_UnRead;
 					break;
 				case 2:
-					result = Mail_MailStatus.MAIL_STATUS_TAGGED;
+					result = Mail_MailStatus.Status_Readed;
 					break;
 				case 3:
-					result = Mail_MailStatus.MAIL_STATUS_DELETED;
+					result = Mail_MailStatus.Status_Lucked;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(Mail_MailStatus), raw);
@@ -735,19 +735,19 @@ namespace Acme.Client
 
 		private static void Write(Mail_MailType value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value)
 			{
-				case Mail_MailType.MAIL_TYPE_MAIL:
+				case Mail_MailType.MailType_GM:
 					ProtoWriter.WriteInt32(65537, writer);
 					break;
-				case Mail_MailType.MAIL_TYPE_VIDEO:
+				case Mail_MailType.MailType_Sys:
 					ProtoWriter.WriteInt32(131071, writer);
 					break;
-				case Mail_MailType.MAIL_TYPE_SKILL:
+				case Mail_MailType.MailType_Friend:
 					ProtoWriter.WriteInt32(196607, writer);
 					break;
-				case Mail_MailType.MAIL_TYPE_USERATTR:
+				case Mail_MailType.MailType_All:
 					ProtoWriter.WriteInt32(268435455, writer);
 					break;
 				default:
@@ -758,21 +758,21 @@ namespace Acme.Client
 
 		private static Mail_MailType Read(Mail_MailType value, ProtoReader reader)
 		{
-			Mail_MailType result = Mail_MailType.MAIL_TYPE_MAIL;
+			Mail_MailType result = Mail_MailType.MailType_GM;
 			int raw = reader.ReadInt32();
 			switch (raw)
 			{
 				case 65537:
-					result = Mail_MailType.MAIL_TYPE_MAIL;
+					result = Mail_MailType.MailType_GM;
 					break;
 				case 131071:
-					result = Mail_MailType.MAIL_TYPE_VIDEO;
+					result = Mail_MailType.MailType_Sys;
 					break;
 				case 196607:
-					result = Mail_MailType.MAIL_TYPE_SKILL;
+					result = Mail_MailType.MailType_Friend;
 					break;
 				case 268435455:
-					result = Mail_MailType.MAIL_TYPE_USERATTR;
+					result = Mail_MailType.MailType_All;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(Mail_MailType), raw);
@@ -789,7 +789,7 @@ namespace Acme.Client
 				TypeModel.ThrowUnexpectedSubtype(typeof(MonserterCardItem), value.GetType());
 			}
 			int eid = value.Eid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(eid, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
@@ -849,7 +849,7 @@ namespace Acme.Client
 				ProtoWriter.WriteString(playerId, writer);
 			}
 			int headId = value.HeadId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(headId, writer);
 			string nickName = value.NickName;
 			bool hasNickName = nickName != null;
@@ -859,31 +859,31 @@ namespace Acme.Client
 				ProtoWriter.WriteString(nickName, writer);
 			}
 			int playerLv = value.PlayerLv;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(playerLv, writer);
 			int cup = value.Cup;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cup, writer);
 			bool isLocked = value.IsLocked;
 			// IsLocked is always written as a 0 or 1 varint, even when false.
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isLocked, writer);
 			PlayerStatus playerStatus = value.PlayerStatus;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			// Offline is the one status written as 0. Its field header is still emitted, so the
 			// value reaches the wire explicitly rather than being left to a default.
 			switch (playerStatus)
 			{
-				case PlayerStatus.PLAYER_STATUS_OFFLINE:
+				case PlayerStatus.Offline:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case PlayerStatus.PLAYER_STATUS_LOBBY:
+				case PlayerStatus.OutLobby:
 					ProtoWriter.WriteInt32(10, writer);
 					break;
-				case PlayerStatus.PLAYER_STATUS_DESK:
+				case PlayerStatus.InLobby:
 					ProtoWriter.WriteInt32(20, writer);
 					break;
-				case PlayerStatus.PLAYER_STATUS_FIGHT:
+				case PlayerStatus.Fighting:
 					ProtoWriter.WriteInt32(30, writer);
 					break;
 				default:

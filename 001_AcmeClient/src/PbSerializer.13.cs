@@ -621,16 +621,16 @@ namespace Acme.Client
                             default:
                                 ProtoWriter.ThrowEnumException((ProtoWriter)writer, (object)list2[j]);
                                 break;
-                            case global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_OFFLINE:
+                            case global::Acme.Protoes.PlayerStatus.Offline:
                                 ProtoWriter.WriteInt32(0, (ProtoWriter)writer);
                                 break;
-                            case global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_IDLE:
+                            case global::Acme.Protoes.PlayerStatus.OutLobby:
                                 ProtoWriter.WriteInt32(10, (ProtoWriter)writer);
                                 break;
-                            case global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_ROOM:
+                            case global::Acme.Protoes.PlayerStatus.InLobby:
                                 ProtoWriter.WriteInt32(20, (ProtoWriter)writer);
                                 break;
-                            case global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_BATTLE:
+                            case global::Acme.Protoes.PlayerStatus.Fighting:
                                 ProtoWriter.WriteInt32(30, (ProtoWriter)writer);
                                 break;
                         }
@@ -711,16 +711,16 @@ namespace Acme.Client
                                         reader.ThrowEnumException(typeof(global::Acme.Protoes.PlayerStatus), statusValue);
                                         break;
                                     case 0:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_OFFLINE;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.Offline;
                                         break;
                                     case 10:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_IDLE;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.OutLobby;
                                         break;
                                     case 20:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_ROOM;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.InLobby;
                                         break;
                                     case 30:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_BATTLE;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.Fighting;
                                         break;
                                 }
                                 list2.Add(playerStatus);
@@ -742,16 +742,16 @@ namespace Acme.Client
                                         reader.ThrowEnumException(typeof(global::Acme.Protoes.PlayerStatus), statusValue);
                                         break;
                                     case 0:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_OFFLINE;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.Offline;
                                         break;
                                     case 10:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_IDLE;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.OutLobby;
                                         break;
                                     case 20:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_ROOM;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.InLobby;
                                         break;
                                     case 30:
-                                        playerStatus = global::Acme.Protoes.PlayerStatus.PLAYER_STATUS_TYPE_IN_BATTLE;
+                                        playerStatus = global::Acme.Protoes.PlayerStatus.Fighting;
                                         break;
                                 }
                                 list.Add(playerStatus);

@@ -35,16 +35,16 @@ switch (val)
                 default:
                     ProtoWriter.ThrowEnumException(dest, val);
                     break;
-                case global::Acme.Protoes.Lobby_LobbyPattern.EQUIPMENT:
+                case global::Acme.Protoes.Lobby_LobbyPattern.Arena:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Acme.Protoes.Lobby_LobbyPattern.FREEDOM:
+                case global::Acme.Protoes.Lobby_LobbyPattern.Tower:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Acme.Protoes.Lobby_LobbyPattern.SILVER:
+                case global::Acme.Protoes.Lobby_LobbyPattern.FriendPK:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Acme.Protoes.Lobby_LobbyPattern.GOLD:
+                case global::Acme.Protoes.Lobby_LobbyPattern.Guide:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
             }
@@ -92,16 +92,16 @@ switch (value)
                                 source.ThrowEnumException(typeof(global::Acme.Protoes.Lobby_LobbyPattern), value);
                                 break;
                             case 1:
-                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.EQUIPMENT;
+                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.Arena;
                                 break;
                             case 2:
-                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.FREEDOM;
+                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.Tower;
                                 break;
                             case 3:
-                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.SILVER;
+                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.FriendPK;
                                 break;
                             case 4:
-                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.GOLD;
+                                lobbyPattern = global::Acme.Protoes.Lobby_LobbyPattern.Guide;
                                 break;
                         }
                         obj.LobbyPattern = lobbyPattern;

@@ -75,17 +75,17 @@ namespace Acme.Client
 				int val = obj.ErrCode;
 				// ErrCode is written even when it is zero, so the reader always sees field 1. A
 				// negative Int32 varint takes ten bytes on the wire.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.CurSeg;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.MaxSeg;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
@@ -187,7 +187,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.Cnt;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -225,7 +225,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
@@ -342,7 +342,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
@@ -410,7 +410,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
@@ -461,7 +461,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
@@ -514,7 +514,7 @@ namespace Acme.Client
 				// Ticks travels as a signed 64-bit varint. Any negative value costs the full ten
 				// bytes.
 				long val = obj.Ticks;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -553,7 +553,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -593,7 +593,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -631,7 +631,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -673,7 +673,7 @@ namespace Acme.Client
 			}
 			{
 				int val = obj.ErrCode;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 			{
@@ -691,7 +691,7 @@ namespace Acme.Client
 			{
 				// IsSelf is always written, even when false, as a one-byte varint of 0 or 1.
 				bool val = obj.IsSelf;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(val, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);

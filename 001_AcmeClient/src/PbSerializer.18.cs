@@ -786,15 +786,15 @@ namespace Acme.Client
             // member. Because the CLR value of a member is never used, reordering or renumbering
             // the C# enum does not change the wire format.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if(a == Acme.Protoes.ShortMsg_Channel.ECI_Confference)
+            if(a == Acme.Protoes.ShortMsg_Channel.Channel_Personal)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if(a == Acme.Protoes.ShortMsg_Channel.ECI_Demand)
+            else if(a == Acme.Protoes.ShortMsg_Channel.Channel_Global)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if(a == Acme.Protoes.ShortMsg_Channel.ECI_Summoner)
+            else if(a == Acme.Protoes.ShortMsg_Channel.Channel_Conference)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
@@ -817,15 +817,15 @@ namespace Acme.Client
             int num41 = b.ReadInt32();
             if(num41 == 1)
             {
-                result = Acme.Protoes.ShortMsg_Channel.ECI_Confference;
+                result = Acme.Protoes.ShortMsg_Channel.Channel_Personal;
             }
             else if(num41 == 2)
             {
-                result = Acme.Protoes.ShortMsg_Channel.ECI_Demand;
+                result = Acme.Protoes.ShortMsg_Channel.Channel_Global;
             }
             else if(num41 == 3)
             {
-                result = Acme.Protoes.ShortMsg_Channel.ECI_Summoner;
+                result = Acme.Protoes.ShortMsg_Channel.Channel_Conference;
             }
             else
             {

@@ -28,16 +28,16 @@ namespace Acme.Client
             // ShortMsg_Channel members does not change the wire format; only the numbers 1, 2 and
             // 3 must stay stable.
             switch(channel) {
-                case Acme.Protoes.ShortMsg_Channel.World:
+                case Acme.Protoes.ShortMsg_Channel.Channel_Personal:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Acme.Protoes.ShortMsg_Channel.Colleciton:
+                case Acme.Protoes.ShortMsg_Channel.Channel_Global:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Acme.Protoes.ShortMsg_Channel.Private:
+                case Acme.Protoes.ShortMsg_Channel.Channel_Conference:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                // Any Channel value outside World, Colleciton and Private throws instead of being
+                // Any Channel value outside Channel_Personal, Channel_Global and Channel_Conference throws instead of being
                 // written, including the enum's default value when the enum has no member equal to
                 // zero.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, channel);break;
@@ -123,13 +123,13 @@ namespace Acme.Client
                         int channelValue = reader.ReadInt32();
                         switch(channelValue) {
                             case 1:
-                                channel = Acme.Protoes.ShortMsg_Channel.World;
+                                channel = Acme.Protoes.ShortMsg_Channel.Channel_Personal;
                                 break;
                             case 2:
-                                channel = Acme.Protoes.ShortMsg_Channel.Colleciton;
+                                channel = Acme.Protoes.ShortMsg_Channel.Channel_Global;
                                 break;
                             case 3:
-                                channel = Acme.Protoes.ShortMsg_Channel.Private;
+                                channel = Acme.Protoes.ShortMsg_Channel.Channel_Conference;
                                 break;
                             // An unknown channel number from the wire throws rather than being
                             // kept as extension data, so adding a channel on the sender requires a

@@ -95,7 +95,7 @@ namespace Acme.Client
 			return value;
 		}
 
-		protected int GetKeyImpl(global::System.Type type)
+		protected override int GetKeyImpl(global::System.Type type)
 		{
 			int key;
 			if(knownTypes.TryGetValue(type, out key)) return key;

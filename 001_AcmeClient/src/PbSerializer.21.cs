@@ -13,7 +13,7 @@ namespace Acme.Client
 		/// so it must be null or an instance of that exact type, or the cast throws
 		/// InvalidCastException.
 		/// </summary>
-		protected internal override object Deserialize(int key, object value, ProtoReader source) {
+		protected override object Deserialize(int key, object value, ProtoReader source) {
 			// Keys run with no gaps from 0 to 261. A key outside that range falls through the
 			// switch and the method returns null. A null result means no reader exists for the
 			// key, which is different from an empty message.

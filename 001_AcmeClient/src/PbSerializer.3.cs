@@ -152,23 +152,23 @@ namespace Acme.Client
             global::Acme.Protoes.Conference_Honor typed_tmp9 = instance.Honor;
             // Honor is always written, even when it holds its default, so it is never omitted from
             // the output.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
             global::Acme.Protoes.Conference_Honor typed_tmp10 = typed_tmp9;
-            // Each Honor is sent as a fixed number from 11 down to 6; for example, Minister goes
+            // Each Honor is sent as a fixed number from 11 down to 6; for example, Member_L7 goes
             // on the wire as the one-byte varint 7. This table must agree exactly with both Honor
             // readers. Any value outside the six listed makes the write throw instead of emitting
             // a number.
-            if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.President) {
+            if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Creator) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, source);
-            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.VicePresident) {
+            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Manager) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, source);
-            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.TreasurerMinister) {
+            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Member_L9) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, source);
-            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.ViceMinister) {
+            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Member_L8) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, source);
-            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Minister) {
+            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Member_L7) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, source);
-            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Member) {
+            }else if (typed_tmp10 == global::Acme.Protoes.Conference_Honor.Member_Min) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, source);
             }else {
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(source, typed_tmp10);
@@ -188,7 +188,7 @@ namespace Acme.Client
             int typed_tmp12 = instance.ContributionCnt;
             // ContributionCnt is always written, including zero, which costs two bytes: the header
             // and a single 0x00.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, source);
             global::ProtoBuf.ProtoWriter.WriteInt32(typed_tmp12, source);
             // Extension data goes last, after the known fields, and puts back any unknown fields
             // kept by a previous read.
@@ -216,17 +216,17 @@ namespace Acme.Client
                             // including 0, makes the read throw instead of storing an unmapped
                             // enum value.
                             if (typed_tmp14 == 11) {
-                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.President;
+                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Creator;
                             }else if (typed_tmp14 == 10) {
-                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.VicePresident;
+                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Manager;
                             }else if (typed_tmp14 == 9) {
-                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.TreasurerMinister;
+                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Member_L9;
                             }else if (typed_tmp14 == 8) {
-                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.ViceMinister;
+                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Member_L8;
                             }else if (typed_tmp14 == 7) {
-                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Minister;
+                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Member_L7;
                             }else if (typed_tmp14 == 6) {
-                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Member;
+                                typed_tmp13 = global::Acme.Protoes.Conference_Honor.Member_Min;
                             }else {
                                 source.ThrowEnumException(typeof(global::Acme.Protoes.Conference_Honor), typed_tmp14);
                             }
@@ -284,18 +284,18 @@ namespace Acme.Client
         /// Write, so the two must change together.
         /// </summary>
         private static void Write(global::Acme.Protoes.Conference_Honor value, global::ProtoBuf.ProtoWriter source) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
-            if (value == global::Acme.Protoes.Conference_Honor.President) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
+            if (value == global::Acme.Protoes.Conference_Honor.Creator) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, source);
-            }else if (value == global::Acme.Protoes.Conference_Honor.VicePresident) {
+            }else if (value == global::Acme.Protoes.Conference_Honor.Manager) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, source);
-            }else if (value == global::Acme.Protoes.Conference_Honor.TreasurerMinister) {
+            }else if (value == global::Acme.Protoes.Conference_Honor.Member_L9) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, source);
-            }else if (value == global::Acme.Protoes.Conference_Honor.ViceMinister) {
+            }else if (value == global::Acme.Protoes.Conference_Honor.Member_L8) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, source);
-            }else if (value == global::Acme.Protoes.Conference_Honor.Minister) {
+            }else if (value == global::Acme.Protoes.Conference_Honor.Member_L7) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, source);
-            }else if (value == global::Acme.Protoes.Conference_Honor.Member) {
+            }else if (value == global::Acme.Protoes.Conference_Honor.Member_Min) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, source);
             }else {
                 // An Honor outside the six listed throws here, and no payload is written after the
@@ -310,20 +310,20 @@ namespace Acme.Client
         private static global::Acme.Protoes.Conference_Honor Read(global::Acme.Protoes.Conference_Honor value, global::ProtoBuf.ProtoReader source) {
             global::Acme.Protoes.Conference_Honor typed_tmp19 = default(global::Acme.Protoes.Conference_Honor);
             int typed_tmp20 = source.ReadInt32();
-            // 11 maps to President and 6 to Member. The mapping must mirror both Honor writers
+            // 11 maps to Creator and 6 to Member_Min. The mapping must mirror both Honor writers
             // exactly.
             if (typed_tmp20 == 11) {
-                typed_tmp19 = global::Acme.Protoes.Conference_Honor.President;
+                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Creator;
             }else if (typed_tmp20 == 10) {
-                typed_tmp19 = global::Acme.Protoes.Conference_Honor.VicePresident;
+                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Manager;
             }else if (typed_tmp20 == 9) {
-                typed_tmp19 = global::Acme.Protoes.Conference_Honor.TreasurerMinister;
+                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Member_L9;
             }else if (typed_tmp20 == 8) {
-                typed_tmp19 = global::Acme.Protoes.Conference_Honor.ViceMinister;
+                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Member_L8;
             }else if (typed_tmp20 == 7) {
-                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Minister;
+                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Member_L7;
             }else if (typed_tmp20 == 6) {
-                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Member;
+                typed_tmp19 = global::Acme.Protoes.Conference_Honor.Member_Min;
             }else {
                 // Numbers outside 6 to 11 throw, so no unknown Honor ever reaches the caller.
                 source.ThrowEnumException(typeof(global::Acme.Protoes.Conference_Honor), typed_tmp20);
@@ -546,7 +546,7 @@ namespace Acme.Client
             if (((object) instance).GetType() != typeof(global::Acme.Protoes.CS_Box_OpenBox)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CS_Box_OpenBox), ((object) instance).GetType());
 
             long typed_tmp23 = instance.Eid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
             global::ProtoBuf.ProtoWriter.WriteInt64(typed_tmp23, source);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -592,7 +592,7 @@ namespace Acme.Client
             if (((object) instance).GetType() != typeof(global::Acme.Protoes.CS_Card_CompCard)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CS_Card_CompCard), ((object) instance).GetType());
 
             int typed_tmp24 = instance.CardTid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
             global::ProtoBuf.ProtoWriter.WriteInt32(typed_tmp24, source);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -637,7 +637,7 @@ namespace Acme.Client
             if (((object) instance).GetType() != typeof(global::Acme.Protoes.CS_Card_DecompCard)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CS_Card_DecompCard), ((object) instance).GetType());
 
             long typed_tmp23 = instance.CardEid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
             global::ProtoBuf.ProtoWriter.WriteInt64(typed_tmp23, source);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -680,7 +680,7 @@ namespace Acme.Client
             if (((object) instance).GetType() != typeof(global::Acme.Protoes.CS_Card_ReadCard)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CS_Card_ReadCard), ((object) instance).GetType());
 
             long typed_tmp23 = instance.Eid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
             global::ProtoBuf.ProtoWriter.WriteInt64(typed_tmp23, source);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -723,7 +723,7 @@ namespace Acme.Client
             if (((object) instance).GetType() != typeof(global::Acme.Protoes.CS_Card_UpgradeCard)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CS_Card_UpgradeCard), ((object) instance).GetType());
 
             long typed_tmp23 = instance.CardEid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
             global::ProtoBuf.ProtoWriter.WriteInt64(typed_tmp23, source);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
         }

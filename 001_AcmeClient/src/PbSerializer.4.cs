@@ -8,7 +8,7 @@ namespace Acme.Client {
             // so it is rejected rather than silently truncated.
             if (obj.GetType() != typeof(global::Acme.Protoes.CS_CardCase_DnCase)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CS_CardCase_DnCase), obj.GetType());
             int s1 = obj.Pos;
-            ProtoWriter.WriteFieldHeader( 1, (ProtoBuf.WireType)WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader( 1, (ProtoBuf.WireType)WireType.Variant, dest);
             ProtoWriter.WriteInt32(s1, dest);
             // Unknown fields captured on read are written back after the known ones, so a message
             // passed through this client keeps fields it does not understand.
@@ -408,7 +408,7 @@ namespace Acme.Client {
         private static void Write(global::Acme.Protoes.CS_Conference_ModiHeadIcon obj,ProtoBuf.ProtoWriter dest) {
             if (obj.GetType() != typeof(global::Acme.Protoes.CS_Conference_ModiHeadIcon)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CS_Conference_ModiHeadIcon), obj.GetType());
             int s1 = obj.HeadIcon;
-            ProtoWriter.WriteFieldHeader( 1, (ProtoBuf.WireType)WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader( 1, (ProtoBuf.WireType)WireType.Variant, dest);
             ProtoWriter.WriteInt32(s1, dest);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }

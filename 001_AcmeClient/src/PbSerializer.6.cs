@@ -24,7 +24,7 @@ namespace Acme.Client
             // explicit field 2 and never has to rely on a default.
             if(true)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
             // Unknown fields captured when this instance was read are written back after the known
@@ -98,7 +98,7 @@ namespace Acme.Client
             int num = value.ItemType;
             if(true)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             ProtoWriter.AppendExtensionData(value, dest);
@@ -223,22 +223,22 @@ namespace Acme.Client
             // Field 1 is always written, because the pattern has no "absent" state on the wire.
             if(true)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
-                // Each pattern member is mapped to its wire number explicitly: ASYNC 1, CLICK 2,
-                // MP_RAND 3, MP_RAND_ONE 4. Renumbering the enum in code does not change the wire
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                // Each pattern member is mapped to its wire number explicitly: Arena 1, Tower 2,
+                // FriendPK 3, Guide 4. Renumbering the enum in code does not change the wire
                 // format, but a new member needs a case added here and in Read.
                 switch (val)
                 {
-                    case Acme.Protoes.Lobby_LobbyPattern.ASYNC:
+                    case Acme.Protoes.Lobby_LobbyPattern.Arena:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case Acme.Protoes.Lobby_LobbyPattern.CLICK:
+                    case Acme.Protoes.Lobby_LobbyPattern.Tower:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case Acme.Protoes.Lobby_LobbyPattern.MP_RAND:
+                    case Acme.Protoes.Lobby_LobbyPattern.FriendPK:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case Acme.Protoes.Lobby_LobbyPattern.MP_RAND_ONE:
+                    case Acme.Protoes.Lobby_LobbyPattern.Guide:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     // Any value outside the four mapped members, such as the enum default of zero
@@ -289,16 +289,16 @@ namespace Acme.Client
                             switch (num2)
                             {
                                 case 1:
-                                    val = Acme.Protoes.Lobby_LobbyPattern.ASYNC;
+                                    val = Acme.Protoes.Lobby_LobbyPattern.Arena;
                                     break;
                                 case 2:
-                                    val = Acme.Protoes.Lobby_LobbyPattern.CLICK;
+                                    val = Acme.Protoes.Lobby_LobbyPattern.Tower;
                                     break;
                                 case 3:
-                                    val = Acme.Protoes.Lobby_LobbyPattern.MP_RAND;
+                                    val = Acme.Protoes.Lobby_LobbyPattern.FriendPK;
                                     break;
                                 case 4:
-                                    val = Acme.Protoes.Lobby_LobbyPattern.MP_RAND_ONE;
+                                    val = Acme.Protoes.Lobby_LobbyPattern.Guide;
                                     break;
                                 // An unknown wire number throws, so LobbyPattern is never set to
                                 // an unmapped value.

@@ -102,14 +102,14 @@ namespace Acme.Client
 				// from an unlisted int, throws here instead of being sent.
 				switch (value)
 				{
-					case ShortMsg_Channel.SMC_PERSONAL:
-						ProtoBuf.ProtoWriter.WriteInt32((int)ShortMsg_Channel.SMC_PERSONAL, writer);
+					case ShortMsg_Channel.Channel_Personal:
+						ProtoBuf.ProtoWriter.WriteInt32((int)ShortMsg_Channel.Channel_Personal, writer);
 						break;
-					case ShortMsg_Channel.SMC_GLOBAL:
-						ProtoBuf.ProtoWriter.WriteInt32((int)ShortMsg_Channel.SMC_GLOBAL, writer);
+					case ShortMsg_Channel.Channel_Global:
+						ProtoBuf.ProtoWriter.WriteInt32((int)ShortMsg_Channel.Channel_Global, writer);
 						break;
-					case ShortMsg_Channel.SMC_COMMUNALIRY:
-						ProtoBuf.ProtoWriter.WriteInt32((int)ShortMsg_Channel.SMC_COMMUNALIRY, writer);
+					case ShortMsg_Channel.Channel_Conference:
+						ProtoBuf.ProtoWriter.WriteInt32((int)ShortMsg_Channel.Channel_Conference, writer);
 						break;
 					default:
 						// The field header for field 1 is already written when this throws. The
@@ -174,14 +174,14 @@ namespace Acme.Client
 							var raw = reader.ReadInt32();
 							switch (raw)
 							{
-								case (int)ShortMsg_Channel.SMC_PERSONAL:
-									_Channel = ShortMsg_Channel.SMC_PERSONAL;
+								case (int)ShortMsg_Channel.Channel_Personal:
+									_Channel = ShortMsg_Channel.Channel_Personal;
 									break;
-								case (int)ShortMsg_Channel.SMC_GLOBAL:
-									_Channel = ShortMsg_Channel.SMC_GLOBAL;
+								case (int)ShortMsg_Channel.Channel_Global:
+									_Channel = ShortMsg_Channel.Channel_Global;
 									break;
-								case (int)ShortMsg_Channel.SMC_COMMUNALIRY:
-									_Channel = ShortMsg_Channel.SMC_COMMUNALIRY;
+								case (int)ShortMsg_Channel.Channel_Conference:
+									_Channel = ShortMsg_Channel.Channel_Conference;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(ShortMsg_Channel), raw);

@@ -12,17 +12,17 @@ namespace Acme.Client
             long _eid = obj.Eid;
             // Field 1 as a varint gives tag byte (1 << 3) | 0 = 0x08. The field numbers here must
             // match the peer's schema, or values land in the wrong members.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             // The 64-bit id is a plain varint: 300 encodes as 0xAC 0x02, and a negative id always
             // takes 10 bytes.
             ProtoWriter.WriteInt64(_eid, ctx);
             int _cnt = obj.Cnt;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
             // A negative int32 is sign-extended to 64 bits on the wire, so -1 takes 10 bytes
             // rather than 5.
             ProtoWriter.WriteInt32(_cnt, ctx);
             int _offSetCnt = obj.OffsetCnt;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_offSetCnt, ctx);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, ctx);
         }
@@ -83,10 +83,10 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.ECR obj, ProtoWriter ctx) {
             if(((object)obj).GetType() != typeof(global::Acme.Protoes.ECR)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.ECR), ((object)obj).GetType());
             long _eid = obj.Eid;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt64(_eid, ctx);
             int _cnt = obj.Cnt;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_cnt, ctx);
             string _reason = obj.Reason;
             // A null Reason omits field 3 entirely, while an empty string is still written as tag
@@ -164,7 +164,7 @@ namespace Acme.Client
             int _errCode = obj.ErrCode;
             // Scalar fields are written even when they hold zero; no default value is skipped. A
             // zero error code costs two bytes: tag 0x08, value 0x00.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_errCode, ctx);
             // Unknown fields kept from an earlier Read are appended after the known ones, so a
             // message relayed through this client keeps fields it does not understand.
@@ -220,7 +220,7 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.FC_Fight_HeatBeat obj, ProtoWriter ctx) {
             if(((object)obj).GetType() != typeof(global::Acme.Protoes.FC_Fight_HeatBeat)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.FC_Fight_HeatBeat), ((object)obj).GetType());
             int _gSpeedTime = obj.GSpeedTime;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_gSpeedTime, ctx);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, ctx);
         }
@@ -259,11 +259,11 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.FC_Fight_Initialize obj, ProtoWriter ctx) {
             if(((object)obj).GetType() != typeof(global::Acme.Protoes.FC_Fight_Initialize)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.FC_Fight_Initialize), ((object)obj).GetType());
             bool _isReconnect = obj.IsReconnect;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             // A bool goes out as a varint 0 or 1 and takes one byte after its tag.
             ProtoWriter.WriteBoolean(_isReconnect, ctx);
             int _selfSeatId = obj.SelfSeatId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_selfSeatId, ctx);
             global::Acme.Protoes.Fight_GameData _gameData = obj.GameData;
             // A null GameData omits field 3. On Read, the missing field leaves GameData as it was
@@ -402,10 +402,10 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.FC_Fight_SacrificeCard obj, ProtoWriter ctx) {
             if(((object)obj).GetType() != typeof(global::Acme.Protoes.FC_Fight_SacrificeCard)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.FC_Fight_SacrificeCard), ((object)obj).GetType());
             int _errCode = obj.ErrCode;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_errCode, ctx);
             int _cardAutoId = obj.CardAutoId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_cardAutoId, ctx);
             // A null FeeData omits field 3. The sacrifice reply then carries only the error code
             // and the card id.
@@ -490,18 +490,18 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.FC_Fight_SacrificeCha obj, ProtoWriter ctx) {
             if(((object)obj).GetType() != typeof(global::Acme.Protoes.FC_Fight_SacrificeCha)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.FC_Fight_SacrificeCha), ((object)obj).GetType());
             int _errCode = obj.ErrCode;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_errCode, ctx);
             // All four fields are always written, zeros included. Field 4 gets tag (4 << 3) | 0 =
             // 0x20.
             int _seaterId = obj.SeaterId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_seaterId, ctx);
             int _chaId = obj.ChaId;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_chaId, ctx);
             int _sacrificeTime = obj.SacrificeTime;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_sacrificeTime, ctx);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, ctx);
         }
@@ -601,16 +601,16 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.FC_Fight_UseMonsterCard obj, ProtoWriter ctx) {
             if(((object)obj).GetType() != typeof(global::Acme.Protoes.FC_Fight_UseMonsterCard)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.FC_Fight_UseMonsterCard), ((object)obj).GetType());
             int _errCode = obj.ErrCode;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_errCode, ctx);
             int _monsterCardAutoId = obj.MonsterCardAutoId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_monsterCardAutoId, ctx);
             int _chaPos = obj.ChaPos;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_chaPos, ctx);
             int _seaterId = obj.SeaterId;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_seaterId, ctx);
             global::Acme.Protoes.Fight_ChaData _chaData = obj.ChaData;
             // ChaData is written last, as field 5 with tag (5 << 3) | 2 = 0x2A. A null value omits
@@ -720,7 +720,7 @@ namespace Acme.Client
                 ProtoWriter.WriteString(_name, ctx);
             }
             int _val = obj.Val;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_val, ctx);
             string _tag = obj.Tag;
             if (_tag != null) {
@@ -730,7 +730,7 @@ namespace Acme.Client
             // The member name is used as it stands, and the field number 4 is what the wire format
             // depends on.
             int _remianDuration = obj.RemianDuration;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
             ProtoWriter.WriteInt32(_remianDuration, ctx);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, ctx);
         }

@@ -53,19 +53,19 @@ namespace Acme.Client
                 int cardId = obj.CardId;
                 // Fields are written unconditionally, so zero values still appear on the wire. For
                 // example, CardId = 0 costs two bytes: one header byte and one value byte.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // A negative int32 is sign-extended to ten varint bytes. For example, Fee = -1
                 // takes ten bytes after the header, not one.
                 global::ProtoBuf.ProtoWriter.WriteInt32(cardId, writer);
             }
             {
                 int cardLevel = obj.CardLevel;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(cardLevel, writer);
             }
             {
                 int fee = obj.Fee;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(fee, writer);
             }
             // Unknown fields kept from an earlier read go out after fields 1 to 3.
@@ -76,14 +76,14 @@ namespace Acme.Client
             if (obj.GetType() != typeof(global::Acme.Protoes.CardCase_CardCaseElem)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CardCase_CardCaseElem), obj.GetType());
             {
                 int pos = obj.Pos;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             }
             {
                 // CardEid is 64-bit, so it must be written with WriteInt64. Narrowing it to
                 // WriteInt32 would truncate large ids.
                 long cardEid = obj.CardEid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // A varint of up to ten bytes, depending on magnitude and sign.
                 global::ProtoBuf.ProtoWriter.WriteInt64(cardEid, writer);
             }
@@ -101,7 +101,7 @@ namespace Acme.Client
             if (obj.GetType() != typeof(global::Acme.Protoes.CF_Fight_SacrificeCard)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CF_Fight_SacrificeCard), obj.GetType());
             {
                 int cardAutoId = obj.CardAutoId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(cardAutoId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -111,7 +111,7 @@ namespace Acme.Client
             if (obj.GetType() != typeof(global::Acme.Protoes.CF_Fight_SacrificeCha)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CF_Fight_SacrificeCha), obj.GetType());
             {
                 int chaId = obj.ChaId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(chaId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -127,12 +127,12 @@ namespace Acme.Client
             if (obj.GetType() != typeof(global::Acme.Protoes.CF_Fight_UseMonsterCard)) ThrowUnexpectedSubtype(typeof(global::Acme.Protoes.CF_Fight_UseMonsterCard), obj.GetType());
             {
                 int monsterCardAutoId = obj.MonsterCardAutoId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(monsterCardAutoId, writer);
             }
             {
                 int chaPos = obj.ChaPos;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(chaPos, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -149,40 +149,40 @@ namespace Acme.Client
             // The field header is written before the value is checked. If the default branch
             // throws, the writer already holds a dangling header, and that output must be
             // discarded.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each enum member is written as an explicit wire number, not as its underlying value.
             // Every case here must match the reverse case in the corresponding Read, or a value
             // will not survive a round trip.
             switch (value)
             {
-                case global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_GETACTIVITYLIST:
+                case global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_UseCDKey:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403457, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETACTIVITYLIST:
+                case global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_UseCDKey:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301697, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_GETACTIVITYDATA:
+                case global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_Checkin:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403458, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETACTIVITYDATA:
+                case global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_Checkin:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301698, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETREWARD_OBTAIN:
+                case global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_GetDailyQuest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403459, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETREWARD_OBTAIN_RESULT:
+                case global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_GetDailyQuest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301699, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_GETREWARD:
+                case global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_FinishDailyQuest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403460, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETREWARD:
+                case global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_FinishDailyQuest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301700, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_RANKING:
+                case global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_MatualRefreshDailyQuest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403461, writer);
                     break;
-                case global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_RANKING:
+                case global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_MatualRefreshDailyQuest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6301701, writer);
                     break;
                 default:
@@ -196,13 +196,13 @@ namespace Acme.Client
         {
             // Header first, then the mapped value. The same caution applies if the value is
             // undefined.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::Acme.Protoes.CMD_Arena.CG_ARENA_SNAPSHOT:
+                case global::Acme.Protoes.CMD_Arena.CMD_CS_Arena_GetSeasonData:
                     global::ProtoBuf.ProtoWriter.WriteInt32(406529, writer);
                     break;
-                case global::Acme.Protoes.CMD_Arena.GC_ARENA_SNAPSHOT:
+                case global::Acme.Protoes.CMD_Arena.CMD_SC_Arena_GetSeasonData:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6304769, writer);
                     break;
                 default:
@@ -213,19 +213,19 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.CMD_Box value, global::ProtoBuf.ProtoWriter writer)
         {
             // Header first. An undefined value throws after the header is emitted.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::Acme.Protoes.CMD_Box.CG_BOX_GET_INFO:
+                case global::Acme.Protoes.CMD_Box.CMD_CS_Box_OpenBox:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401682, writer);
                     break;
-                case global::Acme.Protoes.CMD_Box.GC_BOX_RET_INFO:
+                case global::Acme.Protoes.CMD_Box.CMD_SC_Box_OpenBox:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6299922, writer);
                     break;
-                case global::Acme.Protoes.CMD_Box.GC_BOX_GET_CARD:
+                case global::Acme.Protoes.CMD_Box.CMD_CS_Box_OpenBox_Card:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401683, writer);
                     break;
-                case global::Acme.Protoes.CMD_Box.GC_BOX_RET_CARD:
+                case global::Acme.Protoes.CMD_Box.CMD_SC_Box_OpenBox_Card:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6299923, writer);
                     break;
                 default:
@@ -236,28 +236,28 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.CMD_Card value, global::ProtoBuf.ProtoWriter writer)
         {
             // Header first. The wire numbers below must mirror Read(CMD_Card).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::Acme.Protoes.CMD_Card.GC_CARD_RESULT_MSG:
+                case global::Acme.Protoes.CMD_Card.CMD_CS_Card_ReadCard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(398609, writer);
                     break;
-                case global::Acme.Protoes.CMD_Card.CG_CARD_COMPOSE:
+                case global::Acme.Protoes.CMD_Card.CMD_CS_Card_CompCard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(398610, writer);
                     break;
-                case global::Acme.Protoes.CMD_Card.GC_CARD_COMPOSE_RESULT:
+                case global::Acme.Protoes.CMD_Card.CMD_SC_Card_CompCard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6296850, writer);
                     break;
-                case global::Acme.Protoes.CMD_Card.CG_CARD_UPGRADE:
+                case global::Acme.Protoes.CMD_Card.CMD_CS_Card_DecompCard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(398611, writer);
                     break;
-                case global::Acme.Protoes.CMD_Card.GC_CARD_UPGRADE_RESULT:
+                case global::Acme.Protoes.CMD_Card.CMD_SC_Card_DecompCard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6296851, writer);
                     break;
-                case global::Acme.Protoes.CMD_Card.CG_CARD_STRENGTHEN:
+                case global::Acme.Protoes.CMD_Card.CMD_CS_Card_UpgradeCard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(398612, writer);
                     break;
-                case global::Acme.Protoes.CMD_Card.GC_CARD_STRENGTHEN_RESULT:
+                case global::Acme.Protoes.CMD_Card.CMD_SC_Card_UpgradeCard:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6296852, writer);
                     break;
                 default:
@@ -268,25 +268,25 @@ namespace Acme.Client
         private static void Write(global::Acme.Protoes.CMD_CardCase value, global::ProtoBuf.ProtoWriter writer)
         {
             // Header first. The wire numbers below must mirror Read(CMD_CardCase).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::Acme.Protoes.CMD_CardCase.CG_CARDCASE_GETINFO:
+                case global::Acme.Protoes.CMD_CardCase.CMD_CS_CardCase_GetCardCase:
                     global::ProtoBuf.ProtoWriter.WriteInt32(397569, writer);
                     break;
-                case global::Acme.Protoes.CMD_CardCase.GC_CARDCASE_RESULT_MSG:
+                case global::Acme.Protoes.CMD_CardCase.CMD_SC_CardCase_GetCardCase:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6295809, writer);
                     break;
-                case global::Acme.Protoes.CMD_CardCase.CG_CARDCASE_MOVE_POS:
+                case global::Acme.Protoes.CMD_CardCase.CMD_CS_CardCase_UpCase:
                     global::ProtoBuf.ProtoWriter.WriteInt32(397570, writer);
                     break;
-                case global::Acme.Protoes.CMD_CardCase.GC_CARDCASE_MOVE_POS:
+                case global::Acme.Protoes.CMD_CardCase.CMD_SC_CardCase_UpCase:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6295810, writer);
                     break;
-                case global::Acme.Protoes.CMD_CardCase.GC_CARDCASE_SYNC:
+                case global::Acme.Protoes.CMD_CardCase.CMD_CS_CardCase_DnCase:
                     global::ProtoBuf.ProtoWriter.WriteInt32(397571, writer);
                     break;
-                case global::Acme.Protoes.CMD_CardCase.CF_CARDCASE_SYNC:
+                case global::Acme.Protoes.CMD_CardCase.CMD_SC_CardCase_DnCase:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6295811, writer);
                     break;
                 default:
@@ -298,16 +298,16 @@ namespace Acme.Client
         {
             // These three codes are not mirrored by any Read method in this class, so they are
             // only ever written here.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::Acme.Protoes.CMD_CG.CG_LOGIN:
+                case global::Acme.Protoes.CMD_CG.CMD_GC_Sys_BroadCastToClient:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1048577, writer);
                     break;
-                case global::Acme.Protoes.CMD_CG.CG_LOGIN_BY_DOWNLOAD:
+                case global::Acme.Protoes.CMD_CG.CMD_GC_Sys_ReadyToDisconnectClient:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1048578, writer);
                     break;
-                case global::Acme.Protoes.CMD_CG.CG_HEARTBEAT:
+                case global::Acme.Protoes.CMD_CG.CMD_CG_Sys_Heartbeat:
                     global::ProtoBuf.ProtoWriter.WriteInt32(65539, writer);
                     break;
                 default:
@@ -615,25 +615,25 @@ namespace Acme.Client
             switch (number)
             {
                 case 403457:
-                    return global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_GETACTIVITYLIST;
+                    return global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_UseCDKey;
                 case 6301697:
-                    return global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETACTIVITYLIST;
+                    return global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_UseCDKey;
                 case 403458:
-                    return global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_GETACTIVITYDATA;
+                    return global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_Checkin;
                 case 6301698:
-                    return global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETACTIVITYDATA;
+                    return global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_Checkin;
                 case 403459:
-                    return global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETREWARD_OBTAIN;
+                    return global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_GetDailyQuest;
                 case 6301699:
-                    return global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETREWARD_OBTAIN_RESULT;
+                    return global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_GetDailyQuest;
                 case 403460:
-                    return global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_GETREWARD;
+                    return global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_FinishDailyQuest;
                 case 6301700:
-                    return global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_GETREWARD;
+                    return global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_FinishDailyQuest;
                 case 403461:
-                    return global::Acme.Protoes.CMD_Activity.CG_ACTIVITY_RANKING;
+                    return global::Acme.Protoes.CMD_Activity.CMD_CS_Activity_MatualRefreshDailyQuest;
                 case 6301701:
-                    return global::Acme.Protoes.CMD_Activity.GC_ACTIVITY_RANKING;
+                    return global::Acme.Protoes.CMD_Activity.CMD_SC_Activity_MatualRefreshDailyQuest;
                 default:
                     // A number not in the list throws, so unrecognized command codes never reach
                     // the caller.
@@ -650,9 +650,9 @@ namespace Acme.Client
             switch (number)
             {
                 case 406529:
-                    return global::Acme.Protoes.CMD_Arena.CG_ARENA_SNAPSHOT;
+                    return global::Acme.Protoes.CMD_Arena.CMD_CS_Arena_GetSeasonData;
                 case 6304769:
-                    return global::Acme.Protoes.CMD_Arena.GC_ARENA_SNAPSHOT;
+                    return global::Acme.Protoes.CMD_Arena.CMD_SC_Arena_GetSeasonData;
                 default:
                     // Any other number throws.
                     reader.ThrowEnumException(typeof(global::Acme.Protoes.CMD_Arena), number);
@@ -666,13 +666,13 @@ namespace Acme.Client
             switch (number)
             {
                 case 401682:
-                    return global::Acme.Protoes.CMD_Box.CG_BOX_GET_INFO;
+                    return global::Acme.Protoes.CMD_Box.CMD_CS_Box_OpenBox;
                 case 6299922:
-                    return global::Acme.Protoes.CMD_Box.GC_BOX_RET_INFO;
+                    return global::Acme.Protoes.CMD_Box.CMD_SC_Box_OpenBox;
                 case 401683:
-                    return global::Acme.Protoes.CMD_Box.GC_BOX_GET_CARD;
+                    return global::Acme.Protoes.CMD_Box.CMD_CS_Box_OpenBox_Card;
                 case 6299923:
-                    return global::Acme.Protoes.CMD_Box.GC_BOX_RET_CARD;
+                    return global::Acme.Protoes.CMD_Box.CMD_SC_Box_OpenBox_Card;
                 default:
                     // Unlisted numbers throw instead of returning a default member.
                     reader.ThrowEnumException(typeof(global::Acme.Protoes.CMD_Box), number);
@@ -687,19 +687,19 @@ namespace Acme.Client
             switch (number)
             {
                 case 398609:
-                    return global::Acme.Protoes.CMD_Card.GC_CARD_RESULT_MSG;
+                    return global::Acme.Protoes.CMD_Card.CMD_CS_Card_ReadCard;
                 case 398610:
-                    return global::Acme.Protoes.CMD_Card.CG_CARD_COMPOSE;
+                    return global::Acme.Protoes.CMD_Card.CMD_CS_Card_CompCard;
                 case 6296850:
-                    return global::Acme.Protoes.CMD_Card.GC_CARD_COMPOSE_RESULT;
+                    return global::Acme.Protoes.CMD_Card.CMD_SC_Card_CompCard;
                 case 398611:
-                    return global::Acme.Protoes.CMD_Card.CG_CARD_UPGRADE;
+                    return global::Acme.Protoes.CMD_Card.CMD_CS_Card_DecompCard;
                 case 6296851:
-                    return global::Acme.Protoes.CMD_Card.GC_CARD_UPGRADE_RESULT;
+                    return global::Acme.Protoes.CMD_Card.CMD_SC_Card_DecompCard;
                 case 398612:
-                    return global::Acme.Protoes.CMD_Card.CG_CARD_STRENGTHEN;
+                    return global::Acme.Protoes.CMD_Card.CMD_CS_Card_UpgradeCard;
                 case 6296852:
-                    return global::Acme.Protoes.CMD_Card.GC_CARD_STRENGTHEN_RESULT;
+                    return global::Acme.Protoes.CMD_Card.CMD_SC_Card_UpgradeCard;
                 default:
                     // Unlisted numbers throw.
                     reader.ThrowEnumException(typeof(global::Acme.Protoes.CMD_Card), number);
@@ -713,17 +713,17 @@ namespace Acme.Client
             switch (number)
             {
                 case 397569:
-                    return global::Acme.Protoes.CMD_CardCase.CG_CARDCASE_GETINFO;
+                    return global::Acme.Protoes.CMD_CardCase.CMD_CS_CardCase_GetCardCase;
                 case 6295809:
-                    return global::Acme.Protoes.CMD_CardCase.GC_CARDCASE_RESULT_MSG;
+                    return global::Acme.Protoes.CMD_CardCase.CMD_SC_CardCase_GetCardCase;
                 case 397570:
-                    return global::Acme.Protoes.CMD_CardCase.CG_CARDCASE_MOVE_POS;
+                    return global::Acme.Protoes.CMD_CardCase.CMD_CS_CardCase_UpCase;
                 case 6295810:
-                    return global::Acme.Protoes.CMD_CardCase.GC_CARDCASE_MOVE_POS;
+                    return global::Acme.Protoes.CMD_CardCase.CMD_SC_CardCase_UpCase;
                 case 397571:
-                    return global::Acme.Protoes.CMD_CardCase.GC_CARDCASE_SYNC;
+                    return global::Acme.Protoes.CMD_CardCase.CMD_CS_CardCase_DnCase;
                 case 6295811:
-                    return global::Acme.Protoes.CMD_CardCase.CF_CARDCASE_SYNC;
+                    return global::Acme.Protoes.CMD_CardCase.CMD_SC_CardCase_DnCase;
                 default:
                     // Unlisted numbers throw, and the default return below is never reached.
                     reader.ThrowEnumException(typeof(global::Acme.Protoes.CMD_CardCase), number);
