@@ -22,3 +22,10 @@ public class ToastElemData {
     public int ToastElemType;
     public string Content = string.Empty;
 }
+
+/// <summary>
+/// Values of ToastElemData.ToastElemType; 0 is the default element.
+/// </summary>
+public enum EToastElemType {
+    Default = 0,
+}

@@ -16,7 +16,7 @@ public static class iTween4RectTransInterface {
     /// <summary>
     /// Starts from the current anchoredPosition.
     /// </summary>
-    public static void RectTrans_MoveTo(RectTransform rectTrans, Vector2 to, float time, iTween.EaseType easetype = iTween.EaseType.linear, iTween.LoopType looptype = iTween.LoopType.none, float delay = 0) {
+    public static void RectTrans_MoveTo(this RectTransform rectTrans, Vector2 to, float time, iTween.EaseType easetype = iTween.EaseType.linear, iTween.LoopType looptype = iTween.LoopType.none, float delay = 0) {
         RectTrans_MoveTo(rectTrans, rectTrans.anchoredPosition, to, time, easetype, looptype, delay);
     }
 

@@ -1,0 +1,127 @@
+// Stand-in for the Unity engine's UI, event-system and event types (UnityEngine.UI, UnityEngine.EventSystems,
+// UnityEngine.Events): plain holders of the values the scripts set and read; nothing is drawn or laid out.
+// A host or test clicks a button with button.onClick.Invoke() and drags by calling the handlers with a
+// PointerEventData it fills in.
+using System.Collections.Generic;
+using UnityEngine.EventSystems;
+using UnityEngine.Events;
+
+namespace UnityEngine.UI
+{
+	public abstract class Graphic : Behaviour
+	{
+		[field: SerializeField] public Color color { get; set; } = Color.white;
+		[field: SerializeField] public Material material { get; set; }
+		[field: SerializeField] public bool raycastTarget { get; set; } = true;
+
+		public RectTransform rectTransform { get { return transform as RectTransform; } }
+	}
+
+	public class Text : Graphic
+	{
+		[field: SerializeField] public string text { get; set; } = string.Empty;
+	}
+
+	public class Image : Graphic
+	{
+		[field: SerializeField] public Sprite sprite { get; set; }
+		[field: SerializeField] public float fillAmount { get; set; } = 1f;
+	}
+
+	public class Selectable : Behaviour
+	{
+		[field: SerializeField] public bool interactable { get; set; } = true;
+	}
+
+	public class Button : Selectable
+	{
+		public class ButtonClickedEvent : UnityEvent { }
+
+		public ButtonClickedEvent onClick { get; } = new ButtonClickedEvent();
+	}
+
+	public class Toggle : Selectable
+	{
+		[field: SerializeField] public bool isOn { get; set; }
+	}
+
+	public class InputField : Selectable
+	{
+		[field: SerializeField] public string text { get; set; } = string.Empty;
+	}
+
+	public class ScrollRect : Behaviour, IBeginDragHandler, IDragHandler, IEndDragHandler
+	{
+		public enum MovementType
+		{
+			Unrestricted,
+			Elastic,
+			Clamped,
+		}
+
+		[field: SerializeField] public bool horizontal { get; set; } = true;
+		[field: SerializeField] public bool vertical { get; set; } = true;
+		[field: SerializeField] public bool inertia { get; set; } = true;
+		[field: SerializeField] public MovementType movementType { get; set; } = MovementType.Elastic;
+		[field: SerializeField] public float horizontalNormalizedPosition { get; set; }
+		[field: SerializeField] public float verticalNormalizedPosition { get; set; }
+
+		// No content is laid out here, so a drag leaves the positions as they are.
+		public virtual void OnBeginDrag(PointerEventData eventData) { }
+
+		public virtual void OnDrag(PointerEventData eventData) { }
+
+		public virtual void OnEndDrag(PointerEventData eventData) { }
+	}
+
+	public static class LayoutRebuilder
+	{
+		// No layout here.
+		public static void ForceRebuildLayoutImmediate(RectTransform layoutRoot) { }
+	}
+}
+
+
+namespace UnityEngine.EventSystems
+{
+	public class PointerEventData
+	{
+		public Vector2 position { get; set; }
+		public Vector2 delta { get; set; }
+		public Camera pressEventCamera { get; set; }
+		public GameObject pointerDrag { get; set; }
+	}
+
+	public interface IEventSystemHandler { }
+
+	public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
+
+	public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
+
+	public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
+
+	public interface IDropHandler : IEventSystemHandler { void OnDrop(PointerEventData eventData); }
+
+	public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
+
+	public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
+}
+
+
+namespace UnityEngine.Events
+{
+	public delegate void UnityAction();
+
+	public class UnityEvent
+	{
+		private readonly List<UnityAction> mListeners = new List<UnityAction>();
+
+		public void AddListener(UnityAction call) { mListeners.Add(call); }
+
+		// Calls the listeners in the order they were added.
+		public void Invoke()
+		{
+			foreach (var call in mListeners.ToArray()) call();
+		}
+	}
+}
