@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using Acme.Server.Common;
 using Acme.Server.Common.Extend;
 
 namespace Acme.Configs.CardMagic

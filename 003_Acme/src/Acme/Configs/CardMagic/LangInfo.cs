@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Acme.Server.Common.Extend;
 
 /// <summary>
 /// A text row whose keys other than Id and Key are language codes mapped to their text.

@@ -1,6 +1,3 @@
-using Acme.Protoes.CardMagic_C;
-using Acme.Server.Common;
-using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic

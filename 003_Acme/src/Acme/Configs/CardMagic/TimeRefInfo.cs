@@ -1,5 +1,3 @@
-using Acme.Server.Common;
-using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic

@@ -1,7 +1,5 @@
 using Newtonsoft.Json.Linq;
 
-using Acme.Server.Common;
-using Acme.Server.Common.Extend;
 namespace Acme.Configs.CardMagic.Mgr
 {
     public class ComsumeCardLvCfgCollection : CfgCollectionBase<ComsumeCardLvCfgCollection, ComsumeCardLvInfo>

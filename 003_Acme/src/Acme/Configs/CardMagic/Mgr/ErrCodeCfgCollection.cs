@@ -1,6 +1,4 @@
 namespace Acme.Configs.CardMagic.Mgr {
-using Acme.Server.Common;
-using Acme.Server.Common.Extend;
 using Acme.Configs.CardMagic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Acme.Server.Common;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic.Mgr

@@ -2,7 +2,6 @@ using Acme.Configs.CardMagic.Mgr;
 using Acme.Server.Common;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
-using Acme.Protoes.CardMagic_C;
 
 namespace Acme.Configs.CardMagic.Mgr
 {

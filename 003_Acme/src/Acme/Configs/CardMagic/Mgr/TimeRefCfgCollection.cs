@@ -1,4 +1,3 @@
-using Acme.Server.Common;
 
 namespace Acme.Configs.CardMagic.Mgr
 {

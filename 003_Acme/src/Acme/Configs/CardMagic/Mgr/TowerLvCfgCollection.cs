@@ -1,4 +1,3 @@
-using Acme.Server.Common;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic.Mgr
