@@ -3,7 +3,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using Acme.Blocks;
-using TalreRia.Resource;
 using Acme.Svc;
 using Acme.Server.Common;
 using Acme.Server.Common.Err;

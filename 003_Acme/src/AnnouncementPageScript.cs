@@ -1,6 +1,5 @@
 using TalreRia;
 using Acme.Svc;
-using TalreRia.Resource;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@ using Acme.Client.Net;
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
 using Acme.Protoes;
-using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using System.Collections.Generic;
@@ -131,7 +130,7 @@ class AppEnv : DontDestroyScript {
         switch (status) {
             // A player heading into a fight only has DashPage recorded by id and not shown. The
             // battle page is opened when FightSvc raises EndInit.
-            case PlayerStatus.NextInFight: {
+            case PlayerStatus.Fighting: {
                     //如果是去战斗，则需要Push进一个DashPage
                     PageMgr.Instance.PushPageId(typeof(DashPageScript).Name);
                 }
@@ -267,9 +266,9 @@ class AppEnv : DontDestroyScript {
                 if (CanShowReconnectLayer) {
                     ShowReconnectLayer();
                     PlayerStatus playerStatus = PlayerSvc.Instance.Player.PlayerStatus;
-                    // This relies on enum order: NextInFight and every later status count as in or
+                    // This relies on enum order: Fighting and every later status count as in or
                     // after a fight.
-                    if (playerStatus >= PlayerStatus.NextInFight) {
+                    if (playerStatus >= PlayerStatus.Fighting) {
                         //如果是在战斗中或战斗结束，则让FightMgr结束所有战斗
                         FightSvc.Instance.Game.Sweep();
                     }

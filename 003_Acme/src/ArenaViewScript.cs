@@ -1,18 +1,10 @@
 using UnityEngine;
 using Acme;
-using Acme.Server;
-using Acme.Server.Common;
 using TalreRia;
 using Acme.Svc;
 using UnityEngine.UI;
 using Acme.Configs.CardMagic;
-using Acme.Configs.CardMagic.Data;
-using Acme.Blocks.Events;
 using Acme.Server.CardMagic.Fight;
-using Acme.Server.CardMagic;
-using Acme.Client.Core;
-using Acme.Client.Core.Triggers;
-using Acme.Client.ThirdParty;
 using Acme.Server.CardMagic.Fight.GameLogic;
 
 // 常规战斗场景 - 竞技场;

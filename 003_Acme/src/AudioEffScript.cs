@@ -1,4 +1,3 @@
-using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using TalreRia;
-using Acme.Server;
 using Acme.Blocks;
 using Acme.Server.CardMagic.Fight;
 using Acme.Server.CardMagic.Fight.GameLogic;

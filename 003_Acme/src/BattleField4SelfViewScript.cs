@@ -1,16 +1,7 @@
-using Acme.Configs;
 using Acme.Configs.CardMagic;
-using Acme.Gameplay.CardMagic.Card;
-using Acme.Gameplay.CardMagic.Fight.UI;
-using Acme.Server;
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.CardMagic.Fight.CabalaAssemblies.SelfAssemblies;
-using Acme.Server.CardMagic.Fight.CabalaInfos;
-using Acme.Server.CardMagic.Fight.CabalaInfos.CabalaExecs;
 using Acme.Server.CardMagic.Fight.GameLogic;
-using Acme.Server.CardMagic.Fight.Rules;
 using Acme.Server.Common;
-using Acme.Server.Common.Patterns;
 using Acme.Svc;
 using TalreRia;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using TalreRia;
-using Acme.Configs;
 using Acme.Configs.CardMagic;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using TalreRia;
-using Acme.Configs;
 using Acme.Configs.CardMagic;
 using UnityEngine;
 using UnityEngine.UI;

@@ -134,7 +134,7 @@ abstract class CardCollBaseViewScript : ItemCollBaseViewScript
         // The fee term times 10^8 leaves room in a 32-bit int only for small fees; above about 26
         // it exceeds int range.
         var xKey = xInfo.Fee * 100000000 - 500000000 + xInfo.Tid * 10 + xCard.Level;
-        var yKey = yInfo.Fee * 100000000 - 500000000 + yInfo.Tid * 10 + xCard.Level;
+        var yKey = yInfo.Fee * 100000000 - 500000000 + yInfo.Tid * 10 + yCard.Level;
 
         // Subtracting keys works as a comparison only while the difference fits in an int.
         var ret = xKey - yKey;
@@ -156,7 +156,7 @@ abstract class CardCollBaseViewScript : ItemCollBaseViewScript
         var yInfo = yCard.GetItemInfo<Acme.Configs.CardMagic.CardItemInfo>();
 
         var xKey = (int)xInfo.Quality * 100000000 - 500000000 + xInfo.Tid * 10 + xCard.Level;
-        var yKey = (int)yInfo.Quality * 100000000 - 500000000 + yInfo.Tid * 10 + xCard.Level;
+        var yKey = (int)yInfo.Quality * 100000000 - 500000000 + yInfo.Tid * 10 + yCard.Level;
         var ret = yKey - xKey;
 
         return ret;

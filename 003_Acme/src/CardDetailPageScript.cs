@@ -2,7 +2,6 @@ using Acme.Blocks;
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
 using Acme.Protoes;
-using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using System.Linq;

@@ -107,7 +107,7 @@ class CardViewScript : ItemBaseViewScript
         // Keeps the glow's configured alpha and takes only the RGB from the quality color.
         cardColor.a = mImg_Light.color.a;
         // Glow is shown only for qualities above White.
-        mImg_Light.gameObject.SetActive(cfgInfo.Quality > ECardQuality.White);
+        mImg_Light.gameObject.SetActive(cfgInfo.Quality > EQuality.White);
         mImg_Light.color = cardColor;
 
         SetLv(card.Level);

@@ -1,5 +1,4 @@
 using Acme.Configs.CardMagic;
-using Acme.Configs.CardMagic.Data;
 using Acme.Server.CardMagic.Fight.GameLogic;
 using Acme.Server.Common;
 using Acme.Svc;

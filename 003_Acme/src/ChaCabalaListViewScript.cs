@@ -1,9 +1,7 @@
-using Acme.Server.CardMagic;
+using Acme.Configs.CardMagic;
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.CardMagic.Fight.CabalaAssemblies.SelfAssemblies;
 using Acme.Server.CardMagic.Fight.GameLogic;
 using Acme.Server.Common;
-using Acme.Server.Common.Patterns;
 using Acme.Svc;
 using TalreRia;
 using System.Collections.Generic;

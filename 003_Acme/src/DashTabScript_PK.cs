@@ -83,11 +83,11 @@ class DashTabScript_PK : DashTabBaseScript
             // 没有放入卡槽中卡牌
             Singleton<SysEventSvc>.Instance.RaiseErrEvent(Acme.Server.CardMagic.GameErr.GameErrCode.CardCase_NoCardInCase);
             // Sent upwards so an ancestor handling NavToDashTab switches tabs.
-            base.SendMessageUpwards("NavToDashTab", new DashPageScript.DashTabPara() { DashTabName = "DashTab_Card" });
+            base.SendMessageUpwards("NavToDashTab", new DashPageScript.DashTabPara() { DashTabName = "DashTabScript_Card" });
             return;
         }
 
-        MatchingPageScript.Para para = new MatchingPageScript.Para() { Pattern = Acme.Protoes.Lobby_LobbyPattern.PvpRandom, ExtData = string.Empty };
+        MatchingPageScript.Para para = new MatchingPageScript.Para() { Pattern = Acme.Protoes.Lobby_LobbyPattern.Arena, ExtData = string.Empty };
 
         var remoteStorage = Singleton<RemoteStorageSvc>.Instance.RemoteStorage;
 
@@ -101,7 +101,7 @@ class DashTabScript_PK : DashTabBaseScript
             elemFirst.Val = "1";
             // 首次战斗， 初始化一场战斗
             Singleton<RemoteStorageSvc>.Instance.ReqSaveElem(elemFirst);
-            para.Pattern = Acme.Protoes.Lobby_LobbyPattern.PveStory;
+            para.Pattern = Acme.Protoes.Lobby_LobbyPattern.Arena;
             // The storage key is passed as ExtData so the match page can tell this is the first
             // story battle.
             para.ExtData = RemoteStorageEntity.KEY_第1场战斗;

@@ -36,13 +36,13 @@ class FriendElemViewScript : ElemBaseViewScript
         var player = completeFriend.Player;
         mImg_Head.sprite = Singleton<ResourcesSvc>.Instance.GetImg_PlayerHead(player.HeadId);
         mLbl_NickName.text = player.NickName;
-        // Any status other than Offline or Online is shown as fighting.
+        // Any status other than Offline or OutLobby is shown as fighting.
         switch (player.PlayerStatus)
         {
             case PlayerStatus.Offline:
                 mLbl_Status.text = AppEnv.Instance.GetLangContent("Pub_Offline");
                 break;
-            case PlayerStatus.Online:
+            case PlayerStatus.OutLobby:
                 mLbl_Status.text = AppEnv.Instance.GetLangContent("Pub_Online");
                 break;
             default:

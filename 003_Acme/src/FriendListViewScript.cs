@@ -1,5 +1,4 @@
 using Acme.Blocks;
-using Acme.Configs.CardMagic.SimpleTypes;
 using Acme.Protoes;
 using Acme.Server.Common;
 using Acme.Svc;
@@ -83,7 +82,7 @@ class FriendListViewScript : ElemCollBaseViewScript<FriendSlotViewScript, Friend
     private void OnFriendSvc_GetFriend(FriendEntity friend)
     {
         // Only one-to-one friends belong in this list; other groups are ignored.
-        if (friend.Group != Friend_FriendGroup.FriendO2o)
+        if (friend.Group != Friend_FriendGroup.Approved)
         {
             return;
         }

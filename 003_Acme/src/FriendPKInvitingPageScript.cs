@@ -4,11 +4,8 @@ using UnityEngine.UI;
 using Acme.Protoes;
 using Acme.Svc;
 using Acme.Server.Common;
-using Acme.Server.Common.Err;
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
-using U3DPlugin;
-using Acme.Client.Core.Msg;
 
 /// <summary>
 /// 等待好友邀请

@@ -5,7 +5,6 @@ using Acme.Server.Common;
 using Acme.Svc;
 using UnityEngine;
 using UnityEngine.UI;
-using Item_ItemTc = Acme.Configs.CardMagic.SimpleTypes.Item_ItemTc;
 using ItemEntity = Acme.Blocks.ItemEntity;
 
 /// <summary>

@@ -5,7 +5,6 @@ using Acme.Protoes;
 using Acme.Configs.CardMagic;
 using Acme.Server.Common;
 using Acme.Blocks;
-using Acme.Server.FightLogic.Common;
 using Acme.Server.CardMagic.Fight.GameLogic;
 using Acme.Server.CardMagic.Fight.Blocks;
 using UnityEngine.UI;

@@ -1,5 +1,4 @@
 using Acme.Configs.CardMagic;
-using Acme.Configs.CardMagic.SimpleTypes;
 using Acme.Server.Common;
 using Acme.Svc;
 using System;

@@ -1,6 +1,5 @@
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
-using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using System.Collections.Generic;

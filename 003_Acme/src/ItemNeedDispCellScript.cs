@@ -1,6 +1,5 @@
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
-using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using UnityEngine;
@@ -17,6 +16,6 @@ public class ItemNeedDispCellScript : ItemDispCellScript {
         ItemEntity itemOwn = ItemSvc.Instance.ItemPool.GetItem(item.Eid);
         // An item not in the pool counts as owned 0.
         int itemOwnCnt = itemOwn == null ? 0 : itemOwn.Cnt;
-        mLbl_ItemCnt.text = string.Format("/", itemOwnCnt, item.Cnt);
+        mLbl_ItemCnt.text = string.Format("{0}/{1}", itemOwnCnt, item.Cnt);
     }
 }

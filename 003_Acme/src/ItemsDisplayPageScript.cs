@@ -2,12 +2,10 @@ using UnityEngine;
 using System.Collections.Generic;
 using TalreRia;
 using UnityEngine.UI;
-using Acme.Client.Core.Msg;
 using Acme.Protoes;
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
 using Acme.Svc;
-using Acme.Server.Common;
 
 /// <summary>
 /// 道具的展示

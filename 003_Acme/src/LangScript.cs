@@ -1,6 +1,5 @@
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
-using Acme.Server.Common;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -32,7 +32,7 @@ internal class LoginPageScript : PageBaseScript
             mLbl_Version.text = string.Empty;
         }
 
-        AppEnv.Instance.AudioMgr.PlayMusic();
+        AppEnv.Instance.AudioMgr.PlayMusic("cmt_loop", true);
     }
 
     // Use this for initialization

@@ -1,5 +1,4 @@
 using Acme.Blocks;
-using Acme.Server.Common;
 using Acme.Svc;
 using System;
 using UnityEngine;
@@ -33,7 +32,7 @@ public class MailElemViewScript : ElemBaseViewScript
         // Content longer than 15 characters is cut to 15 and gets "..." appended.
         mLbl_Title.text = completeMail.Content.Length > 15 ? completeMail.Content.Substring(0, 15) + "..." : completeMail.Content;
         // Shows the mark for every status at or after Readed in enum order.
-        mImg_Readed.gameObject.SetActive(!(completeMail.MailStatus < Acme.Protoes.Mail_MailStatus.Readed));
+        mImg_Readed.gameObject.SetActive(!(completeMail.MailStatus < Acme.Protoes.Mail_MailStatus.Status_Readed));
         // RcvTimestamp is read as DateTime ticks.
         var rcvTime = new DateTime(completeMail.RcvTimestamp);
         mLbl_SubTitle.text = string.Format("{0}({1})", completeMail.SenderName, rcvTime.ToString("yyyy-MM-dd HH:mm:ss"));

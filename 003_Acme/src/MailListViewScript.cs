@@ -63,7 +63,7 @@ class MailListViewScript : ElemCollBaseViewScript<MailSlotViewScript, MailElemVi
         PageMgr.Instance.ShowPage<MailDetailPageScript>(para);
         // Only unread mail sends the read request; the row is redrawn right away with the state it
         // has now.
-        if (mail.MailStatus == Mail_MailStatus.Unread)
+        if (mail.MailStatus == Mail_MailStatus.Status_UnRead)
         {
             Singleton<MailSvc>.Instance.ReqReaded(mail.MailId);
         }
@@ -134,10 +134,10 @@ class MailListViewScript : ElemCollBaseViewScript<MailSlotViewScript, MailElemVi
     {
         var xObj = x.GetElem<MailEntity>();
         var yObj = y.GetElem<MailEntity>();
-        // Unread mail gets 100000000 added before the timestamp term.
-        int xScore = (xObj.MailStatus == Mail_MailStatus.Unread ? 100000000 : 0) + ((int)(xObj.RcvTimestamp << 36));
-        int yScore = (yObj.MailStatus == Mail_MailStatus.Unread ? 100000000 : 0) + ((int)(yObj.RcvTimestamp << 36));
-        // y minus x puts higher scores first.
-        return yScore - xScore;
+        // Unread mail gets 2^62 added, above any tick count, before the timestamp term.
+        long xScore = (xObj.MailStatus == Mail_MailStatus.Status_UnRead ? 1L << 62 : 0) + xObj.RcvTimestamp;
+        long yScore = (yObj.MailStatus == Mail_MailStatus.Status_UnRead ? 1L << 62 : 0) + yObj.RcvTimestamp;
+        // y compared with x puts higher scores first.
+        return yScore.CompareTo(xScore);
     }
 }

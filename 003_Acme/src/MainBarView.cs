@@ -40,11 +40,11 @@ class MainBarView : TalreRia.CtlCompBaseScript
     public void OnBuyCoinBtnClicked()
     {
         // Both buy buttons go to the shop tab through a SendMessageUpwards call to NavToDashTab.
-        SendMessageUpwards("NavToDashTab", new DashPageScript.DashTabPara() { DashTabName = "DashTab_Shop" });
+        SendMessageUpwards("NavToDashTab", new DashPageScript.DashTabPara() { DashTabName = "DashTabScript_Shop" });
     }
     public void OnBuyDiamandBtnClicked()
     {
-        SendMessageUpwards("NavToDashTab", new DashPageScript.DashTabPara() { DashTabName = "DashTab_Shop" });
+        SendMessageUpwards("NavToDashTab", new DashPageScript.DashTabPara() { DashTabName = "DashTabScript_Shop" });
     }
 
     #endregion

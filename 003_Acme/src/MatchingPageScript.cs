@@ -15,7 +15,7 @@ public class MatchingPageScript : PageBaseScript
 {
     public class Para
     {
-        public Lobby_LobbyPattern Pattern = Lobby_LobbyPattern.GradingMatch;
+        public Lobby_LobbyPattern Pattern = Lobby_LobbyPattern.Arena;
         public string ExtData = string.Empty;
     }
 
@@ -36,7 +36,7 @@ public class MatchingPageScript : PageBaseScript
         Singleton<LobbySvc>.Instance.ExitLobbyEvent += OnLobbySvc_ExitLobby;
         Singleton<FightSvc>.Instance.BeginInitEvent += OnFightSvc_BeginInit;
 
-        // arg must be a Para; Pattern defaults to GradingMatch and ExtData to empty.
+        // arg must be a Para; Pattern defaults to Arena and ExtData to empty.
         Para para = arg as Para;
 
         Singleton<LobbySvc>.Instance.ReqEnterLobby(para.Pattern, para.ExtData);

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Server.CardMagic.Fight.GameLogic.Operation;
-using Acme.Server.Util;
 
 class OpsExeLooper
 {

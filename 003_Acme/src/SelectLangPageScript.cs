@@ -1,4 +1,3 @@
-using Acme.Client.Tool;
 using UnityEngine;
 
 /// <summary>
@@ -16,7 +15,7 @@ public class SelectLangPageScript : TalreRia.PageBaseScript
             return;
         }
         AppEnv.Instance.SaveLangCode("en");
-        PageContainer.ClearAllPages();
+        PageContainer.ClearAllPages(false);
         PageContainer.ShowPage<DashPageScript>();
     }
     public void OnSimpleChineseBtnClicked()
@@ -27,7 +26,7 @@ public class SelectLangPageScript : TalreRia.PageBaseScript
             return;
         }
         AppEnv.Instance.SaveLangCode("zh");
-        PageContainer.ClearAllPages();
+        PageContainer.ClearAllPages(false);
         PageContainer.ShowPage<DashPageScript>();
     }
 }

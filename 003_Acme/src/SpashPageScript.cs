@@ -1,5 +1,4 @@
 using TalreRia;
-using Acme.Tool;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;

@@ -3,7 +3,6 @@ using Acme.Blocks;
 using Acme.Configs.CardMagic;
 using Acme.Server.Common;
 using Acme.Svc;
-using TalreRia.Resource;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,16 +1,11 @@
 using Acme.Protoes;
-using Acme.Server.Common;
 using Acme.Svc;
 
 using UnityEngine;
 using UnityEngine.UI;
 
 using Acme.Blocks;
-using Acme.Client.Cfg;
-using Acme.Client.Tool;
 using Acme.Client.Net;
-using Acme.Client.Res;
-using Acme.Client.Tools;
 
 
 using Newtonsoft.Json.Linq;

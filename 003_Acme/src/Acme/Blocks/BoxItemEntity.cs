@@ -1,6 +1,4 @@
 using Acme.Configs.CardMagic;
-using Acme.Server.Common;
-using Acme.Server.Common.Extend;
 
 namespace Acme.Blocks
 {

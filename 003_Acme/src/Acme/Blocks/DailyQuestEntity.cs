@@ -1,5 +1,4 @@
 using Acme.Protoes;
-using Acme.Server.Common;
 using System;
 using UnityEngine;
 

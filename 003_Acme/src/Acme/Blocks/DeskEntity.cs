@@ -1,5 +1,4 @@
 using Acme.Protoes;
-using Acme.Server.Common;
 
 namespace Acme.Blocks
 {
@@ -9,7 +8,7 @@ namespace Acme.Blocks
     class DeskEntity : ISweep
     {
         int mDeskId;
-        Lobby_LobbyPattern mLobbyPattern = Lobby_LobbyPattern.PvE;
+        Lobby_LobbyPattern mLobbyPattern = Lobby_LobbyPattern.Tower;
         SeaterEntity mSelfSeater = new SeaterEntity();
         SeaterEntity mOppSeater = new SeaterEntity();
 
@@ -18,7 +17,7 @@ namespace Acme.Blocks
         public void Sweep()
         {
             mDeskId = 0;
-            mLobbyPattern = Lobby_LobbyPattern.PvE;
+            mLobbyPattern = Lobby_LobbyPattern.Tower;
             mSelfSeater.Sweep();
             mOppSeater.Sweep();
         }

@@ -13,7 +13,7 @@ namespace Acme.Blocks
     /// </summary>
     class FriendEntity
     {
-        Friend_FriendGroup mGroup = Friend_FriendGroup.Friend;
+        Friend_FriendGroup mGroup = Friend_FriendGroup.Approved;
         string mPlayerId = string.Empty;
 
         public FriendEntity(Friend_FriendData rawData)
@@ -105,12 +105,12 @@ namespace Acme.Blocks
 
         public List<FriendEntity> GetFriendList()
         {
-            return mFriendDict.Values.Where(x => x.Group == Friend_FriendGroup.Friend).ToList();
+            return mFriendDict.Values.Where(x => x.Group == Friend_FriendGroup.Approved).ToList();
         }
 
         public List<FriendEntity> GetApplyingList()
         {
-            return mFriendDict.Values.Where(x => x.Group == Friend_FriendGroup.Stranger).ToList();
+            return mFriendDict.Values.Where(x => x.Group == Friend_FriendGroup.Applying).ToList();
         }
 
         /// <summary>

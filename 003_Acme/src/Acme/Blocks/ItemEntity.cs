@@ -1,5 +1,4 @@
 using Acme.Configs.CardMagic;
-using Acme.Server.Common.Extend;
 
 namespace Acme.Blocks
 {

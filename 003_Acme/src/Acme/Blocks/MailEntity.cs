@@ -1,6 +1,5 @@
 using Acme.Configs.CardMagic;
 using Acme.Protoes;
-using Acme.Server.Common;
 using System.Collections.Generic;
 
 namespace Acme.Blocks
@@ -19,9 +18,9 @@ namespace Acme.Blocks
 
         List<TidCnt> mTCList = new List<TidCnt>();
 
-        Mail_MailType mMailType = Mail_MailType.All;
+        Mail_MailType mMailType = Mail_MailType.MailType_All;
 
-        Mail_MailStatus mMailStatus = Mail_MailStatus.Unread;
+        Mail_MailStatus mMailStatus = Mail_MailStatus.Status_UnRead;
 
         /// <summary>
         /// Fills every field from the server mail data on construction.
@@ -82,7 +81,7 @@ namespace Acme.Blocks
         /// </summary>
         public void SetMailExtracted()
         {
-            SetMailStatus(Mail_MailStatus.Extracted);
+            SetMailStatus(Mail_MailStatus.Status_Readed);
             TCList.Clear();
         }
 

@@ -1,4 +1,3 @@
-using Acme.Client.Core.ViewLogic;
 using Acme.Server.Common;
 using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;

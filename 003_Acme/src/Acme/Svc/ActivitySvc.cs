@@ -31,9 +31,9 @@ namespace Acme.Svc
         public override void Init()
         {
             // add protocalCmd's packProcFunc
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Activity_GetDailyQuest>((int)CMD_Activity.CMD_ACTIVITY_GET_DAILY_QUEST, RespGetDailyQuest));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Activity_FinishDailyQuest>((int)CMD_Activity.CMD_ACTIVITY_FINISH_DAILY_QUEST, RespFinishDailyQuest));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Activity_MatualRefreshDailyQuest>((int)CMD_Activity.CMD_ACTIVITY_MATUAL_REFRESH_DAILY_QUEST, RespMatualRefreshDailyQuest));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Activity_GetDailyQuest>((int)CMD_Activity.CMD_SC_Activity_GetDailyQuest, RespGetDailyQuest));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Activity_FinishDailyQuest>((int)CMD_Activity.CMD_SC_Activity_FinishDailyQuest, RespFinishDailyQuest));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Activity_MatualRefreshDailyQuest>((int)CMD_Activity.CMD_SC_Activity_MatualRefreshDailyQuest, RespMatualRefreshDailyQuest));
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Acme.Svc
         public void ReqGetDailyQuest()
         {
             CS_Activity_GetDailyQuest data = new CS_Activity_GetDailyQuest(); 
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Activity.CMD_ACTIVITY_GET_DAILY_QUEST, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Activity.CMD_CS_Activity_GetDailyQuest, data);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Acme.Svc
         public void ReqFinishDailyQuest()
         {
             CS_Activity_FinishDailyQuest data = new CS_Activity_FinishDailyQuest();
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Activity.CMD_ACTIVITY_FINISH_DAILY_QUEST, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Activity.CMD_CS_Activity_FinishDailyQuest, data);
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Acme.Svc
         public void ReqMatualRefreshDailyQuest()
         {
             CS_Activity_MatualRefreshDailyQuest data = new CS_Activity_MatualRefreshDailyQuest();
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Activity.CMD_ACTIVITY_MATUAL_REFRESH_DAILY_QUEST, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Activity.CMD_CS_Activity_MatualRefreshDailyQuest, data);
         }
 
         /// <summary>

@@ -1,7 +1,5 @@
 using Acme.Protoes;
 using Acme.Blocks;
-using Acme.Server.Common;
-using Acme.Server.Common.Err;
 
 using Acme.Client.Net;
 using Acme.Client.Net.SuperSocket;
@@ -25,7 +23,7 @@ namespace Acme.Svc
         public override void Init()
         {
             // add protocalCmd's packProcFunc
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Arena_GetSeasonData>((int)CMD_Arena.CMD_ARENA_GET_SEASON_DATA, RespGetSeasonData));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Arena_GetSeasonData>((int)CMD_Arena.CMD_SC_Arena_GetSeasonData, RespGetSeasonData));
         }
 
         public override void Sweep()
@@ -40,7 +38,7 @@ namespace Acme.Svc
         public void ReqGetSeasonData()
         {
             CS_Arena_GetSeasonData csArenaGetSeasonData = new CS_Arena_GetSeasonData();
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Arena.CMD_ARENA_GET_SEASON_DATA, csArenaGetSeasonData);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Arena.CMD_CS_Arena_GetSeasonData, csArenaGetSeasonData);
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Acme.Svc
         public override void Init()
         {
             // add protocalCmd's packProcFunc
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Box_OpenBox>((int)CMD_Box.CMD_BOX_OPEN, RespOpenBox));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Box_OpenBox>((int)CMD_Box.CMD_SC_Box_OpenBox, RespOpenBox));
         }
 
         public override void Sweep()
@@ -41,7 +41,7 @@ namespace Acme.Svc
         {
             CS_Box_OpenBox data = new CS_Box_OpenBox();
             data.Eid = eid;
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Box.CMD_BOX_OPEN, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Box.CMD_CS_Box_OpenBox, data);
         }
 
         /// <summary>

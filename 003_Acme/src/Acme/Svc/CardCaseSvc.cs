@@ -29,9 +29,9 @@ namespace Acme.Svc
         public override void Init()
         {
             // add protocalCmd's packProcFunc
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_CardCase_GetCardCase>((int)CMD_CardCase.CMD_CARDCASE_GET_CARDCASE, RespGetCardCase));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_CardCase_UpCase>((int)CMD_CardCase.CMD_CARDCASE_UPCASE, RespUpCase));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_CardCase_DnCase>((int)CMD_CardCase.CMD_CARDCASE_DNCASE, RespDnCase));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_CardCase_GetCardCase>((int)CMD_CardCase.CMD_SC_CardCase_GetCardCase, RespGetCardCase));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_CardCase_UpCase>((int)CMD_CardCase.CMD_SC_CardCase_UpCase, RespUpCase));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_CardCase_DnCase>((int)CMD_CardCase.CMD_SC_CardCase_DnCase, RespDnCase));
         }
 
         public override void Sweep()
@@ -53,7 +53,7 @@ namespace Acme.Svc
         public void ReqGetMonsterCardCase()
         {
             CS_CardCase_GetCardCase data = new CS_CardCase_GetCardCase();
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_CardCase.CMD_CARDCASE_GET_CARDCASE, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_CardCase.CMD_CS_CardCase_GetCardCase, data);
         }
 
         void RespGetCardCase(SocketSvc socketSvc, string cmdId, SC_CardCase_GetCardCase protoData)
@@ -77,7 +77,7 @@ namespace Acme.Svc
         {
             CS_CardCase_UpCase data = new CS_CardCase_UpCase();
             data.Elem = new CardCase_CardCaseElem() { CardEid = cardEid, Pos = pos};
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_CardCase.CMD_CARDCASE_UPCASE, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_CardCase.CMD_CS_CardCase_UpCase, data);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Acme.Svc
         {
             CS_CardCase_DnCase data = new CS_CardCase_DnCase();
             data.Pos = pos;
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_CardCase.CMD_CARDCASE_DNCASE, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_CardCase.CMD_CS_CardCase_DnCase, data);
         }
 
         void RespDnCase(SocketSvc socketSvc, string cmdId, SC_CardCase_DnCase protoData)

@@ -22,9 +22,9 @@ namespace Acme.Svc
         public override void Init()
         {
             // add protocalCmd's packProcFunc
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Card_CompCard>((int)CMD_Card.CMD_CARD_COMP_CARD, RespCompCard));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Card_DecompCard>((int)CMD_Card.CMD_CARD_DECOMP_CARD, RespDecompCard));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Card_UpgradeCard>((int)CMD_Card.CMD_CARD_UPGRADE_CARD, RespUpgradeCard));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Card_CompCard>((int)CMD_Card.CMD_SC_Card_CompCard, RespCompCard));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Card_DecompCard>((int)CMD_Card.CMD_SC_Card_DecompCard, RespDecompCard));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Card_UpgradeCard>((int)CMD_Card.CMD_SC_Card_UpgradeCard, RespUpgradeCard));
         }
 
         public override void Sweep()
@@ -46,7 +46,7 @@ namespace Acme.Svc
 
             CS_Card_ReadCard data = new CS_Card_ReadCard();
             data.Eid = cardItem.Eid;
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CARD_READ_CARD, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CS_Card_ReadCard, data);
 
             if(CardBeReadedEvent != null)
                 CardBeReadedEvent(cardItem.Eid);
@@ -66,7 +66,7 @@ namespace Acme.Svc
         {
             CS_Card_CompCard data = new CS_Card_CompCard();
             data.CardTid = cardTid;
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CARD_COMP_CARD, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CS_Card_CompCard, data);
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Acme.Svc
             CS_Card_DecompCard data = new CS_Card_DecompCard();
             data.CardEid = cardEid;
 
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CARD_DECOMP_CARD, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CS_Card_DecompCard, data);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Acme.Svc
             CS_Card_UpgradeCard data = new CS_Card_UpgradeCard();
             data.CardEid = cardEid;
 
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CARD_UPGRADE_CARD, data);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Card.CMD_CS_Card_UpgradeCard, data);
         }
 
         void RespUpgradeCard(SocketSvc session, string cmdId, SC_Card_UpgradeCard pb)

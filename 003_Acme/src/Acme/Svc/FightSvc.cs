@@ -6,18 +6,12 @@ using UnityEngine;
 
 using Acme.Client.Net;
 using Acme.Client.Net.SuperSocket;
-using Acme.Client.ObjectPool;
-using Acme.Server.Common;
 using Acme.Server.Common.Err;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Server.CardMagic.Fight.GameLogic;
 using Acme.Protoes;
 using Acme.Server.CardMagic.Fight.GameLogic.Operation;
-using Acme.Server.Common.ConfigTable;
-using Acme.Client.Core;
-using Acme.Server.Login;
 using Acme.Server.CardMagic.Fight;
-using Acme.Svc.UI;
 
 namespace Acme.Svc
 {
@@ -37,16 +31,16 @@ namespace Acme.Svc
         public override void Init()
         {
             //Rsp
-            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_Initialize>(CMD_Fight.FC_Fight_Initialize, RespInitialize));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_CfmStartFight>(CMD_Fight.FC_Fight_CfmStartFight, RespCfmStartFight));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_UseMonsterCard>(CMD_Fight.FC_Fight_UseMonsterCard, RespUseMonsterCard));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_UseComsumeCard>(CMD_Fight.FC_Fight_UseComsumeCard, RespEnqueueOp));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_SacrificeCard>(CMD_Fight.FC_Fight_SacrificeCard, RespEnqueueOp));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_SacrificeCha>(CMD_Fight.FC_Fight_SacrificeCha, RespSacrificeCha));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_HeatBeat>(CMD_Fight.FC_Fight_HeatBeat, RespHeatBeat));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_FightGG_Arena>(CMD_Lobby.SC_Lobby_FightGG_Arena, RespFightGG_Arena));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_FightGG_FriendPK>(CMD_Lobby.SC_Lobby_FightGG_FriendPK, RespFightGG_FriendPK));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_FightGG_Tower>(CMD_Lobby.SC_Lobby_FightGG_Tower, RespEnqueueOp));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_Initialize>(CMD_Fight.CMD_FC_Fight_Initialize, RespInitialize));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_CfmStartFight>(CMD_Fight.CMD_FC_Fight_CfmStartFight, RespCfmStartFight));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_UseMonsterCard>(CMD_Fight.CMD_FC_Fight_UseMonsterCard, RespUseMonsterCard));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_UseComsumeCard>(CMD_Fight.CMD_FC_Fight_UseComsumeCard, RespEnqueueOp));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_SacrificeCard>(CMD_Fight.CMD_FC_Fight_SacrificeCard, RespEnqueueOp));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_SacrificeCha>(CMD_Fight.CMD_FC_Fight_SacrificeCha, RespSacrificeCha));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<FC_Fight_HeatBeat>(CMD_Fight.CMD_FC_Fight_HeatBeat, RespHeatBeat));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_FightGG_Arena>(CMD_Lobby.CMD_SC_Lobby_FightGG_Arena, RespFightGG_Arena));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_FightGG_FriendPK>(CMD_Lobby.CMD_SC_Lobby_FightGG_FriendPK, RespFightGG_FriendPK));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_FightGG_Tower>(CMD_Lobby.CMD_SC_Lobby_FightGG_Tower, RespEnqueueOp));
         }
 
         public override void Sweep()
@@ -108,7 +102,7 @@ namespace Acme.Svc
 
         /// <summary>
         /// Status is raised before any event because the init events drive interface callbacks that
-        /// read it; it is only ever raised, so a status above InFight is kept.
+        /// read it; it is only ever raised, so a status above Fighting is kept.
         /// </summary>
         void RespInitialize(SocketSvc socketSvc, string cmdId, FC_Fight_Initialize protoData)
         {
@@ -117,8 +111,8 @@ namespace Acme.Svc
             mIsHangUp = false;
 
             //先设置状态，因为最终战斗会影响到UI回调
-            if (PlayerSvc.Instance.Player.PlayerStatus < PlayerStatus.InFight)
-                PlayerSvc.Instance.Player.PlayerStatus = PlayerStatus.InFight;
+            if (PlayerSvc.Instance.Player.PlayerStatus < PlayerStatus.Fighting)
+                PlayerSvc.Instance.Player.PlayerStatus = PlayerStatus.Fighting;
 
             RaiseBeginInitEvent(protoData);
 
@@ -144,7 +138,7 @@ namespace Acme.Svc
         public void ReqCfmStartFight()
         {
             CF_Fight_CfmStartFight pbdata = new CF_Fight_CfmStartFight();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Fight.CF_Fight_CfmStartFight, pbdata);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Fight.CMD_CF_Fight_CfmStartFight, pbdata);
         }
         void RespCfmStartFight(SocketSvc socketSvc, string cmdId, FC_Fight_CfmStartFight protoData)
         {
@@ -161,7 +155,7 @@ namespace Acme.Svc
             CF_Fight_UseMonsterCard pbdata = new CF_Fight_UseMonsterCard();
             pbdata.MonsterCardAutoId = cardId;
             pbdata.ChaPos = chaPos;
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Fight.CF_Fight_UseMonsterCard, pbdata);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Fight.CMD_CF_Fight_UseMonsterCard, pbdata);
         }
         void RespUseMonsterCard(SocketSvc socketSvc, string cmdId, FC_Fight_UseMonsterCard protoData)
         {
@@ -189,7 +183,7 @@ namespace Acme.Svc
         {
             CF_Fight_SacrificeCha pbdata = new CF_Fight_SacrificeCha();
             pbdata.ChaId = chaId;
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Fight.CF_Fight_SacrificeCha, pbdata);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Fight.CMD_CF_Fight_SacrificeCha, pbdata);
         }
         /// <summary>
         /// Unlike the other handlers this one does not check IsHangUp and assumes mGame exists.

@@ -2,11 +2,8 @@ using System;
 using Acme.Protoes;
 using Acme.Svc;
 using Acme.Client.Net;
-using Acme.Svc.UI;
-using Net;
 using Acme.Server.Common;
 using Acme.Configs.CardMagic;
-using Acme.Utility;
 using Acme.Blocks;
 using Acme.Server.Common.Err;
 using UnityEngine;
@@ -37,21 +34,21 @@ namespace Acme.Svc
         public override void Init()
         {
             #region Register Resp Proc
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_GetFriendList>(CMD_Friend.SC_Friend_GetFriendList, this.RespGetFriendList));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_GetFriend>(CMD_Friend.SC_Friend_GetFriend, this.RespGetFriend));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RemoveFriendByDoubleSide>(CMD_Friend.SC_Friend_RemoveFriendByDoubleSide, this.RespRemoveFriendByDoubleSide));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_ApplyFriend>(CMD_Friend.SC_Friend_ApplyFriend, this.RespApplyFriend));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_ApproveApply>(CMD_Friend.SC_Friend_ApproveApply, this.RespApproveApply));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_BeApproved>(CMD_Friend.SC_Friend_BeApproved, this.RespBeApproved));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RefuseApply>(CMD_Friend.SC_Friend_RefuseApply, this.RespRefuseApply));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_BeRefused>(CMD_Friend.SC_Friend_BeRefused, this.RespBeRefused));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_GetFriendsStatus>(CMD_Friend.SC_Friend_GetFriendsStatus, this.RespGetFriendsStatus));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_InviteFriendPK>(CMD_Friend.SC_Friend_InviteFriendPK, this.RespInviteFriendPK));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RcvInvition>(CMD_Friend.SC_Friend_RcvInvition, this.RespRcvInvition));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_ApproveInvition>(CMD_Friend.SC_Friend_ApproveInvition, this.RespApproveInvition));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RefuseInvition>(CMD_Friend.SC_Friend_RefuseInvition, this.RespRefuseInvition));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_InvitionIsRefused>(CMD_Friend.SC_Friend_InvitionIsRefused, this.RespInvitionIsRefused));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_CancleInvite>(CMD_Friend.SC_Friend_CancleInvite, this.RespCancleInvite));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_GetFriendList>(CMD_Friend.CMD_SC_Friend_GetFriendList, this.RespGetFriendList));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_GetFriend>(CMD_Friend.CMD_SC_Friend_GetFriend, this.RespGetFriend));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RemoveFriendByDoubleSide>(CMD_Friend.CMD_SC_Friend_RemoveFriendByDoubleSide, this.RespRemoveFriendByDoubleSide));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_ApplyFriend>(CMD_Friend.CMD_SC_Friend_ApplyFriend, this.RespApplyFriend));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_ApproveApply>(CMD_Friend.CMD_SC_Friend_ApproveApply, this.RespApproveApply));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_BeApproved>(CMD_Friend.CMD_SC_Friend_BeApproved, this.RespBeApproved));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RefuseApply>(CMD_Friend.CMD_SC_Friend_RefuseApply, this.RespRefuseApply));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_BeRefused>(CMD_Friend.CMD_SC_Friend_BeRefused, this.RespBeRefused));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_GetFriendsStatus>(CMD_Friend.CMD_SC_Friend_GetFriendsStatus, this.RespGetFriendsStatus));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_InviteFriendPK>(CMD_Friend.CMD_SC_Friend_InviteFriendPK, this.RespInviteFriendPK));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RcvInvition>(CMD_Friend.CMD_SC_Friend_RcvInvition, this.RespRcvInvition));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_ApproveInvition>(CMD_Friend.CMD_SC_Friend_ApproveInvition, this.RespApproveInvition));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_RefuseInvition>(CMD_Friend.CMD_SC_Friend_RefuseInvition, this.RespRefuseInvition));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_InvitionIsRefused>(CMD_Friend.CMD_SC_Friend_InvitionIsRefused, this.RespInvitionIsRefused));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Friend_CancleInvite>(CMD_Friend.CMD_SC_Friend_CancleInvite, this.RespCancleInvite));
             #endregion
         }
 
@@ -68,7 +65,7 @@ namespace Acme.Svc
         public void ReqGetFriendList()
         {
             var protoData = new CS_Friend_GetFriendList();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_GetFriendList, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_GetFriendList, protoData);
         }
         private void RespGetFriendList(SocketSvc socketSvc, string cmdId, SC_Friend_GetFriendList protoData)
         {
@@ -113,7 +110,7 @@ namespace Acme.Svc
         public void ReqRemoveFriendByDoubleSide(string friendId)
         {
             var protoData = new CS_Friend_RemoveFriendByDoubleSide { FriendId = friendId };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_RemoveFriendByDoubleSide, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_RemoveFriendByDoubleSide, protoData);
         }
         private void RespRemoveFriendByDoubleSide(SocketSvc socketSvc, string cmdId, SC_Friend_RemoveFriendByDoubleSide protoData)
         {
@@ -140,7 +137,7 @@ namespace Acme.Svc
         public void ReqApplyFriend(string friendId)
         {
             var protoData = new CS_Friend_ApplyFriend { FriendId = friendId };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_ApplyFriend, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_ApplyFriend, protoData);
         }
         private void RespApplyFriend(SocketSvc socketSvc, string cmdId, SC_Friend_ApplyFriend protoData)
         {
@@ -162,7 +159,7 @@ namespace Acme.Svc
         public void ReqApproveApply(string friendId)
         {
             var protoData = new CS_Friend_ApproveApply { FriendId = friendId };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_ApproveApply, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_ApproveApply, protoData);
         }
         private void RespApproveApply(SocketSvc socketSvc, string cmdId, SC_Friend_ApproveApply protoData)
         {
@@ -194,7 +191,7 @@ namespace Acme.Svc
         public void ReqRefuseApply(string friendId)
         {
             var protoData = new CS_Friend_RefuseApply { FriendId = friendId };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_RefuseApply, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_RefuseApply, protoData);
         }
         private void RespRefuseApply(SocketSvc socketSvc, string cmdId, SC_Friend_RefuseApply protoData)
         {
@@ -241,7 +238,7 @@ namespace Acme.Svc
             mLastTime_ReqGetFriendsStatus = now;
 
             var protoData = new CS_Friend_GetFriendsStatus();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_GetFriendsStatus, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_GetFriendsStatus, protoData);
         }
         private void RespGetFriendsStatus(SocketSvc socketSvc, string cmdId, SC_Friend_GetFriendsStatus protoData)
         {
@@ -255,7 +252,7 @@ namespace Acme.Svc
         public void ReqInviteFriendPK(string friendId)
         {
             var protoData = new CS_Friend_InviteFriendPK { ToFriendId = friendId };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_InviteFriendPK, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_InviteFriendPK, protoData);
         }
         private void RespInviteFriendPK(SocketSvc socketSvc, string cmdId, SC_Friend_InviteFriendPK protoData)
         {
@@ -293,7 +290,7 @@ namespace Acme.Svc
         public void ReqApproveInvition(string friendId)
         {
             var protoData = new CS_Friend_ApproveInvition { FromFriendId = friendId };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_ApproveInvition, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_ApproveInvition, protoData);
         }
         private void RespApproveInvition(SocketSvc socketSvc, string cmdId, SC_Friend_ApproveInvition protoData)
         {
@@ -308,7 +305,7 @@ namespace Acme.Svc
         public void ReqRefuseInvition(string friendId)
         {
             var protoData = new CS_Friend_RefuseInvition { FromFriendId = friendId };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_RefuseInvition, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_RefuseInvition, protoData);
         }
         private void RespRefuseInvition(SocketSvc socketSvc, string cmdId, SC_Friend_RefuseInvition protoData)
         {
@@ -336,7 +333,7 @@ namespace Acme.Svc
         public void ReqCancleInvite()
         {
             var protoData = new CS_Friend_CancleInvite();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CS_Friend_CancleInvite, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Friend.CMD_CS_Friend_CancleInvite, protoData);
         }
         private void RespCancleInvite(SocketSvc socketSvc, string cmdId, SC_Friend_CancleInvite protoData)
         {

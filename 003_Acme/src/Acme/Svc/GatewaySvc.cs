@@ -1,8 +1,6 @@
 using Acme.Protoes;
 using Acme.Svc;
 using Acme.Client.Net;
-using Acme.Svc.UI;
-using Net;
 using Acme.Server.Common;
 
 namespace Acme.Svc
@@ -24,8 +22,8 @@ namespace Acme.Svc
             #region Register Resp Proc
             // A disconnect notice from the gateway is surfaced to the player through the same
             // error event path as failed requests.
-            NetSvc.SocketSvcInstance.AddCommand(new Command<GC_Sys_ReadyToDisconnectClient>(CMD_CG.GC_Sys_ReadyToDisconnectClient, this.RespReadyToDisconnectClient));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<GC_Sys_BroadCastToClient>(CMD_CG.GC_Sys_BroadCastToClient, this.RespBroadCastToClient));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<GC_Sys_ReadyToDisconnectClient>(CMD_CG.CMD_GC_Sys_ReadyToDisconnectClient, this.RespReadyToDisconnectClient));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<GC_Sys_BroadCastToClient>(CMD_CG.CMD_GC_Sys_BroadCastToClient, this.RespBroadCastToClient));
             #endregion
         }
 

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Acme.Utility;
-using Acme.Server.Common;
 using UnityEngine;
 using Acme.Protoes;
 using Acme.Svc;
 using Acme.Client.Net;
-using Acme.Svc.UI;
-using Net;
-using Acme.Server.Common.Err;
 
 namespace Acme.Svc
 {

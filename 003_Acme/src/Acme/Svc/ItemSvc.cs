@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Acme.Protoes;
 using Acme.Svc;
 using Acme.Client.Net;
-using Acme.Svc.UI;
-using Net;
 using Acme.Server.Common;
 using Acme.Configs.CardMagic;
 using Acme.Blocks;
@@ -27,10 +25,10 @@ namespace Acme.Svc
         public override void Init()
         {
             #region Register Resp Proc
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_GetAllItems>(CMD_Item.SC_Item_GetAllItems, this.RespGetAllItems));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_GetItemsByType>(CMD_Item.SC_Item_GetItemsByType, this.RespGetItemsByType));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_UpdateItems>(CMD_Item.SC_Item_UpdateItems, this.RespUpdateItems));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_GetItem>(CMD_Item.SC_Item_GetItem, this.RespGetItem));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_GetAllItems>(CMD_Item.CMD_SC_Item_GetAllItems, this.RespGetAllItems));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_GetItemsByType>(CMD_Item.CMD_SC_Item_GetItemsByType, this.RespGetItemsByType));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_UpdateItems>(CMD_Item.CMD_SC_Item_UpdateItems, this.RespUpdateItems));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Item_GetItem>(CMD_Item.CMD_SC_Item_GetItem, this.RespGetItem));
             #endregion
         }
 
@@ -47,7 +45,7 @@ namespace Acme.Svc
         public void ReqGetAllItems()
         {
             var protoData = new CS_Item_GetAllItems();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Item.CS_Item_GetAllItems, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Item.CMD_CS_Item_GetAllItems, protoData);
         }
         private void RespGetAllItems(SocketSvc socketSvc, string cmdId, SC_Item_GetAllItems protoData)
         {
@@ -82,7 +80,7 @@ namespace Acme.Svc
         public void ReqGetItemsByType()
         {
             var protoData = new CS_Item_GetItemsByType();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Item.CS_Item_GetItemsByType, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Item.CMD_CS_Item_GetItemsByType, protoData);
         }
         private void RespGetItemsByType(SocketSvc socketSvc, string cmdId, SC_Item_GetItemsByType protoData)
         {
@@ -150,7 +148,7 @@ namespace Acme.Svc
         public void ReqGetItem()
         {
             var protoData = new CS_Item_GetItem();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Item.CS_Item_GetItem, protoData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Item.CMD_CS_Item_GetItem, protoData);
         }
         private void RespGetItem(SocketSvc socketSvc, string cmdId, SC_Item_GetItem protoData)
         {

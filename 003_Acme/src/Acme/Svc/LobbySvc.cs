@@ -18,13 +18,13 @@ namespace Acme.Svc
 		public LobbySvc() : base()
 		{
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_EnterLobby>(
-				 (int)CMD_Lobby.SC_Lobby_EnterLobby, RespEnterLobby));
+				 (int)CMD_Lobby.CMD_SC_Lobby_EnterLobby, RespEnterLobby));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_ExitLobby>(
-				 (int)CMD_Lobby.SC_Lobby_ExitLobby, RespExitLobby));
+				 (int)CMD_Lobby.CMD_SC_Lobby_ExitLobby, RespExitLobby));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_GetDeskData>(
-				 (int)CMD_Lobby.SC_Lobby_GetDeskData, RespGetDeskData));
+				 (int)CMD_Lobby.CMD_SC_Lobby_GetDeskData, RespGetDeskData));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Lobby_BroadcastMsg>(
-				 (int)CMD_Lobby.SC_Lobby_BroadcastMsg, RespBroadcastMsg));
+				 (int)CMD_Lobby.CMD_SC_Lobby_BroadcastMsg, RespBroadcastMsg));
 		}
 
 		public override void Sweep()
@@ -65,7 +65,7 @@ namespace Acme.Svc
 				LobbyPattern = pattern,
 				ExtData = extData,
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CS_Lobby_EnterLobby, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CMD_CS_Lobby_EnterLobby, pb);
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Acme.Svc
 		{
 			if (ErrInfo.CheckIsSucc(protoData.ErrCode))
 			{
-				Singleton<PlayerSvc>.Instance.Player.PlayerStatus = PlayerStatus.Lobby;
+				Singleton<PlayerSvc>.Instance.Player.PlayerStatus = PlayerStatus.InLobby;
 			}
 			else
 			{
@@ -109,7 +109,7 @@ namespace Acme.Svc
 		{
 			var pb = new CS_Lobby_ExitLobby{
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CS_Lobby_ExitLobby, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CMD_CS_Lobby_ExitLobby, pb);
 		}
 
 		void RespExitLobby(SocketSvc socketSvc, string cmdId, SC_Lobby_ExitLobby protoData)
@@ -134,7 +134,7 @@ namespace Acme.Svc
 		{
 			var pb = new CS_Lobby_GetDeskData{
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CS_Lobby_GetDeskData, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CMD_CS_Lobby_GetDeskData, pb);
 		}
 
 		void RespGetDeskData(SocketSvc socketSvc, string cmdId, SC_Lobby_GetDeskData protoData)
@@ -157,7 +157,7 @@ namespace Acme.Svc
 			{
 				Msg = msg,
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CS_Lobby_BroadcastMsg, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Lobby.CMD_CS_Lobby_BroadcastMsg, pb);
 		}
 
 		/// <summary>

@@ -1,5 +1,4 @@
 using Acme.Blocks;
-using Acme.Server.Common;
 using UnityEngine;
 using Newtonsoft.Json;
 using System.Text;

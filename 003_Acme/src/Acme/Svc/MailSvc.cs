@@ -28,15 +28,15 @@ namespace Acme.Svc
 		public override void Init()
 		{
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Mail_GetMailList>(
-				 (int)CMD_Mail.SC_Mail_GetMailList, RespGetMailList));
+				 (int)CMD_Mail.CMD_SC_Mail_GetMailList, RespGetMailList));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Mail_RcvNewMails>(
-				 (int)CMD_Mail.SC_Mail_RcvNewMails, RespRcvNewMails));
+				 (int)CMD_Mail.CMD_SC_Mail_RcvNewMails, RespRcvNewMails));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Mail_RemoveMails>(
-				 (int)CMD_Mail.SC_Mail_RemoveMails, RespRemoveMails));
+				 (int)CMD_Mail.CMD_SC_Mail_RemoveMails, RespRemoveMails));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Mail_SendMail>(
-				 (int)CMD_Mail.SC_Mail_SendMail, RespSendMail));
+				 (int)CMD_Mail.CMD_SC_Mail_SendMail, RespSendMail));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Mail_ExtractAttachment>(
-				 (int)CMD_Mail.SC_Mail_ExtractAttachment, RespExtractAttachment));
+				 (int)CMD_Mail.CMD_SC_Mail_ExtractAttachment, RespExtractAttachment));
 		}
 
 		public override void Sweep()
@@ -61,7 +61,7 @@ namespace Acme.Svc
 			{
 			};
 
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CS_Mail_GetMailList, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CMD_CS_Mail_GetMailList, pb);
 		}
 
 		void RespGetMailList(SocketSvc socketSvc, string cmdId, SC_Mail_GetMailList protoData)
@@ -123,7 +123,7 @@ namespace Acme.Svc
 			{
 			};
 			pb.MailIdList.AddRange(mailIdList);
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CS_Mail_RemoveMails, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CMD_CS_Mail_RemoveMails, pb);
 		}
 
 		void RespRemoveMails(SocketSvc session, string cmdId, SC_Mail_RemoveMails protoData)
@@ -161,7 +161,7 @@ namespace Acme.Svc
 				Title = "none",
 				Content = content,
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CS_Mail_SendMail, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CMD_CS_Mail_SendMail, pb);
 		}
 
 		void RespSendMail(SocketSvc session, string cmdId, SC_Mail_SendMail protoData)
@@ -188,7 +188,7 @@ namespace Acme.Svc
 			{
 				MailId= mailId,
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CS_Mail_ExtractAttachment, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CMD_CS_Mail_ExtractAttachment, pb);
 		}
 
 		void RespExtractAttachment(SocketSvc socketSvc, string cmdId, SC_Mail_ExtractAttachment protoData)
@@ -224,7 +224,7 @@ namespace Acme.Svc
                 MailId = mailId,
             };
             
-            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CS_Mail_Readed, pb);
+            NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Mail.CMD_CS_Mail_Readed, pb);
             Singleton<RedPointSvc>.Instance.RefreshRedPoint_Mail();
         }
 		#endregion C2S

@@ -1,11 +1,6 @@
-using Acme.Client.ObjectPool;
 using Acme.Protoes;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Server.CardMagic.Fight.GameLogic;
-using Acme.Server.Common;
-using Acme.Server.Common.ConfigTable;
-using Acme.Server.Common.Err;
-using Acme.Svc.UI;
 using ProtoBuf;
 using Acme.Server.CardMagic.Fight;
 

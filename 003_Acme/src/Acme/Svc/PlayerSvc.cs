@@ -32,23 +32,23 @@ namespace Acme.Svc
 		public override void Init()
 		{
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_CreatePlayer>(
-				 (int)CMD_Player.SC_Player_CreatePlayer, RespCreatePlayer));
+				 (int)CMD_Player.CMD_SC_Player_CreatePlayer, RespCreatePlayer));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_SelectPlayer>(
-				 (int)CMD_Player.SC_Player_SelectPlayer, RespSelectPlayer));
+				 (int)CMD_Player.CMD_SC_Player_SelectPlayer, RespSelectPlayer));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_GetAllData>(
-				 (int)CMD_Player.SC_Player_GetAllData, RespGetAllData));
+				 (int)CMD_Player.CMD_SC_Player_GetAllData, RespGetAllData));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_GetPlayer>(
-				 (int)CMD_Player.SC_Player_GetPlayer, RespGetPlayer));
+				 (int)CMD_Player.CMD_SC_Player_GetPlayer, RespGetPlayer));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_SearchPlayer>(
-				(int)CMD_Player.SC_Player_SearchPlayer, RespSearchPlayer));
+				(int)CMD_Player.CMD_SC_Player_SearchPlayer, RespSearchPlayer));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_GetPlayerStatus>(
-				 (int)CMD_Player.SC_Player_GetPlayerStatus, RespGetPlayerStatus));
+				 (int)CMD_Player.CMD_SC_Player_GetPlayerStatus, RespGetPlayerStatus));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_Upgrade>(
-				 (int)CMD_Player.SC_Player_Upgrade, RespUpgrade));
+				 (int)CMD_Player.CMD_SC_Player_Upgrade, RespUpgrade));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_ModiNickName>(
-				 (int)CMD_Player.SC_Player_ModiNickName, RespModiNickName));
+				 (int)CMD_Player.CMD_SC_Player_ModiNickName, RespModiNickName));
 			NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Player_ModiHeadId>(
-				 (int)CMD_Player.SC_Player_ModiHeadId, RespModiHeadId));
+				 (int)CMD_Player.CMD_SC_Player_ModiHeadId, RespModiHeadId));
 		}
 
 		public override void Sweep()
@@ -97,7 +97,7 @@ namespace Acme.Svc
 				HeadId = headId,
 				NickName = nickName
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_CreatePlayer, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_CreatePlayer, pb);
 		}
 
 		void RespCreatePlayer(SocketSvc socketSvc, string cmdId, SC_Player_CreatePlayer protoData)
@@ -129,7 +129,7 @@ namespace Acme.Svc
 				UId = Singleton<AccountSvc>.Instance.Uid,
 				PlayerId = playerId
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_SelectPlayer, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_SelectPlayer, pb);
 		}
 
 		void RespSelectPlayer(SocketSvc session, string cmdId, SC_Player_SelectPlayer protoData)
@@ -166,7 +166,7 @@ namespace Acme.Svc
 				PlayerId = playerId
 			};
 
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_GetPlayer, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_GetPlayer, pb);
 		}
 
 		void RespGetPlayer(SocketSvc socketSvc, string cmdId, SC_Player_GetPlayer protoData)
@@ -207,7 +207,7 @@ namespace Acme.Svc
 				PlayerId = playerId
 			};
 
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_SearchPlayer, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_SearchPlayer, pb);
 		}
 
 		void RespSearchPlayer(SocketSvc socketSvc, string cmdId, SC_Player_SearchPlayer protoData)
@@ -232,13 +232,11 @@ namespace Acme.Svc
 		/// </summary>
 		public void ReqGetPlayerStatus()
 		{
-			// This sends the get-player request with no PlayerId. It does not send a status
-			// request, and the status reply is handled by RespGetPlayerStatus.
-			var pb = new CS_Player_GetPlayer
+			var pb = new CS_Player_GetPlayerStatus
 			{
 			};
 
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_GetPlayer, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_GetPlayerStatus, pb);
 		}
 
 		void RespGetPlayerStatus(SocketSvc session, string cmdId, SC_Player_GetPlayerStatus protoData)
@@ -263,7 +261,7 @@ namespace Acme.Svc
 			{
 			};
 
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_GetAllData, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_GetAllData, pb);
 		}
 
 		void RespGetAllData(SocketSvc socketSvc, string cmdId, SC_Player_GetAllData protoData)
@@ -314,7 +312,7 @@ namespace Acme.Svc
 				NewName= newName,
 
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_ModiNickName, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_ModiNickName, pb);
 		}
 
 		void RespModiNickName(SocketSvc socketSvc, string cmdId, SC_Player_ModiNickName protoData)
@@ -354,7 +352,7 @@ namespace Acme.Svc
 				NewHeadId = newHeadId,
 
 			};
-			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CS_Player_ModiHeadId, pb);
+			NetSvc.SocketSvcInstance.SendProtoData((int)CMD_Player.CMD_CS_Player_ModiHeadId, pb);
 		}
 
 		void RespModiHeadId(SocketSvc socketSvc, string cmdId, SC_Player_ModiHeadId protoData)

@@ -31,7 +31,7 @@ namespace Acme.Svc
 
         public override void Init()
         {
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Rank_GetCupRankList>(CMD_Rank.SC_Rank_GetCupRankList, RespGetCupRankList));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Rank_GetCupRankList>(CMD_Rank.CMD_SC_Rank_GetCupRankList, RespGetCupRankList));
         }
 
         public override void Sweep()
@@ -67,7 +67,7 @@ namespace Acme.Svc
         {
             var req = new CS_Rank_GetCupRankList();
             NetSvc.SocketSvcInstance.SendProtoData(
-                CMD_Rank.CMD_Rank_GetCupRankList, 
+                CMD_Rank.CMD_CS_Rank_GetCupRankList, 
                 req);
         }
         

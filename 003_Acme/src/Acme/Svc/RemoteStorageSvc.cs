@@ -1,11 +1,8 @@
 namespace Acme.Svc
 {
-    using Acme.Blocks.Base;
     using Acme.Client.Net;
     using Acme.Client.Net.SuperSocket;
     using Acme.Protoes;
-    using Acme.Server.Common;
-    using Acme.Server.Common.Err;
     using Newtonsoft.Json;
 
     /// <summary>
@@ -21,9 +18,9 @@ namespace Acme.Svc
 
         public override void Init()
         {
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_RemoteStorage_GetList>(CMD_RemoteStorage.SC_RemoteStorage_GetList, RespGetList));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_RemoteStorage_GetElem>(CMD_RemoteStorage.SC_RemoteStorage_GetElem, RespGetElem));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_RemoteStorage_SaveElem>(CMD_RemoteStorage.SC_RemoteStorage_SaveElem, RespSaveElem));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_RemoteStorage_GetList>(CMD_RemoteStorage.CMD_SC_RemoteStorage_GetList, RespGetList));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_RemoteStorage_GetElem>(CMD_RemoteStorage.CMD_SC_RemoteStorage_GetElem, RespGetElem));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_RemoteStorage_SaveElem>(CMD_RemoteStorage.CMD_SC_RemoteStorage_SaveElem, RespSaveElem));
         }
 
         public override void Sweep()
@@ -63,7 +60,7 @@ namespace Acme.Svc
                 Val = remoteElem.Serialize(),
             };
             NetSvc.SocketSvcInstance.SendProtoData(
-                CMD_RemoteStorage.CMD_RemoteStorage_SaveElem,
+                CMD_RemoteStorage.CMD_CS_RemoteStorage_SaveElem,
                 req);            
         }
 

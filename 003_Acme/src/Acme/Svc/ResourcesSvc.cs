@@ -3,6 +3,7 @@ namespace Acme.Svc
 {
     using Acme.Configs.CardMagic;
     using Acme.Configs.CardMagic.Mgr;
+    using Acme.Server.Common;
     using System.Collections.Generic;
     using UnityEngine;
 

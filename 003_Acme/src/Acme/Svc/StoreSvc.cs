@@ -22,10 +22,10 @@ namespace Acme.Svc
         }
         public override void Init()
         {
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_GetCommonGoodsList>(CMD_Store.SC_Store_GetCommonGoodsList, RespGetCommonGoodsList));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_GetRefreshedGoodsList>(CMD_Store.SC_Store_GetRefreshedGoodsList, RespGetRefreshedGoodsList));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_Buy>(CMD_Store.SC_Store_Buy, RespBuy));
-            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_GetOrderId>(CMD_Store.SC_Store_GetOrderId, RespGetOrderId));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_GetCommonGoodsList>(CMD_Store.CMD_SC_Store_GetCommonGoodsList, RespGetCommonGoodsList));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_GetRefreshedGoodsList>(CMD_Store.CMD_SC_Store_GetRefreshedGoodsList, RespGetRefreshedGoodsList));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_Buy>(CMD_Store.CMD_SC_Store_Buy, RespBuy));
+            NetSvc.SocketSvcInstance.AddCommand(new Command<SC_Store_GetOrderId>(CMD_Store.CMD_SC_Store_GetOrderId, RespGetOrderId));
         }
 
         public override void Sweep()
@@ -62,7 +62,7 @@ namespace Acme.Svc
         {
             var req = new CS_Store_GetCommonGoodsList();
             NetSvc.SocketSvcInstance.SendProtoData(
-                CMD_Store.CMD_Store_GetCommonGoodsList,
+                CMD_Store.CMD_CS_Store_GetCommonGoodsList,
                 req);
         }
         void RespGetCommonGoodsList(SocketSvc session, string cmdId, SC_Store_GetCommonGoodsList pb)
@@ -97,7 +97,7 @@ namespace Acme.Svc
         {
             var req = new CS_Store_GetRefreshedGoodsList();
             NetSvc.SocketSvcInstance.SendProtoData(
-                CMD_Store.CMD_Store_GetRefreshedGoodsList,
+                CMD_Store.CMD_CS_Store_GetRefreshedGoodsList,
                 req);
         }
         void RespGetRefreshedGoodsList(SocketSvc session, string cmdId, SC_Store_GetRefreshedGoodsList pb)
@@ -123,7 +123,7 @@ namespace Acme.Svc
             // Each request buys exactly one unit.
             var req = new CS_Store_Buy { GoodsId = goodsId, Cnt = 1 };
             NetSvc.SocketSvcInstance.SendProtoData(
-                CMD_Store.CMD_Store_Buy,
+                CMD_Store.CMD_CS_Store_Buy,
                 req);
         }
         void RespBuy(SocketSvc session, string cmdId, SC_Store_Buy pb)

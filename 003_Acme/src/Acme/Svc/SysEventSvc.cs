@@ -1,6 +1,5 @@
 namespace Acme.Svc
 {
-    using Acme.Server.Common;
     using System;
     using UnityEngine;
 

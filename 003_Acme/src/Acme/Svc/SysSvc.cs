@@ -1,6 +1,5 @@
 namespace Acme.Svc
 {
-    using Acme.Server.Common;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using System;

@@ -23,7 +23,7 @@ namespace Acme.Svc {
             // 心跳请求;
             NetSvc.SocketSvcInstance.AddCommand(
                 new Command<SC_Misc_GetServerTime>(
-                    CMD_Misc.SGetServerTime, 
+                    CMD_Misc.CMD_SC_Misc_GetServerTime, 
                     RespServerTime
                 )
             );
@@ -50,7 +50,7 @@ namespace Acme.Svc {
 
         public void ReqServerTime() {
             var reqData = new CS_Misc_GetServerTime();
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_Misc.CGetServerTime, reqData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_Misc.CMD_CS_Misc_GetServerTime, reqData);
         }
 
         private void RespServerTime(SocketSvc socketSvc, string cmdId, SC_Misc_GetServerTime protoData) {

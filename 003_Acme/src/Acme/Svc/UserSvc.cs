@@ -16,7 +16,7 @@ namespace Acme.Svc {
 
         public override void Init() {
             NetSvc.SocketSvcInstance.AddCommand(
-                new Command<SC_User_ValidateToken>(CMD_User.SValidateToken, RespValidateToken)
+                new Command<SC_User_ValidateToken>(CMD_User.CMD_SC_User_ValidateToken, RespValidateToken)
             );
         }
 
@@ -29,7 +29,7 @@ namespace Acme.Svc {
                 Token = Singleton<AccountSvc>.Instance.Token,
                 UId = Singleton<AccountSvc>.Instance.Uid
             };
-            NetSvc.SocketSvcInstance.SendProtoData(CMD_User.CValidateToken, reqData);
+            NetSvc.SocketSvcInstance.SendProtoData(CMD_User.CMD_CS_User_ValidateToken, reqData);
         }
         private void RespValidateToken(SocketSvc session, string cmdId, SC_User_ValidateToken protoData) {
             if (null != mValidateTokenCb) {

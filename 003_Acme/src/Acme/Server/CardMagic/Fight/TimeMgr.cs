@@ -1,6 +1,5 @@
 using Acme.Server.Common.ScheduleTask;
 using Acme.Server.CardMagic.GameErr;
-using Common.Util;
 using System;
 using System.Threading;
 

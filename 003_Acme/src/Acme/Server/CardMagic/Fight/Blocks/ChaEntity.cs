@@ -5,6 +5,7 @@ using Acme.Server.CardMagic.Fight.GameLogic;
 using Acme.Protoes;
 using Acme.Server.Common;
 using Acme.Configs.CardMagic;
+using Acme.Configs.CardMagic.Mgr;
 using Acme.Server.CardMagic.Fight.GameLogic.Operation;
 
 namespace Acme.Server.CardMagic.Fight.Blocks

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
-using Acme.Server.Common;
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.Common.Extend;
 using Acme.Server.CardMagic.Fight.GameLogic.Operation;
 using UnityEngine;
 using Acme.Protoes;
@@ -312,7 +310,7 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 				foreach (var target in atPos)
 				{
 					//如果目标没有 则选择下一个，如果目标已死则选择下一个，有则开炒
-					ChaEntity cha = oppSummoner.GetCha(target);
+					ChaEntity cha = oppSummoner.GetCha(target, false);
 					if (cha == null)
 						continue;
 					// Cards with Hp at or below 0 are skipped even though they are still in their

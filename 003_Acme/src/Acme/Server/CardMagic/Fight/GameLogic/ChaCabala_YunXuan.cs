@@ -56,7 +56,7 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
                 gainRef.CabalaId += 1000000;
                 // The effect goes to the attacked character, not the attacker, and is queued
                 // rather than applied at once.
-                this.Game.CacheOp(new ChaGainCabalaOp(ctxAtt.BeAtter, gainRef));
+                this.Game.CacheOp(new ChaGainCabalaOp(ctxAtt.BeAtter, gainRef, string.Empty));
             }
         }
     }

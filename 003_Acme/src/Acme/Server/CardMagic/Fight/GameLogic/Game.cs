@@ -129,11 +129,11 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
         }
 
         /// <summary>
-        /// Returns the current counter without incrementing it.
+        /// Advances the counter and returns the new value.
         /// </summary>
         public int GenAutoId()
         {
-            return mAutoId;
+            return ++mAutoId;
         }
 
         public ScheduleTask CreateSchedule(ISchedule schedule, TimerCallback cb, string id = "")

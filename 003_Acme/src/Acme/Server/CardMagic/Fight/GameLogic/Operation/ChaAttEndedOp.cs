@@ -1,6 +1,4 @@
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.Util;
-using Common.Extension;
 using Acme.Svc;
 
 

@@ -1,7 +1,5 @@
 using System;
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.Util;
-using Common.Extension;
 using Acme.Svc;
 
 

@@ -1,7 +1,5 @@
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.Util;
 
-using Common.Extension;
 using Acme.Svc;
 
 namespace Acme.Server.CardMagic.Fight.GameLogic.Operation

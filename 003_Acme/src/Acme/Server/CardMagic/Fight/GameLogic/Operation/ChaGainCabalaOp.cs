@@ -1,4 +1,3 @@
-using Acme.Server.Util;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Configs.CardMagic;
 

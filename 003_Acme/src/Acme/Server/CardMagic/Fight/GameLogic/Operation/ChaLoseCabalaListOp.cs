@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Acme.Server.Util;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Configs.CardMagic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Acme.Server.Util;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Configs.CardMagic;
 
@@ -14,10 +13,10 @@ namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
             : base(cha)
         {
             mDebufClassNameList = new List<string>();
-            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.ChaBuf_WenYi).Name);
-            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.ChaBuf_ZhongDu).Name);
-            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.ChaBuf_YunXuan).Name);
-            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.ChaBuf_ChenMo).Name);
+            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.GameLogic.ChaBuf_WenYi).Name);
+            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.GameLogic.ChaBuf_ZhongDu).Name);
+            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.GameLogic.ChaBuf_YunXuan).Name);
+            mDebufClassNameList.Add(typeof(Acme.Server.CardMagic.Fight.GameLogic.ChaBuf_ChenMo).Name);
         }
 
 

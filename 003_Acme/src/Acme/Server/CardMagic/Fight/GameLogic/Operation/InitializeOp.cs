@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.Util;
 
-using Common.Extension;
 using Acme.Svc;
 using Acme.Protoes;
-using Common.Conv;
 
 namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
 {

@@ -1,5 +1,4 @@
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.Util;
 
 namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
 {

@@ -1,10 +1,7 @@
 using Acme.Protoes;
 using Acme.Server.CardMagic.Fight.Blocks;
-using Acme.Server.Util;
 
-using Common.Extension;
 using Acme.Svc;
-using Common.Conv;
 using Acme.Server.Common;
 
 namespace Acme.Server.CardMagic.Fight.GameLogic.Operation

@@ -1,0 +1,727 @@
+// Stand-in for the game server. One TCP listener on 127.0.0.1 speaking the client's frame, all integers big-endian:
+//   [int32 N = 4 + body length][int32 command id][N - 4 bytes protobuf body, may be empty]
+// with the project's 002 messages through protobuf-net's attribute model. Requests are matched on id & 0xFFFF; a reply goes
+// out under the request's id with the route byte's nibbles swapped (CS 0x06xxxx -> SC 0x60xxxx, CF 0x09xxxx -> FC 0x90xxxx).
+// It keeps one player per account in memory and answers plainly: echoes, ErrCode 0, or an error code where the request is
+// plainly wrong (GameErrCode values). No game rules of its own.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using Acme.Protoes;
+
+namespace GameServerStub
+{
+	public class GameServer
+	{
+		// Ids handed to the client: rows of the client's shipped config (CfgJson).
+		static readonly int[] CardTids = { 0x02010100, 0x02010200, 0x02010300, 0x02010400 };
+		static readonly int[] GoodsIds = { 1, 2, 3 };
+		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10;
+		const int Exp = 0x01000001, Currency = 0x01000003, Coin = 0x01000004, MonsterFrag = 0x01000011, ComsumeFrag = 0x01000012, Cup = 0x01000017;
+		// GameErrCode values.
+		const int ErrPlayerExists = 0x00110002, ErrNotFindPlayer = 0x00110003, ErrNickName = 0x00110006, ErrToken = 0x00210006,
+			ErrItemNotExist = 0x01010002, ErrCasePos = 0x01110001, ErrInCase = 0x01110004, ErrNotInCase = 0x01110005,
+			ErrAlreadyInDesk = 0x01410003, ErrNoDesk = 0x01410005, ErrNoBox = 0x02110001, ErrNoGoods = 0x02210001, ErrNoMail = 0x02510001,
+			ErrNoFriend = 0x02710002, ErrFriendExists = 0x02710003, ErrNotApplied = 0x02710005, ErrAddSelf = 0x02710006,
+			ErrQuestEmpty = 0x02810005, ErrNoRefresh = 0x02810006, ErrNoCha = 0x03210001;
+
+		/// <summary>MaxGSpeedTime of a fight in 0.1 s ticks; the end-of-fight message goes out when the clock reaches it.</summary>
+		public int FightTicks = 4800;
+		public int Port { get; private set; }
+
+		readonly Dictionary<int, Tuple<Type, Action<Session, object>>> mHandlers = new Dictionary<int, Tuple<Type, Action<Session, object>>>();
+		readonly Dictionary<int, string> mTokens = new Dictionary<int, string>();
+		readonly Dictionary<int, Player> mPlayers = new Dictionary<int, Player>();
+		readonly List<Player> mOthers = new List<Player>();
+		TcpListener mListener;
+
+		public GameServer()
+		{
+			for (int i = 1; i <= 3; i++)
+				mOthers.Add(new Player(20000 + i, "Npc" + i, 1));
+			Register();
+		}
+
+		public void Start(int port)
+		{
+			mListener = new TcpListener(IPAddress.Loopback, port);
+			mListener.Start();
+			Port = ((IPEndPoint)mListener.LocalEndpoint).Port;
+			Task.Run(async () =>
+			{
+				while (true)
+				{
+					TcpClient client;
+					try { client = await mListener.AcceptTcpClientAsync(); } catch { return; }
+					var s = new Session(client);
+					_ = Task.Run(() => Serve(s));
+				}
+			});
+		}
+
+		public void Stop()
+		{
+			mListener.Stop();
+		}
+
+		/// <summary>A token for the account, as the sign-in server hands it out; ValidateToken checks it.</summary>
+		public string IssueToken(int uid)
+		{
+			lock (mTokens) return mTokens[uid] = Guid.NewGuid().ToString("N");
+		}
+
+		void Serve(Session s)
+		{
+			try
+			{
+				var head = new byte[8];
+				while (true)
+				{
+					s.Stream.ReadExactly(head, 0, 8);
+					int n = ReadInt32(head, 0), id = ReadInt32(head, 4);
+					var body = new byte[n - 4];
+					s.Stream.ReadExactly(body, 0, body.Length);
+					Tuple<Type, Action<Session, object>> h;
+					if (!mHandlers.TryGetValue(id & 0xFFFF, out h))
+					{
+						Console.WriteLine("no handler for " + id);
+						continue;
+					}
+					var msg = ProtoBuf.Serializer.NonGeneric.Deserialize(h.Item1, new MemoryStream(body));
+					lock (s)
+					{
+						s.CurId = id;
+						h.Item2(s, msg);
+					}
+				}
+			}
+			catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is EndOfStreamException)
+			{
+			}
+			finally
+			{
+				lock (s) EndFight(s, false);
+				s.Client.Close();
+			}
+		}
+
+		void On<T>(Enum cmdId, Action<Session, T> handler)
+		{
+			mHandlers[Convert.ToInt32(cmdId) & 0xFFFF] = Tuple.Create(typeof(T), (Action<Session, object>)((s, m) => handler(s, (T)m)));
+		}
+
+		void Register()
+		{
+			// User / Player
+			On<CS_User_ValidateToken>(CMD_User.CMD_CS_User_ValidateToken, (s, m) =>
+			{
+				string token;
+				lock (mTokens) mTokens.TryGetValue(m.UId, out token);
+				if (token == null || token != m.Token) { s.Reply(new SC_User_ValidateToken { ErrCode = ErrToken }); return; }
+				s.UId = m.UId;
+				var rep = new SC_User_ValidateToken { RecommondNickName = "Player" + m.UId };
+				var p = FindPlayer(m.UId);
+				if (p != null)
+					rep.PlayerInfoList.Add(new User_PlayerInfo { PlayerId = p.Id, HeadId = p.Head, NickName = p.Nick, LastValidateTime = DateTime.Now.Ticks });
+				s.Reply(rep);
+			});
+			On<CS_Player_CreatePlayer>(CMD_Player.CMD_CS_Player_CreatePlayer, (s, m) =>
+			{
+				if (s.UId == 0 || s.UId != m.UId) { s.Reply(new SC_Player_CreatePlayer { ErrCode = ErrToken }); return; }
+				if (FindPlayer(m.UId) != null) { s.Reply(new SC_Player_CreatePlayer { ErrCode = ErrPlayerExists }); return; }
+				var p = new Player(m.UId, string.IsNullOrEmpty(m.NickName) ? "Player" + m.UId : m.NickName, m.HeadId == 0 ? 1 : m.HeadId);
+				p.GiveStartItems();
+				lock (mPlayers) mPlayers[m.UId] = p;
+				s.P = p;
+				s.Reply(new SC_Player_CreatePlayer());
+				PushAll(s);
+			});
+			On<CS_Player_SelectPlayer>(CMD_Player.CMD_CS_Player_SelectPlayer, (s, m) =>
+			{
+				if (s.UId == 0 || s.UId != m.UId) { s.Reply(new SC_Player_SelectPlayer { ErrCode = ErrToken }); return; }
+				var p = FindPlayer(m.UId);
+				if (p == null || p.Id != m.PlayerId) { s.Reply(new SC_Player_SelectPlayer { ErrCode = ErrNotFindPlayer }); return; }
+				s.P = p;
+				s.Reply(new SC_Player_SelectPlayer());
+				PushAll(s);
+			});
+			On<CS_Player_GetAllData>(CMD_Player.CMD_CS_Player_GetAllData, (s, m) => s.Reply(new SC_Player_GetAllData()));
+			On<CS_Player_GetPlayer>(CMD_Player.CMD_CS_Player_GetPlayer, (s, m) =>
+			{
+				var p = Known(s, m.PlayerId);
+				s.Reply(p == null ? new SC_Player_GetPlayer { ErrCode = ErrNotFindPlayer } : new SC_Player_GetPlayer { PlayerData = p.Data(), IsSelf = p == s.P });
+			});
+			On<CS_Player_SearchPlayer>(CMD_Player.CMD_CS_Player_SearchPlayer, (s, m) =>
+			{
+				var p = Known(s, m.PlayerId);
+				s.Reply(p == null ? new SC_Player_SearchPlayer { ErrCode = ErrNotFindPlayer } : new SC_Player_SearchPlayer { PlayerData = p.Data() });
+			});
+			On<CS_Player_GetPlayerStatus>(CMD_Player.CMD_CS_Player_GetPlayerStatus, (s, m) =>
+				s.Reply(new SC_Player_GetPlayerStatus { PlayerStatus = (int)s.P.Status }));
+			On<CS_Player_ModiNickName>(CMD_Player.CMD_CS_Player_ModiNickName, (s, m) =>
+			{
+				if (string.IsNullOrWhiteSpace(m.NewName)) { s.Reply(new SC_Player_ModiNickName { ErrCode = ErrNickName }); return; }
+				s.P.Nick = m.NewName;
+				s.Reply(new SC_Player_ModiNickName { NewName = m.NewName });
+			});
+			On<CS_Player_ModiHeadId>(CMD_Player.CMD_CS_Player_ModiHeadId, (s, m) =>
+			{
+				s.P.Head = m.NewHeadId;
+				s.Reply(new SC_Player_ModiHeadId { NewHeadId = m.NewHeadId });
+			});
+			On<CS_Misc_GetServerTime>(CMD_Misc.CMD_CS_Misc_GetServerTime, (s, m) => s.Reply(new SC_Misc_GetServerTime { Ticks = DateTime.Now.Ticks }));
+
+			// Items, cards, card case, box, store
+			On<CS_Item_GetAllItems>(CMD_Item.CMD_CS_Item_GetAllItems, (s, m) => s.Reply(AllItems(s.P)));
+			On<CS_Item_GetItem>(CMD_Item.CMD_CS_Item_GetItem, (s, m) =>
+			{
+				ECJ item;
+				s.P.Items.TryGetValue(m.Eid, out item);
+				s.Reply(item == null ? new SC_Item_GetItem { ErrCode = ErrItemNotExist } : new SC_Item_GetItem { ItemData = item });
+			});
+			On<CS_CardCase_GetCardCase>(CMD_CardCase.CMD_CS_CardCase_GetCardCase, (s, m) => s.Reply(CardCase(s.P)));
+			On<CS_CardCase_UpCase>(CMD_CardCase.CMD_CS_CardCase_UpCase, (s, m) =>
+			{
+				var p = s.P;
+				int err = !p.CardLv.ContainsKey(m.Elem.CardEid) ? ErrItemNotExist : m.Elem.Pos < 1 || m.Elem.Pos > MaxCaseCount ? ErrCasePos
+					: p.Case.ContainsValue(m.Elem.CardEid) ? ErrInCase : 0;
+				if (err != 0) { s.Reply(new SC_CardCase_UpCase { ErrCode = err }); return; }
+				long dn;
+				p.Case.TryGetValue(m.Elem.Pos, out dn);
+				p.Case[m.Elem.Pos] = m.Elem.CardEid;
+				s.Reply(new SC_CardCase_UpCase { Elem = m.Elem, DnCaseEid = dn });
+			});
+			On<CS_CardCase_DnCase>(CMD_CardCase.CMD_CS_CardCase_DnCase, (s, m) =>
+			{
+				long dn;
+				if (!s.P.Case.TryGetValue(m.Pos, out dn)) { s.Reply(new SC_CardCase_DnCase { ErrCode = ErrNotInCase }); return; }
+				s.P.Case.Remove(m.Pos);
+				s.Reply(new SC_CardCase_DnCase { Pos = m.Pos, DnCaseEid = dn });
+			});
+			On<CS_Card_ReadCard>(CMD_Card.CMD_CS_Card_ReadCard, (s, m) =>
+			{
+				if (s.P.CardLv.ContainsKey(m.Eid))
+					s.P.SetCard(m.Eid, s.P.CardLv[m.Eid], false);
+			});
+			On<CS_Card_CompCard>(CMD_Card.CMD_CS_Card_CompCard, (s, m) =>
+			{
+				if (!CardTids.Contains(m.CardTid)) { s.Reply(new SC_Card_CompCard { ErrCode = ErrItemNotExist }); return; }
+				long eid = s.P.NewCard(m.CardTid);
+				UpdateItems(s, eid);
+				s.Reply(new SC_Card_CompCard { CardEid = eid });
+			});
+			On<CS_Card_DecompCard>(CMD_Card.CMD_CS_Card_DecompCard, (s, m) =>
+			{
+				var p = s.P;
+				if (!p.CardLv.ContainsKey(m.CardEid)) { s.Reply(new SC_Card_DecompCard { ErrCode = ErrItemNotExist }); return; }
+				p.Items[m.CardEid].Cnt = 0;
+				UpdateItems(s, m.CardEid);
+				p.Items.Remove(m.CardEid);
+				p.CardLv.Remove(m.CardEid);
+				foreach (var pos in p.Case.Where(x => x.Value == m.CardEid).Select(x => x.Key).ToList())
+					p.Case.Remove(pos);
+				s.Reply(new SC_Card_DecompCard { CardEid = m.CardEid });
+			});
+			On<CS_Card_UpgradeCard>(CMD_Card.CMD_CS_Card_UpgradeCard, (s, m) =>
+			{
+				if (!s.P.CardLv.ContainsKey(m.CardEid)) { s.Reply(new SC_Card_UpgradeCard { ErrCode = ErrItemNotExist }); return; }
+				s.P.SetCard(m.CardEid, s.P.CardLv[m.CardEid] + 1, false);
+				UpdateItems(s, m.CardEid);
+				s.Reply(new SC_Card_UpgradeCard { CardEid = m.CardEid });
+			});
+			On<CS_Box_OpenBox>(CMD_Box.CMD_CS_Box_OpenBox, (s, m) =>
+			{
+				ECJ box;
+				if (!s.P.Items.TryGetValue(m.Eid, out box) || (int)(m.Eid & 0xFFFFFFFF) != BoxTid || box.Cnt < 1) { s.Reply(new SC_Box_OpenBox { ErrCode = ErrNoBox }); return; }
+				box.Cnt--;
+				s.P.Add(Coin, 100);
+				UpdateItems(s, m.Eid, Coin);
+				s.Reply(new SC_Box_OpenBox { TCJList = { new TCJ { Tid = Coin, Cnt = 100, JStr = "" } } });
+			});
+			On<CS_Store_GetCommonGoodsList>(CMD_Store.CMD_CS_Store_GetCommonGoodsList, (s, m) => s.Reply(Goods()));
+			On<CS_Store_GetRefreshedGoodsList>(CMD_Store.CMD_CS_Store_GetRefreshedGoodsList, (s, m) => s.Reply(new SC_Store_GetRefreshedGoodsList()));
+			On<CS_Store_Buy>(CMD_Store.CMD_CS_Store_Buy, (s, m) =>
+				s.Reply(GoodsIds.Contains(m.GoodsId) ? new SC_Store_Buy { GoodsId = m.GoodsId, Cnt = m.Cnt } : new SC_Store_Buy { ErrCode = ErrNoGoods, GoodsId = m.GoodsId }));
+
+			// Remote storage, rank, arena, daily quest
+			On<CS_RemoteStorage_GetList>(CMD_RemoteStorage.CMD_CS_RemoteStorage_GetList, (s, m) => s.Reply(Remote(s.P)));
+			On<CS_RemoteStorage_GetElem>(CMD_RemoteStorage.CMD_CS_RemoteStorage_GetElem, (s, m) =>
+			{
+				string val;
+				s.P.Remote.TryGetValue(m.Key, out val);
+				s.Reply(new SC_RemoteStorage_GetElem { Elem = new KeyVal { Key = m.Key, Val = val } });
+			});
+			On<CS_RemoteStorage_SaveElem>(CMD_RemoteStorage.CMD_CS_RemoteStorage_SaveElem, (s, m) =>
+			{
+				s.P.Remote[m.Elem.Key] = m.Elem.Val;
+				s.Reply(new SC_RemoteStorage_SaveElem { Elem = m.Elem });
+			});
+			On<CS_Rank_GetCupRankList>(CMD_Rank.CMD_CS_Rank_GetCupRankList, (s, m) => s.Reply(Rank(s.P)));
+			On<CS_Arena_GetSeasonData>(CMD_Arena.CMD_CS_Arena_GetSeasonData, (s, m) => s.Reply(Season()));
+			On<CS_Activity_GetDailyQuest>(CMD_Activity.CMD_CS_Activity_GetDailyQuest, (s, m) => s.Reply(Quest(s.P)));
+			On<CS_Activity_FinishDailyQuest>(CMD_Activity.CMD_CS_Activity_FinishDailyQuest, (s, m) =>
+			{
+				if (s.P.QuestRemain < 1) { s.Reply(new SC_Activity_FinishDailyQuest { ErrCode = ErrQuestEmpty }); return; }
+				s.P.QuestRemain--;
+				s.Push(CMD_Activity.CMD_SC_Activity_GetDailyQuest, Quest(s.P));
+				s.Reply(new SC_Activity_FinishDailyQuest());
+			});
+			On<CS_Activity_MatualRefreshDailyQuest>(CMD_Activity.CMD_CS_Activity_MatualRefreshDailyQuest, (s, m) =>
+			{
+				if (s.P.QuestRefresh < 1) { s.Reply(new SC_Activity_MatualRefreshDailyQuest { ErrCode = ErrNoRefresh }); return; }
+				s.P.QuestRefresh--;
+				s.Push(CMD_Activity.CMD_SC_Activity_GetDailyQuest, Quest(s.P));
+				s.Reply(new SC_Activity_MatualRefreshDailyQuest());
+			});
+
+			// Mail
+			On<CS_Mail_GetMailList>(CMD_Mail.CMD_CS_Mail_GetMailList, (s, m) => s.Reply(Mails(s.P)));
+			On<CS_Mail_GetMailData>(CMD_Mail.CMD_CS_Mail_GetMailData, (s, m) =>
+			{
+				var mail = s.P.Mails.FirstOrDefault(x => x.MailId == m.MailId);
+				s.Reply(mail == null ? new SC_Mail_GetMailData { ErrCode = ErrNoMail } : new SC_Mail_GetMailData { MailData = mail });
+			});
+			On<CS_Mail_Readed>(CMD_Mail.CMD_CS_Mail_Readed, (s, m) =>
+			{
+				var mail = s.P.Mails.FirstOrDefault(x => x.MailId == m.MailId);
+				if (mail != null) mail.MailStatus = Mail_MailStatus.Status_Readed;
+			});
+			On<CS_Mail_GetUnReadMailCnt>(CMD_Mail.CMD_CS_Mail_GetUnReadMailCnt, (s, m) =>
+				s.Reply(new SC_Mail_GetUnReadMailCnt { Cnt = s.P.Mails.Count(x => x.MailStatus == Mail_MailStatus.Status_UnRead) }));
+			On<CS_Mail_RemoveMails>(CMD_Mail.CMD_CS_Mail_RemoveMails, (s, m) =>
+			{
+				if (m.MailIdList.Any(id => !s.P.Mails.Any(x => x.MailId == id))) { s.Reply(new SC_Mail_RemoveMails { ErrCode = ErrNoMail }); return; }
+				s.P.Mails.RemoveAll(x => m.MailIdList.Contains(x.MailId));
+				var rep = new SC_Mail_RemoveMails();
+				rep.MailIdList.AddRange(m.MailIdList);
+				s.Reply(rep);
+			});
+			On<CS_Mail_SendMail>(CMD_Mail.CMD_CS_Mail_SendMail, (s, m) =>
+				s.Reply(Known(s, m.ToPlayerId) == null ? new SC_Mail_SendMail { ErrCode = ErrNotFindPlayer } : new SC_Mail_SendMail { MailId = "M" + s.P.NextSerial() }));
+			On<CS_Mail_ExtractAttachment>(CMD_Mail.CMD_CS_Mail_ExtractAttachment, (s, m) =>
+			{
+				var mail = s.P.Mails.FirstOrDefault(x => x.MailId == m.MailId);
+				if (mail == null) { s.Reply(new SC_Mail_ExtractAttachment { ErrCode = ErrNoMail }); return; }
+				foreach (var tc in mail.TCList) s.P.Add(tc.Tid, tc.Cnt);
+				UpdateItems(s, mail.TCList.Select(tc => (long)tc.Tid).ToArray());
+				mail.TCList.Clear();
+				mail.MailStatus = Mail_MailStatus.Status_Readed;
+				s.Reply(new SC_Mail_ExtractAttachment { MailId = m.MailId });
+			});
+
+			// Friends
+			On<CS_Friend_GetFriendList>(CMD_Friend.CMD_CS_Friend_GetFriendList, (s, m) => s.Reply(Friends(s.P)));
+			On<CS_Friend_GetFriend>(CMD_Friend.CMD_CS_Friend_GetFriend, (s, m) =>
+				s.Reply(s.P.Friends.ContainsKey(m.FriendId) ? new SC_Friend_GetFriend { FirendData = FriendData(m.FriendId, s.P.Friends[m.FriendId]) } : new SC_Friend_GetFriend { ErrCode = ErrNoFriend }));
+			On<CS_Friend_ApplyFriend>(CMD_Friend.CMD_CS_Friend_ApplyFriend, (s, m) =>
+			{
+				int err = m.FriendId == s.P.Id ? ErrAddSelf : Known(s, m.FriendId) == null ? ErrNoFriend : s.P.Friends.ContainsKey(m.FriendId) ? ErrFriendExists : 0;
+				s.Reply(new SC_Friend_ApplyFriend { ErrCode = err, FriendId = m.FriendId });
+			});
+			On<CS_Friend_ApproveApply>(CMD_Friend.CMD_CS_Friend_ApproveApply, (s, m) =>
+			{
+				bool applied = IsFriend(s, m.FriendId, Friend_FriendGroup.Applying);
+				if (applied) s.P.Friends[m.FriendId] = Friend_FriendGroup.Approved;
+				s.Reply(new SC_Friend_ApproveApply { ErrCode = applied ? 0 : ErrNotApplied, FriendId = m.FriendId });
+			});
+			On<CS_Friend_RefuseApply>(CMD_Friend.CMD_CS_Friend_RefuseApply, (s, m) =>
+			{
+				bool applied = IsFriend(s, m.FriendId, Friend_FriendGroup.Applying);
+				if (applied) s.P.Friends.Remove(m.FriendId);
+				s.Reply(new SC_Friend_RefuseApply { ErrCode = applied ? 0 : ErrNotApplied, FriendId = m.FriendId });
+			});
+			On<CS_Friend_RemoveFriendByDoubleSide>(CMD_Friend.CMD_CS_Friend_RemoveFriendByDoubleSide, (s, m) =>
+			{
+				bool ok = IsFriend(s, m.FriendId, Friend_FriendGroup.Approved);
+				if (ok) s.P.Friends.Remove(m.FriendId);
+				s.Reply(new SC_Friend_RemoveFriendByDoubleSide { ErrCode = ok ? 0 : ErrNoFriend, FriendId = m.FriendId });
+			});
+			On<CS_Friend_GetFriendsStatus>(CMD_Friend.CMD_CS_Friend_GetFriendsStatus, (s, m) =>
+			{
+				var rep = new SC_Friend_GetFriendsStatus();
+				foreach (var id in s.P.Friends.Where(x => x.Value == Friend_FriendGroup.Approved).Select(x => x.Key))
+				{
+					rep.FriendIdList.Add(id);
+					rep.StatusList.Add(Known(s, id).Status);
+				}
+				s.Reply(rep);
+			});
+			On<CS_Friend_InviteFriendPK>(CMD_Friend.CMD_CS_Friend_InviteFriendPK, (s, m) =>
+				s.Reply(new SC_Friend_InviteFriendPK { ErrCode = IsFriend(s, m.ToFriendId, Friend_FriendGroup.Approved) ? 0 : ErrNoFriend, ToFriendId = m.ToFriendId }));
+			On<CS_Friend_ApproveInvition>(CMD_Friend.CMD_CS_Friend_ApproveInvition, (s, m) =>
+				s.Reply(new SC_Friend_ApproveInvition { ErrCode = IsFriend(s, m.FromFriendId, Friend_FriendGroup.Approved) ? 0 : ErrNoFriend }));
+			On<CS_Friend_RefuseInvition>(CMD_Friend.CMD_CS_Friend_RefuseInvition, (s, m) =>
+				s.Reply(new SC_Friend_RefuseInvition { ErrCode = IsFriend(s, m.FromFriendId, Friend_FriendGroup.Approved) ? 0 : ErrNoFriend }));
+			On<CS_Friend_CancleInvite>(CMD_Friend.CMD_CS_Friend_CancleInvite, (s, m) => s.Reply(new SC_Friend_CancleInvite()));
+
+			// Lobby and fight
+			On<CS_Lobby_EnterLobby>(CMD_Lobby.CMD_CS_Lobby_EnterLobby, (s, m) =>
+			{
+				if (s.F != null) { s.Reply(new SC_Lobby_EnterLobby { ErrCode = ErrAlreadyInDesk, LobbyPattern = m.LobbyPattern }); return; }
+				s.P.Status = PlayerStatus.InLobby;
+				s.Reply(new SC_Lobby_EnterLobby { LobbyPattern = m.LobbyPattern });
+				StartFight(s, m.LobbyPattern, m.ExtData);
+			});
+			On<CS_Lobby_ExitLobby>(CMD_Lobby.CMD_CS_Lobby_ExitLobby, (s, m) =>
+			{
+				EndFight(s, false);
+				s.Reply(new SC_Lobby_ExitLobby());
+			});
+			On<CS_Lobby_GetDeskData>(CMD_Lobby.CMD_CS_Lobby_GetDeskData, (s, m) =>
+				s.Reply(s.F == null ? new SC_Lobby_GetDeskData { ErrCode = ErrNoDesk } : s.F.Desk));
+			On<CS_Lobby_BroadcastMsg>(CMD_Lobby.CMD_CS_Lobby_BroadcastMsg, (s, m) => s.Reply(new SC_Lobby_BroadcastMsg { Msg = m.Msg, SeaterId = 1 }));
+			On<CF_Fight_CfmStartFight>(CMD_Fight.CMD_CF_Fight_CfmStartFight, (s, m) =>
+			{
+				if (s.F == null) { s.Reply(new FC_Fight_CfmStartFight { ErrCode = ErrNoDesk }); return; }
+				if (s.F.Clock == null) s.F.Clock = Stopwatch.StartNew();
+				s.Reply(new FC_Fight_CfmStartFight());
+			});
+			On<CF_Fight_UseMonsterCard>(CMD_Fight.CMD_CF_Fight_UseMonsterCard, (s, m) =>
+			{
+				var f = s.F;
+				if (f == null || !f.Hand.Remove(m.MonsterCardAutoId)) { s.Reply(new FC_Fight_UseMonsterCard { ErrCode = f == null ? ErrNoDesk : ErrItemNotExist, MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = 1 }); return; }
+				f.Chas.Add(m.MonsterCardAutoId);
+				s.Reply(new FC_Fight_UseMonsterCard
+				{
+					MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = 1,
+					ChaData = new Fight_ChaData { ChaId = m.MonsterCardAutoId, ChaPos = m.ChaPos, Hp = 100, MaxHp = 100, BornTime = f.Now + 5 }
+				});
+			});
+			On<CF_Fight_SacrificeCha>(CMD_Fight.CMD_CF_Fight_SacrificeCha, (s, m) =>
+			{
+				var f = s.F;
+				if (f == null || !f.Chas.Remove(m.ChaId)) { s.Reply(new FC_Fight_SacrificeCha { ErrCode = ErrNoCha, SeaterId = 1, ChaId = m.ChaId }); return; }
+				s.Reply(new FC_Fight_SacrificeCha { SeaterId = 1, ChaId = m.ChaId, SacrificeTime = f.Now + 5 });
+			});
+			On<CG_Sys_Heartbeat>(CMD_CG.CMD_CG_Sys_Heartbeat, (s, m) => { });
+		}
+
+		/// <summary>After select/create: the player's data, ending with SC_Player_GetAllData.</summary>
+		void PushAll(Session s)
+		{
+			var p = s.P;
+			s.Push(CMD_Player.CMD_SC_Player_GetPlayer, new SC_Player_GetPlayer { PlayerData = p.Data(), IsSelf = true });
+			s.Push(CMD_Item.CMD_SC_Item_GetAllItems, AllItems(p));
+			s.Push(CMD_CardCase.CMD_SC_CardCase_GetCardCase, CardCase(p));
+			s.Push(CMD_RemoteStorage.CMD_SC_RemoteStorage_GetList, Remote(p));
+			s.Push(CMD_Store.CMD_SC_Store_GetCommonGoodsList, Goods());
+			s.Push(CMD_Activity.CMD_SC_Activity_GetDailyQuest, Quest(p));
+			s.Push(CMD_Arena.CMD_SC_Arena_GetSeasonData, Season());
+			s.Push(CMD_Rank.CMD_SC_Rank_GetCupRankList, Rank(p));
+			s.Push(CMD_Mail.CMD_SC_Mail_GetMailList, Mails(p));
+			s.Push(CMD_Friend.CMD_SC_Friend_GetFriendList, Friends(p));
+			s.Push(CMD_Player.CMD_SC_Player_GetAllData, new SC_Player_GetAllData());
+		}
+
+		/// <summary>Desk data and FC_Fight_Initialize; the opponent holds the same cards and does not play.</summary>
+		void StartFight(Session s, Lobby_LobbyPattern pattern, string extData)
+		{
+			var p = s.P;
+			var f = s.F = new Fight { Pattern = pattern };
+			f.Desk = new SC_Lobby_GetDeskData
+			{
+				SelfSeatId = 1,
+				DeskData = new Lobby_DeskData
+				{
+					DeskId = 1, LobbyPattern = pattern,
+					SeaterDataList = { new Lobby_SeaterInfo { SeatId = 1, PlayerData = p.Data(), ExtData = extData }, new Lobby_SeaterInfo { SeatId = 2, PlayerData = mOthers[0].Data(), ExtData = "" } }
+				}
+			};
+			s.Push(CMD_Lobby.CMD_SC_Lobby_GetDeskData, f.Desk);
+			// The client confirms the start itself only for this pattern; otherwise the fight starts confirmed.
+			Lobby_LobbyPattern cfmPattern;
+			bool started = !(Enum.TryParse("FightGG4Arena4NEW", out cfmPattern) && pattern == cfmPattern);
+			if (started) f.Clock = Stopwatch.StartNew();
+			var init = new FC_Fight_Initialize
+			{
+				SelfSeatId = 1,
+				GameData = new Fight_GameData
+				{
+					Id = Guid.NewGuid().ToString("N"), RandomData = new Fight_ManagedRandom { RdSeed = Environment.TickCount & 0xFFFF },
+					StartTime = StartTime, MaxGSpeedTime = FightTicks, IsCfmStarted = started
+				}
+			};
+			var cards = p.Case.OrderBy(x => x.Key).Select(x => x.Value).ToList();
+			for (int seat = 1; seat <= 2; seat++)
+			{
+				var sd = new Fight_SummonerData { SeaterId = seat, FeeData = new Fight_FeeData { FeeVal = 5 } };
+				for (int i = 0; i < cards.Count; i++)
+				{
+					int autoId = seat * 100 + i + 1;
+					sd.OrgCardsInPool.Add(new Fight_CardData { AutoId = autoId, Tid = (int)(cards[i] & 0xFFFFFFFF), Extend = "{\"Lv\":" + p.CardLv[cards[i]] + "}" });
+					sd.CurCardAutoIdList.Add(autoId);
+					if (seat == 1) f.Hand.Add(autoId);
+				}
+				init.SummonerDataList.Add(sd);
+			}
+			p.Status = PlayerStatus.Fighting;
+			s.Push(CMD_Fight.CMD_FC_Fight_Initialize, init);
+			f.Timer = new Timer(_ =>
+			{
+				lock (s)
+				{
+					if (s.F != f) return;
+					s.Push(CMD_Fight.CMD_FC_Fight_HeatBeat, new FC_Fight_HeatBeat { GSpeedTime = f.Now });
+					if (f.Now >= FightTicks) EndFight(s, true);
+				}
+			}, null, 1000, 1000);
+		}
+
+		void EndFight(Session s, bool timeUp)
+		{
+			var f = s.F;
+			if (f == null) return;
+			f.Timer?.Dispose();
+			s.F = null;
+			if (s.P != null) s.P.Status = PlayerStatus.OutLobby;
+			if (!timeUp) return;
+			// Time ran out: a draw for both seats.
+			var results = new[] { 1, 2 }.Select(id => new SeaterFResult { SeaterId = id, OverState = 0, SummonerAna = new Ana_Summoner() });
+			if (f.Pattern == Lobby_LobbyPattern.FriendPK)
+			{
+				var r = new SC_Lobby_FightGG_FriendPK();
+				r.FResultList.AddRange(results);
+				s.Push(CMD_Lobby.CMD_SC_Lobby_FightGG_FriendPK, r);
+			}
+			else
+			{
+				var r = new SC_Lobby_FightGG_Arena();
+				r.FResultList.AddRange(results);
+				s.Push(CMD_Lobby.CMD_SC_Lobby_FightGG_Arena, r);
+			}
+		}
+
+		Player FindPlayer(int uid)
+		{
+			Player p;
+			lock (mPlayers) mPlayers.TryGetValue(uid, out p);
+			return p;
+		}
+
+		Player Known(Session s, string playerId)
+		{
+			if (s.P != null && s.P.Id == playerId) return s.P;
+			lock (mPlayers) return mOthers.Concat(mPlayers.Values).FirstOrDefault(x => x.Id == playerId);
+		}
+
+		bool IsFriend(Session s, string id, Friend_FriendGroup group)
+		{
+			Friend_FriendGroup g;
+			return s.P.Friends.TryGetValue(id, out g) && g == group;
+		}
+
+		Friend_FriendData FriendData(string id, Friend_FriendGroup group)
+		{
+			return new Friend_FriendData { PlayerData = mOthers.First(x => x.Id == id).Data(), FriendGroup = group };
+		}
+
+		void UpdateItems(Session s, params long[] eids)
+		{
+			var rep = new SC_Item_UpdateItems();
+			rep.ItemCntDataList.AddRange(eids.Select(e => s.P.Items[e]));
+			s.Push(CMD_Item.CMD_SC_Item_UpdateItems, rep);
+		}
+
+		static SC_Item_GetAllItems AllItems(Player p)
+		{
+			var rep = new SC_Item_GetAllItems { CurSeg = 1, MaxSeg = 1 };
+			rep.ItemCntDataList.AddRange(p.Items.Values);
+			return rep;
+		}
+
+		static SC_CardCase_GetCardCase CardCase(Player p)
+		{
+			var rep = new SC_CardCase_GetCardCase { MaxCount = MaxCaseCount };
+			rep.ElemList.AddRange(p.Case.Select(x => new CardCase_CardCaseElem { Pos = x.Key, CardEid = x.Value }));
+			return rep;
+		}
+
+		static SC_RemoteStorage_GetList Remote(Player p)
+		{
+			var rep = new SC_RemoteStorage_GetList();
+			rep.ElemList.AddRange(p.Remote.Select(x => new KeyVal { Key = x.Key, Val = x.Value }));
+			return rep;
+		}
+
+		static SC_Store_GetCommonGoodsList Goods()
+		{
+			var rep = new SC_Store_GetCommonGoodsList();
+			rep.GoodsList.AddRange(GoodsIds.Select(id => new Store_GoodsData { GoodsId = id }));
+			return rep;
+		}
+
+		static SC_Activity_GetDailyQuest Quest(Player p)
+		{
+			return new SC_Activity_GetDailyQuest { CurQuestId = p.QuestRemain > 0 ? QuestId : 0, RemainQuestCnt = p.QuestRemain, ManualRefreshTimes = p.QuestRefresh };
+		}
+
+		static SC_Arena_GetSeasonData Season()
+		{
+			return new SC_Arena_GetSeasonData { EndSeasonTime = DateTime.Now.AddDays(30).Ticks };
+		}
+
+		SC_Rank_GetCupRankList Rank(Player p)
+		{
+			var rep = new SC_Rank_GetCupRankList { CurSeg = 1, MaxSeg = 1, NextRefreshTime = DateTime.Now.AddMinutes(10).Ticks };
+			int i = 0;
+			foreach (var x in new[] { p }.Concat(mOthers).OrderByDescending(x => x.Cup))
+				rep.RankElemList.Add(new RankElem { PlayerId = x.Id, PlayerName = x.Nick, PlayerHead = x.Head, Ranking = ++i, Val = x.Cup });
+			return rep;
+		}
+
+		static SC_Mail_GetMailList Mails(Player p)
+		{
+			var rep = new SC_Mail_GetMailList { CurSeg = 1, MaxSeg = 1 };
+			rep.MailDataList.AddRange(p.Mails);
+			return rep;
+		}
+
+		SC_Friend_GetFriendList Friends(Player p)
+		{
+			var rep = new SC_Friend_GetFriendList { CurSeg = 1, MaxSeg = 1 };
+			rep.FirendDataList.AddRange(p.Friends.Select(x => FriendData(x.Key, x.Value)));
+			return rep;
+		}
+
+		internal static int ReadInt32(byte[] b, int i)
+		{
+			return (b[i] << 24) | (b[i + 1] << 16) | (b[i + 2] << 8) | b[i + 3];
+		}
+
+		internal static void WriteInt32(byte[] b, int i, int v)
+		{
+			b[i] = (byte)(v >> 24); b[i + 1] = (byte)(v >> 16); b[i + 2] = (byte)(v >> 8); b[i + 3] = (byte)v;
+		}
+
+		class Fight
+		{
+			public Lobby_LobbyPattern Pattern;
+			public SC_Lobby_GetDeskData Desk;
+			public readonly HashSet<int> Hand = new HashSet<int>(), Chas = new HashSet<int>();
+			public Stopwatch Clock;
+			public Timer Timer;
+			/// <summary>The game clock in 0.1 s ticks, behind the countdown of StartTime ticks.</summary>
+			public int Now { get { return Clock == null ? 0 : Math.Max(0, (int)(Clock.ElapsedMilliseconds / 100) - StartTime); } }
+		}
+
+		class Session
+		{
+			public readonly TcpClient Client;
+			public readonly NetworkStream Stream;
+			readonly object mSendLock = new object();
+			public int CurId, UId;
+			public Player P;
+			public Fight F;
+
+			public Session(TcpClient client)
+			{
+				Client = client;
+				Client.NoDelay = true;
+				Stream = client.GetStream();
+			}
+
+			public void Reply(object msg)
+			{
+				int route = (CurId >> 16) & 0xFF;
+				Send(((route & 0x0F) << 20) | ((route & 0xF0) << 12) | (CurId & 0xFFFF), msg);
+			}
+
+			public void Push(Enum cmdId, object msg)
+			{
+				Send(Convert.ToInt32(cmdId), msg);
+			}
+
+			void Send(int cmdId, object msg)
+			{
+				var ms = new MemoryStream();
+				ms.Position = 8;
+				ProtoBuf.Serializer.NonGeneric.Serialize(ms, msg);
+				var frame = ms.ToArray();
+				WriteInt32(frame, 0, frame.Length - 4);
+				WriteInt32(frame, 4, cmdId);
+				lock (mSendLock)
+				{
+					try { Stream.Write(frame, 0, frame.Length); } catch (Exception e) when (e is IOException || e is ObjectDisposedException) { }
+				}
+			}
+		}
+
+		class Player
+		{
+			public readonly string Id;
+			public string Nick;
+			public int Head, Lv = 1, Cup, QuestRemain = 3, QuestRefresh = 1;
+			public PlayerStatus Status = PlayerStatus.OutLobby;
+			public readonly Dictionary<long, ECJ> Items = new Dictionary<long, ECJ>();
+			public readonly Dictionary<long, int> CardLv = new Dictionary<long, int>();
+			public readonly Dictionary<int, long> Case = new Dictionary<int, long>();
+			public readonly Dictionary<string, string> Remote = new Dictionary<string, string>();
+			public readonly List<Mail_MailData> Mails = new List<Mail_MailData>();
+			public readonly Dictionary<string, Friend_FriendGroup> Friends = new Dictionary<string, Friend_FriendGroup>();
+			long mSerial;
+
+			public Player(int uid, string nick, int head)
+			{
+				Id = uid.ToString();
+				Nick = nick;
+				Head = head;
+			}
+
+			public void GiveStartItems()
+			{
+				Add(Exp, 0); Add(Currency, 1000); Add(Coin, 10000); Add(MonsterFrag, 500); Add(ComsumeFrag, 500); Add(Cup, 0); Add(BoxTid, 2);
+				foreach (var tid in CardTids)
+				{
+					long eid = NewCard(tid);
+					if (Case.Count < 4) Case[Case.Count + 1] = eid;
+				}
+				// RemoteElemEntity JSON; "0" = the first battle is still to come.
+				Remote["第1场战斗"] = "{\"Key\":\"第1场战斗\",\"Val\":\"0\",\"Order\":0,\"RefPageId\":null,\"Memo\":null}";
+				Mails.Add(new Mail_MailData
+				{
+					MailId = "M" + NextSerial(), SenderId = "0", SenderName = "GM", RcvTimestamp = DateTime.Now.Ticks, MailType = Mail_MailType.MailType_GM,
+					Title = "Welcome", MailStatus = Mail_MailStatus.Status_UnRead, Content = "Welcome", TCList = { new TC { Tid = Coin, Cnt = 100 } }
+				});
+				Friends["20001"] = Friend_FriendGroup.Approved;
+				Friends["20002"] = Friend_FriendGroup.Applying;
+			}
+
+			public long NextSerial() { return ++mSerial; }
+
+			/// <summary>A card instance: eid = (serial &lt;&lt; 32) | tid.</summary>
+			public long NewCard(int tid)
+			{
+				long eid = (NextSerial() << 32) | (uint)tid;
+				SetCard(eid, 1, true);
+				return eid;
+			}
+
+			public void SetCard(long eid, int lv, bool isNew)
+			{
+				CardLv[eid] = lv;
+				Items[eid] = new ECJ { Eid = eid, Cnt = 1, JStr = "{\"Level\":" + lv + ",\"IsNew\":" + (isNew ? "true" : "false") + "}" };
+			}
+
+			/// <summary>Stackable items: eid = tid.</summary>
+			public void Add(int tid, int cnt)
+			{
+				ECJ e;
+				if (!Items.TryGetValue(tid, out e)) Items[tid] = e = new ECJ { Eid = tid, JStr = "" };
+				e.Cnt += cnt;
+			}
+
+			public Player_PlayerData Data()
+			{
+				var d = new Player_PlayerData { PlayerId = Id, HeadId = Head, NickName = Nick, PlayerLv = Lv, Cup = Cup, PlayerStatus = Status };
+				d.CardCaseData.AddRange(Case.Select(x => new TLP { Tid = (int)(x.Value & 0xFFFFFFFF), Level = CardLv[x.Value], Position = x.Key }));
+				return d;
+			}
+		}
+	}
+}
