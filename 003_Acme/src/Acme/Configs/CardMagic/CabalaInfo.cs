@@ -57,19 +57,6 @@ namespace Acme.Configs.CardMagic
 			return desc;
 		}
 
-		private static string GetLangText(int langId, string langCode, string plain)
-		{
-			if (langId != 0)
-			{
-				var lang = Singleton<LangCfgCollection>.Instance.GetCfgRow(langId);
-				if (lang != null)
-				{
-					return lang.GetContent(langCode);
-				}
-			}
-			return plain;
-		}
-
 		public override void Deserialize(JObject rawData)
 		{
 			base.Deserialize(rawData);

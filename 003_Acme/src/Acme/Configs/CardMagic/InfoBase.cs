@@ -22,6 +22,22 @@ namespace Acme.Configs.CardMagic
         }
 
         /// <summary>
+        /// A nonzero lang id with a row wins; otherwise the plain text.
+        /// </summary>
+        protected static string GetLangText(int langId, string langCode, string plain)
+        {
+            if (langId != 0)
+            {
+                var lang = Singleton<Mgr.LangCfgCollection>.Instance.GetCfgRow(langId);
+                if (lang != null)
+                {
+                    return lang.GetContent(langCode);
+                }
+            }
+            return plain;
+        }
+
+        /// <summary>
         /// Fills levels 1..maxLevel from arr[level-1]; levels past the array's end repeat its last
         /// value, e.g. [5,7] with maxLevel 4 gives 5,7,7,7. An empty array gives default(TVal) for
         /// every level.

@@ -50,19 +50,6 @@ namespace Acme.Configs.CardMagic
 			return GetLangText(mDesc_LangId, langCode, Desc);
 		}
 
-		protected static string GetLangText(int langId, string langCode, string plain)
-		{
-			if (langId != 0)
-			{
-				var lang = Singleton<LangCfgCollection>.Instance.GetCfgRow(langId);
-				if (lang != null)
-				{
-					return lang.GetContent(langCode);
-				}
-			}
-			return plain;
-		}
-
 		/// <summary>
 		/// The eid of the one stack of a template is its tid.
 		/// </summary>
