@@ -21,8 +21,11 @@ namespace GameServerStub
 	{
 		// Ids handed to the client: rows of the client's shipped config (CfgJson).
 		static readonly int[] CardTids = { 0x02010100, 0x02010200, 0x02010300, 0x02010400 };
+		// The attack cabala of each of CardTids (Sword, Bow, Magic, Rd as in MonsterCardLvCfg); every character gets it with
+		// the level-1 values (Val 20) and the speed cabala 1000005 (Val 3 s). The king (B_C) is a Rd card.
+		static readonly int[] AttCabalaIds = { 1000001, 1000002, 1000003, 1000004 };
 		static readonly int[] GoodsIds = { 1, 2, 3 };
-		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10;
+		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10, CertainSpeedId = 1000005;
 		const int Exp = 0x01000001, Currency = 0x01000003, Coin = 0x01000004, MonsterFrag = 0x01000011, ComsumeFrag = 0x01000012, Cup = 0x01000017;
 		// GameErrCode values.
 		const int ErrPlayerExists = 0x00110002, ErrNotFindPlayer = 0x00110003, ErrNickName = 0x00110006, ErrToken = 0x00210006,
@@ -328,6 +331,8 @@ namespace GameServerStub
 			{
 				bool applied = IsFriend(s, m.FriendId, Friend_FriendGroup.Applying);
 				if (applied) s.P.Friends[m.FriendId] = Friend_FriendGroup.Approved;
+				// The new friend reaches the approver's list as a pushed SC_Friend_GetFriend.
+				if (applied) s.Push(CMD_Friend.CMD_SC_Friend_GetFriend, new SC_Friend_GetFriend { FirendData = FriendData(m.FriendId, Friend_FriendGroup.Approved) });
 				s.Reply(new SC_Friend_ApproveApply { ErrCode = applied ? 0 : ErrNotApplied, FriendId = m.FriendId });
 			});
 			On<CS_Friend_RefuseApply>(CMD_Friend.CMD_CS_Friend_RefuseApply, (s, m) =>
@@ -390,7 +395,7 @@ namespace GameServerStub
 				s.Reply(new FC_Fight_UseMonsterCard
 				{
 					MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = 1,
-					ChaData = new Fight_ChaData { ChaId = m.MonsterCardAutoId, ChaPos = m.ChaPos, Hp = 100, MaxHp = 100, BornTime = f.Now + 5 }
+					ChaData = f.Cha(m.MonsterCardAutoId, m.ChaPos, f.Now + 5, false)
 				});
 			});
 			On<CF_Fight_SacrificeCha>(CMD_Fight.CMD_CF_Fight_SacrificeCha, (s, m) =>
@@ -434,16 +439,16 @@ namespace GameServerStub
 				}
 			};
 			s.Push(CMD_Lobby.CMD_SC_Lobby_GetDeskData, f.Desk);
-			// The client confirms the start itself only for this pattern; otherwise the fight starts confirmed.
-			Lobby_LobbyPattern cfmPattern;
-			bool started = !(Enum.TryParse("FightGG4Arena4NEW", out cfmPattern) && pattern == cfmPattern);
+			// The client confirms the start itself only for this pattern (BattlePageScript.Start, or the first-battle guide's last
+			// step); otherwise the fight starts confirmed.
+			bool started = pattern != Lobby_LobbyPattern.Arena;
 			if (started) f.Clock = Stopwatch.StartNew();
 			var init = new FC_Fight_Initialize
 			{
 				SelfSeatId = 1,
 				GameData = new Fight_GameData
 				{
-					Id = Guid.NewGuid().ToString("N"), RandomData = new Fight_ManagedRandom { RdSeed = Environment.TickCount & 0xFFFF },
+					Id = Guid.NewGuid().ToString("N"), RandomData = new Fight_ManagedRandom { SampleCnt = 1000, RdSeed = Environment.TickCount & 0xFFFF },
 					StartTime = StartTime, MaxGSpeedTime = FightTicks, IsCfmStarted = started
 				}
 			};
@@ -456,8 +461,13 @@ namespace GameServerStub
 					int autoId = seat * 100 + i + 1;
 					sd.OrgCardsInPool.Add(new Fight_CardData { AutoId = autoId, Tid = (int)(cards[i] & 0xFFFFFFFF), Extend = "{\"Lv\":" + p.CardLv[cards[i]] + "}" });
 					sd.CurCardAutoIdList.Add(autoId);
+					f.Tids[autoId] = (int)(cards[i] & 0xFFFFFFFF);
 					if (seat == 1) f.Hand.Add(autoId);
 				}
+				// The king: a card of its own (auto id seat * 100), on the board at B_C from the start.
+				sd.OrgCardsInPool.Add(new Fight_CardData { AutoId = seat * 100, Tid = CardTids[3], Extend = "{\"Lv\":1}" });
+				f.Tids[seat * 100] = CardTids[3];
+				sd.ChaList.Add(f.Cha(seat * 100, 22, 0, true));
 				init.SummonerDataList.Add(sd);
 			}
 			p.Status = PlayerStatus.Fighting;
@@ -604,10 +614,25 @@ namespace GameServerStub
 			public Lobby_LobbyPattern Pattern;
 			public SC_Lobby_GetDeskData Desk;
 			public readonly HashSet<int> Hand = new HashSet<int>(), Chas = new HashSet<int>();
+			public readonly Dictionary<int, int> Tids = new Dictionary<int, int>();
+			int mCabaId;
 			public Stopwatch Clock;
 			public Timer Timer;
 			/// <summary>The game clock in 0.1 s ticks, behind the countdown of StartTime ticks.</summary>
 			public int Now { get { return Clock == null ? 0 : Math.Max(0, (int)(Clock.ElapsedMilliseconds / 100) - StartTime); } }
+
+			public Fight_ChaData Cha(int cardAutoId, int pos, int bornTime, bool isBorn)
+			{
+				var d = new Fight_ChaData { ChaId = cardAutoId, ChaPos = pos, Hp = 100, MaxHp = 100, BornTime = bornTime, IsBorn = isBorn };
+				d.CabalaDataList.Add(Caba(CertainSpeedId, 3));
+				d.CabalaDataList.Add(Caba(AttCabalaIds[Array.IndexOf(CardTids, Tids[cardAutoId])], 20));
+				return d;
+			}
+
+			Fight_CabalaData Caba(int id, float val)
+			{
+				return new Fight_CabalaData { AutoId = ++mCabaId, CabalaId = id, SrcTag = "", Extend = "{}", OrgExObjList = { new Fight_CabaValOrgExObj { ParaName = "Val", OrgVal = val } } };
+			}
 		}
 
 		class Session
@@ -640,7 +665,7 @@ namespace GameServerStub
 			void Send(int cmdId, object msg)
 			{
 				var ms = new MemoryStream();
-				ms.Position = 8;
+				ms.Write(new byte[8], 0, 8); // the head, filled below; an empty body still leaves the 8 bytes
 				ProtoBuf.Serializer.NonGeneric.Serialize(ms, msg);
 				var frame = ms.ToArray();
 				WriteInt32(frame, 0, frame.Length - 4);
@@ -675,7 +700,7 @@ namespace GameServerStub
 
 			public void GiveStartItems()
 			{
-				Add(Exp, 0); Add(Currency, 1000); Add(Coin, 10000); Add(MonsterFrag, 500); Add(ComsumeFrag, 500); Add(Cup, 0); Add(BoxTid, 2);
+				Add(Exp, 0); Add(Currency, 1000); Add(Coin, 10000); Add(MonsterFrag, 500); Add(ComsumeFrag, 500); Add(GameServer.Cup, 0); Add(BoxTid, 2);
 				foreach (var tid in CardTids)
 				{
 					long eid = NewCard(tid);

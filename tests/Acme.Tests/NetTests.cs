@@ -13,6 +13,7 @@ using Xunit;
 
 namespace Acme.Tests
 {
+	[Collection("Unity")]
 	public class NetTests
 	{
 		// Handlers run on the frame loop's thread (through Loom), so the test runs frames while it waits.
