@@ -35,7 +35,6 @@ namespace Acme.Tests
 				SignIn.Start(0);
 
 				ExampleScene.Load(Path.GetDirectoryName(ConfigTests.CfgJsonDir()));
-				FillToastLayer();
 				PlayerLoop.RunFrame(0.02f); // Start: AppEnv.Init
 
 				// The client names the sign-in host game-server.example:9993 (SysSvc, U8SDK's U8_EXTEND); here the
@@ -134,34 +133,6 @@ namespace Acme.Tests
 			PlayerSvc.Instance.GetAllDataFinishedEvent -= onDone;
 			Check(done, "enter game: " + err);
 			return loginId;
-		}
-
-		// The toast layer's prefab references, as Unity fills them from the scene file (no prefabs ship): AppEnv toasts
-		// every error event before later listeners hear it, and a toast without its prefabs throws.
-		static void FillToastLayer()
-		{
-			var layer = GameObject.Find("ToastLayer").GetComponent<ToastLayerScript>();
-			var box = Prefab<ToastBoxScript>("ToastBox");
-			var elem = Prefab<DefaultToastElemScript>("DefaultToastElem");
-			SetField(box, "mRootNode", box.RectTrans);
-			SetField(elem, "mLbl_Content", elem.gameObject.AddComponent<UnityEngine.UI.Text>());
-			SetField(layer, "mToastBoxPrefab", box);
-			SetField(layer, "mDefaultToastElemPrefab", elem);
-			SetField(layer, "mBoxPool", layer.RectTrans);
-		}
-
-		static T Prefab<T>(string name) where T : Component
-		{
-			var go = new GameObject(name, typeof(RectTransform));
-			go.SetActive(false);
-			return go.AddComponent<T>();
-		}
-
-		static void SetField(object target, string name, object value)
-		{
-			var t = target.GetType();
-			while (t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
-			t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).SetValue(target, value);
 		}
 
 		static void Check(bool ok, string step)

@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Net.Sockets;
 using SuperSocket.ClientEngine;
 
 namespace Acme.Client.Net.SuperSocket
@@ -12,7 +13,7 @@ namespace Acme.Client.Net.SuperSocket
 	/// </summary>
 	public class FrameTcpSession
 	{
-		private readonly AsyncTcpSession mSession = new AsyncTcpSession();
+		private readonly AsyncTcpSession mSession = new TcpSession();
 		private byte[] mBuffer = new byte[1024];
 		private int mCount;
 
@@ -93,6 +94,27 @@ namespace Acme.Client.Net.SuperSocket
 		private static void WriteInt32(byte[] b, int i, int v)
 		{
 			b[i] = (byte)(v >> 24); b[i + 1] = (byte)(v >> 16); b[i + 2] = (byte)(v >> 8); b[i + 3] = (byte)v;
+		}
+
+		/// <summary>
+		/// AsyncTcpSession 0.9.0 loses a connect that completes at once (it ignores Socket.ConnectAsync
+		/// returning false, so neither Connected nor Error is raised); here both ends reach ProcessConnect.
+		/// </summary>
+		private class TcpSession : AsyncTcpSession
+		{
+			public override void Connect(EndPoint remoteEndPoint)
+			{
+				var e = new SocketAsyncEventArgs { RemoteEndPoint = remoteEndPoint };
+				EventHandler<SocketAsyncEventArgs> done = null;
+				done = (s, a) =>
+				{
+					a.Completed -= done;
+					ProcessConnect(a.ConnectSocket, null, a, null);
+				};
+				e.Completed += done;
+				if (!Socket.ConnectAsync(SocketType.Stream, ProtocolType.Tcp, e))
+					done(null, e);
+			}
 		}
 	}
 }
