@@ -31,32 +31,6 @@ namespace Acme.Tests
 			return item;
 		}
 
-		// Runs until the reply reaches the listener (handlers run on the frame loop); the error codes raised meanwhile.
-		static T Await<T>(Action<Action<T>> subscribe, Action<Action<T>> unsubscribe, Action request, List<int> errs = null) where T : class
-		{
-			T rst = null;
-			Action<T> onRst = x => rst = x;
-			Action<int> onErr = e => errs?.Add(e);
-			subscribe(onRst);
-			SysEventSvc.Instance.ErrEvent += onErr;
-			request();
-			ServiceHarness.Pump(() => rst != null);
-			SysEventSvc.Instance.ErrEvent -= onErr;
-			unsubscribe(onRst);
-			Assert.NotNull(rst);
-			return rst;
-		}
-
-
-
-		static FieldInfo Field(object target, string name)
-		{
-			for (var t = target.GetType(); ; t = t.BaseType) {
-				var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-				if (f != null) return f;
-			}
-		}
-
 		static ItemPool Pool { get { return ItemSvc.Instance.ItemPool; } }
 
 		static CardItemEntity FirstCard(int tid)
@@ -74,7 +48,7 @@ namespace Acme.Tests
 			var svc = CardSvc.Instance;
 			// CardUpgradePage.OnUpgradeBtnClicked: the needs of the current level gate the request.
 			Assert.True(Pool.CheckNeedList(card.GetItemInfo<CardItemInfo>().GetUpgradeNeeds(card.Level)));
-			var rep = Await<SC_Card_UpgradeCard>(h => svc.UpgradeCardEvent += h, h => svc.UpgradeCardEvent -= h, () => svc.ReqUpgradeCard(card.Eid));
+			var rep = ServiceHarness.Await<SC_Card_UpgradeCard>(h => svc.UpgradeCardEvent += h, h => svc.UpgradeCardEvent -= h, () => svc.ReqUpgradeCard(card.Eid));
 
 			Assert.Equal(0, rep.ErrCode);
 			Assert.Equal(card.Eid, rep.CardEid);
@@ -88,11 +62,11 @@ namespace Acme.Tests
 			var svc = CardSvc.Instance;
 			int before = Pool.GetItemCntByTid(Mage);
 
-			var comp = Await<SC_Card_CompCard>(h => svc.CompCardEvent += h, h => svc.CompCardEvent -= h, () => svc.ReqCompCard(Mage));
+			var comp = ServiceHarness.Await<SC_Card_CompCard>(h => svc.CompCardEvent += h, h => svc.CompCardEvent -= h, () => svc.ReqCompCard(Mage));
 			Assert.Equal(before + 1, Pool.GetItemCntByTid(Mage));
 			Assert.True(Pool.GetItem<CardItemEntity>(comp.CardEid).IsNew);
 
-			var decomp = Await<SC_Card_DecompCard>(h => svc.DecompCardEvent += h, h => svc.DecompCardEvent -= h, () => svc.ReqDecompCard(comp.CardEid));
+			var decomp = ServiceHarness.Await<SC_Card_DecompCard>(h => svc.DecompCardEvent += h, h => svc.DecompCardEvent -= h, () => svc.ReqDecompCard(comp.CardEid));
 			Assert.Equal(0, decomp.ErrCode);
 			Assert.Null(Pool.GetItem(comp.CardEid));
 			Assert.Equal(before, Pool.GetItemCntByTid(Mage));
@@ -112,11 +86,11 @@ namespace Acme.Tests
 			Assert.Equal(130 + 130 + 160 + 190, svc.CalcCaseStrength(cardCase.GetCaseData()));
 
 			// CardDetailPage: OnDnCaseBtnClicked, then OnUpCaseBtnClicked into GetEmptyPos.
-			var dn = Await<SC_CardCase_DnCase>(h => svc.DnCaseEvent += h, h => svc.DnCaseEvent -= h, () => svc.ReqDnCase(cardCase.GetPosByCardEid(eid)));
+			var dn = ServiceHarness.Await<SC_CardCase_DnCase>(h => svc.DnCaseEvent += h, h => svc.DnCaseEvent -= h, () => svc.ReqDnCase(cardCase.GetPosByCardEid(eid)));
 			Assert.Equal(eid, dn.DnCaseEid);
 			Assert.False(svc.IsContainCard(Pool.GetItem<CardItemEntity>(eid)));
 			Assert.Equal(4, cardCase.GetEmptyPos());
-			Await<SC_CardCase_UpCase>(h => svc.UpCaseEvent += h, h => svc.UpCaseEvent -= h, () => svc.ReqUpCase(eid, cardCase.GetEmptyPos()));
+			ServiceHarness.Await<SC_CardCase_UpCase>(h => svc.UpCaseEvent += h, h => svc.UpCaseEvent -= h, () => svc.ReqUpCase(eid, cardCase.GetEmptyPos()));
 			cardCase.CaseStrengthChangedEvent -= onStrength;
 
 			Assert.Equal(eid, cardCase.DataDict[4]);
@@ -132,7 +106,7 @@ namespace Acme.Tests
 			Assert.Equal(ItemType.Box, box.ItemType); // ItemDetailPage.OnUseBtnClicked opens boxes only
 			var svc = BoxSvc.Instance;
 
-			var rep = Await<SC_Box_OpenBox>(h => svc.OpenBoxEvent += h, h => svc.OpenBoxEvent -= h, () => svc.ReqOpenBox(box.Eid));
+			var rep = ServiceHarness.Await<SC_Box_OpenBox>(h => svc.OpenBoxEvent += h, h => svc.OpenBoxEvent -= h, () => svc.ReqOpenBox(box.Eid));
 
 			Assert.Equal(0, rep.ErrCode);
 			Assert.Equal(CertainItemTid.Coin, rep.TCJList.Single().Tid);
@@ -149,7 +123,7 @@ namespace Acme.Tests
 			var goods = svc.GetCommonGoodsList(x => x.GetGoodsInfo().GoodsCat == "CARD_PACK").Single();
 			var errs = new List<int>();
 
-			var rep = Await<SC_Store_Buy>(h => svc.BuyEvent += h, h => svc.BuyEvent -= h, () => svc.ReqBuy(goods.GoodsData.GoodsId), errs);
+			var rep = ServiceHarness.Await<SC_Store_Buy>(h => svc.BuyEvent += h, h => svc.BuyEvent -= h, () => svc.ReqBuy(goods.GoodsData.GoodsId), errs);
 
 			Assert.Equal(0, rep.ErrCode);
 			Assert.Empty(errs);
@@ -164,13 +138,13 @@ namespace Acme.Tests
 			int remain = quest.RemainQuestCnt, refreshes = quest.ManualRefreshTimes;
 			Assert.True(refreshes > 0);
 
-			var claim = Await<SC_Activity_FinishDailyQuest>(h => svc.FinishDailyQuestEvent += h, h => svc.FinishDailyQuestEvent -= h, svc.ReqFinishDailyQuest);
+			var claim = ServiceHarness.Await<SC_Activity_FinishDailyQuest>(h => svc.FinishDailyQuestEvent += h, h => svc.FinishDailyQuestEvent -= h, svc.ReqFinishDailyQuest);
 			Assert.Equal(0, claim.ErrCode);
 			Assert.Equal(remain - 1, quest.RemainQuestCnt);
 
 			var errs = new List<int>();
 			for (int i = 0; i <= refreshes; i++)
-				Await<SC_Activity_MatualRefreshDailyQuest>(h => svc.MatualRefreshDailyQuestEvent += h, h => svc.MatualRefreshDailyQuestEvent -= h, svc.ReqMatualRefreshDailyQuest, errs);
+				ServiceHarness.Await<SC_Activity_MatualRefreshDailyQuest>(h => svc.MatualRefreshDailyQuestEvent += h, h => svc.MatualRefreshDailyQuestEvent -= h, svc.ReqMatualRefreshDailyQuest, errs);
 			Assert.Equal(0, quest.ManualRefreshTimes);
 			Assert.Equal(new[] { GameErrCode.Activity_ManualRefreshTimesIsNotEnough }, errs);
 		}

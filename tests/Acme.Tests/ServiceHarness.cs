@@ -1,6 +1,7 @@
 extern alias gs; // the game-server stand-in, which compiles its own copy of the 002 messages
 
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -11,6 +12,7 @@ using Acme.Svc;
 using Example;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
+using Xunit;
 
 namespace Acme.Tests
 {
@@ -133,6 +135,22 @@ namespace Acme.Tests
 			PlayerSvc.Instance.GetAllDataFinishedEvent -= onDone;
 			Check(done, "enter game: " + err);
 			return loginId;
+		}
+
+		// Runs until the reply reaches the listener (handlers run on the frame loop); the error codes raised meanwhile.
+		public static T Await<T>(Action<Action<T>> subscribe, Action<Action<T>> unsubscribe, Action request, List<int> errs = null) where T : class
+		{
+			T rst = null;
+			Action<T> onRst = x => rst = x;
+			Action<int> onErr = e => errs?.Add(e);
+			subscribe(onRst);
+			SysEventSvc.Instance.ErrEvent += onErr;
+			request();
+			Pump(() => rst != null);
+			SysEventSvc.Instance.ErrEvent -= onErr;
+			unsubscribe(onRst);
+			Assert.NotNull(rst);
+			return rst;
 		}
 
 		static void Check(bool ok, string step)

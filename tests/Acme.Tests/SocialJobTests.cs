@@ -21,22 +21,6 @@ namespace Acme.Tests
 	{
 		const string Friend = "20001", Applicant = "20002", Stranger = "20003";
 
-		// Runs until the reply reaches the listener (handlers run on the frame loop); the error codes raised meanwhile.
-		static T Await<T>(Action<Action<T>> subscribe, Action<Action<T>> unsubscribe, Action request, List<int> errs = null) where T : class
-		{
-			T rst = null;
-			Action<T> onRst = x => rst = x;
-			Action<int> onErr = e => errs?.Add(e);
-			subscribe(onRst);
-			SysEventSvc.Instance.ErrEvent += onErr;
-			request();
-			ServiceHarness.Pump(() => rst != null);
-			SysEventSvc.Instance.ErrEvent -= onErr;
-			unsubscribe(onRst);
-			Assert.NotNull(rst);
-			return rst;
-		}
-
 		// The error codes raised by the reply to a request (for replies whose only outcome on failure is the error event).
 		static List<int> AwaitErr(Action request)
 		{
@@ -47,16 +31,6 @@ namespace Acme.Tests
 			ServiceHarness.Pump(() => errs.Count > 0);
 			SysEventSvc.Instance.ErrEvent -= onErr;
 			return errs;
-		}
-
-
-
-		static FieldInfo Field(object target, string name)
-		{
-			for (var t = target.GetType(); ; t = t.BaseType) {
-				var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-				if (f != null) return f;
-			}
 		}
 
 		static MailSvc Mail { get { return MailSvc.Instance; } }
@@ -80,7 +54,7 @@ namespace Acme.Tests
 
 			// MailDetail extract: the attachment goes, the coins come with the item update.
 			var errs = new List<int>();
-			var ex = Await<SC_Mail_ExtractAttachment>(h => Mail.ExtractAttachmentEvent += h, h => Mail.ExtractAttachmentEvent -= h,
+			var ex = ServiceHarness.Await<SC_Mail_ExtractAttachment>(h => Mail.ExtractAttachmentEvent += h, h => Mail.ExtractAttachmentEvent -= h,
 				() => Mail.ReqExtractAttachment(mail.MailId), errs);
 			Assert.Equal(0, ex.ErrCode);
 			Assert.Empty(errs);
@@ -88,7 +62,7 @@ namespace Acme.Tests
 			Assert.True(ServiceHarness.Pump(() => items.GetItemCntByTid(CertainItemTid.Coin) == coins + 100));
 
 			// MailDetail delete (allowed now the attachment is gone): the pool drops it on the reply.
-			var removed = Await<List<string>>(h => Mail.MailPool.RemoveMailsEvent += h, h => Mail.MailPool.RemoveMailsEvent -= h,
+			var removed = ServiceHarness.Await<List<string>>(h => Mail.MailPool.RemoveMailsEvent += h, h => Mail.MailPool.RemoveMailsEvent -= h,
 				() => Mail.ReqRemoveMails(new List<string> { mail.MailId }));
 			Assert.Equal(new[] { mail.MailId }, removed);
 			Assert.Equal(0, Mail.MailPool.GetMailCnt());
@@ -99,7 +73,7 @@ namespace Acme.Tests
 		{
 			ServiceHarness.EnterGame();
 			// Friend menu "write mail" -> MailWritePage send.
-			var rep = Await<SC_Mail_SendMail>(h => Mail.SendMailEvent += h, h => Mail.SendMailEvent -= h,
+			var rep = ServiceHarness.Await<SC_Mail_SendMail>(h => Mail.SendMailEvent += h, h => Mail.SendMailEvent -= h,
 				() => Mail.ReqSendMail(Friends.FriendPool.GetFriend(Friend).Player.PlayerId, "hello"));
 			Assert.Equal(0, rep.ErrCode);
 		}
@@ -109,13 +83,13 @@ namespace Acme.Tests
 		{
 			ServiceHarness.EnterGame();
 			// AddFriendPage: search by id, then add the player found.
-			var player = Await<PlayerEntity>(h => PlayerSvc.Instance.SearchPlayerCbEvent += h, h => PlayerSvc.Instance.SearchPlayerCbEvent -= h,
+			var player = ServiceHarness.Await<PlayerEntity>(h => PlayerSvc.Instance.SearchPlayerCbEvent += h, h => PlayerSvc.Instance.SearchPlayerCbEvent -= h,
 				() => PlayerSvc.Instance.ReqSearchPlayer(Stranger));
 			Assert.Equal(Stranger, player.PlayerId);
 			Assert.Same(player, PlayerSvc.Instance.PlayerPool.GetPlayer(Stranger));
 
 			var errs = new List<int>();
-			var rep = Await<SC_Friend_ApplyFriend>(h => Friends.ApplyFriendCbEvent += h, h => Friends.ApplyFriendCbEvent -= h,
+			var rep = ServiceHarness.Await<SC_Friend_ApplyFriend>(h => Friends.ApplyFriendCbEvent += h, h => Friends.ApplyFriendCbEvent -= h,
 				() => Friends.ReqApplyFriend(player.PlayerId), errs);
 			Assert.Equal(0, rep.ErrCode);
 			Assert.Empty(errs);
@@ -129,7 +103,7 @@ namespace Acme.Tests
 			var applying = Assert.Single(Friends.FriendPool.GetApplyingList());
 			Assert.Equal(Applicant, applying.PlayerId);
 
-			var rep = Await<SC_Friend_ApproveApply>(h => Friends.ApplyApproveApplyCbEvent += h, h => Friends.ApplyApproveApplyCbEvent -= h,
+			var rep = ServiceHarness.Await<SC_Friend_ApproveApply>(h => Friends.ApplyApproveApplyCbEvent += h, h => Friends.ApplyApproveApplyCbEvent -= h,
 				() => Friends.ReqApproveApply(applying.Player.PlayerId));
 			Assert.Equal(0, rep.ErrCode);
 			Assert.Equal(Applicant, rep.FriendId);
@@ -142,7 +116,7 @@ namespace Acme.Tests
 		public void Friend_RefuseApply_ApplicantLeavesThePool()
 		{
 			ServiceHarness.EnterGame();
-			var rep = Await<SC_Friend_RefuseApply>(h => Friends.RefuseApplyCbEvent += h, h => Friends.RefuseApplyCbEvent -= h,
+			var rep = ServiceHarness.Await<SC_Friend_RefuseApply>(h => Friends.RefuseApplyCbEvent += h, h => Friends.RefuseApplyCbEvent -= h,
 				() => Friends.ReqRefuseApply(Applicant));
 			Assert.Equal(0, rep.ErrCode);
 			Assert.Null(Friends.FriendPool.GetFriend(Applicant));
@@ -157,7 +131,7 @@ namespace Acme.Tests
 			Action<FriendEntity> onDel = f => deleted = f;
 			Friends.FriendPool.DeleteFriendEvent += onDel;
 			// Friend menu remove, after the Confirm page answers true.
-			var id = Await<string>(h => Friends.RemoveFriendByDoubleSideEvent += h, h => Friends.RemoveFriendByDoubleSideEvent -= h,
+			var id = ServiceHarness.Await<string>(h => Friends.RemoveFriendByDoubleSideEvent += h, h => Friends.RemoveFriendByDoubleSideEvent -= h,
 				() => Friends.ReqRemoveFriendByDoubleSide(Friend));
 			Friends.FriendPool.DeleteFriendEvent -= onDel;
 			Assert.Equal(Friend, id);
@@ -170,7 +144,7 @@ namespace Acme.Tests
 		{
 			ServiceHarness.EnterGame();
 			// As a fresh service: the last request a day ago (another test may have asked within 5 s).
-			Field(Friends, "mLastTime_ReqGetFriendsStatus").SetValue(Friends, DateTime.Now.AddDays(-1));
+			typeof(FriendSvc).GetField("mLastTime_ReqGetFriendsStatus", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Friends, DateTime.Now.AddDays(-1));
 			var friend = Friends.FriendPool.GetFriend(Friend).Player;
 			friend.PlayerStatus = PlayerStatus.Fighting;
 			int updates = 0;
@@ -197,14 +171,14 @@ namespace Acme.Tests
 			ServiceHarness.EnterGame();
 			// Friend menu PK: the reply opens the inviting page (no prefab here) and raises the callback.
 			var errs = new List<int>();
-			var rep = Await<SC_Friend_InviteFriendPK>(h => Friends.InviteFriendPKCbEvent += h, h => Friends.InviteFriendPKCbEvent -= h,
+			var rep = ServiceHarness.Await<SC_Friend_InviteFriendPK>(h => Friends.InviteFriendPKCbEvent += h, h => Friends.InviteFriendPKCbEvent -= h,
 				() => Friends.ReqInviteFriendPK(Friend), errs);
 			Assert.Equal(0, rep.ErrCode);
 			Assert.Equal(Friend, rep.ToFriendId);
 			Assert.Empty(errs);
 
 			// FriendPKInvitingPage cancel.
-			Await<SC_Friend_CancleInvite>(h => Friends.CancleInviteCbEvent += h, h => Friends.CancleInviteCbEvent -= h,
+			ServiceHarness.Await<SC_Friend_CancleInvite>(h => Friends.CancleInviteCbEvent += h, h => Friends.CancleInviteCbEvent -= h,
 				() => Friends.ReqCancleInvite());
 		}
 
@@ -216,7 +190,7 @@ namespace Acme.Tests
 			ServiceHarness.EnterGame();
 			// Refusing someone who did not apply: the pool keeps the friend.
 			var refused = new List<int>();
-			Await<SC_Friend_RefuseApply>(h => Friends.RefuseApplyCbEvent += h, h => Friends.RefuseApplyCbEvent -= h,
+			ServiceHarness.Await<SC_Friend_RefuseApply>(h => Friends.RefuseApplyCbEvent += h, h => Friends.RefuseApplyCbEvent -= h,
 				() => Friends.ReqRefuseApply(Friend), refused);
 			Assert.Equal(new[] { GameErrCode.Friend_IsNotApplied }, refused);
 			Assert.NotNull(Friends.FriendPool.GetFriend(Friend));
