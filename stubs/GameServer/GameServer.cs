@@ -53,19 +53,25 @@ namespace GameServerStub
 
 		public void Start(int port)
 		{
-			mListener = new TcpListener(IPAddress.Loopback, port);
-			mListener.Start();
+			mListener = Listen(port, client => Serve(new Session(client)));
 			Port = ((IPEndPoint)mListener.LocalEndpoint).Port;
+		}
+
+		/// <summary>A listener on 127.0.0.1 that serves each accepted connection on its own task.</summary>
+		internal static TcpListener Listen(int port, Action<TcpClient> serve)
+		{
+			var listener = new TcpListener(IPAddress.Loopback, port);
+			listener.Start();
 			Task.Run(async () =>
 			{
 				while (true)
 				{
 					TcpClient client;
-					try { client = await mListener.AcceptTcpClientAsync(); } catch { return; }
-					var s = new Session(client);
-					_ = Task.Run(() => Serve(s));
+					try { client = await listener.AcceptTcpClientAsync(); } catch { return; }
+					_ = Task.Run(() => serve(client));
 				}
 			});
+			return listener;
 		}
 
 		public void Stop()

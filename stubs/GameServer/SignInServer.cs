@@ -33,18 +33,8 @@ namespace GameServerStub
 
 		public void Start(int port)
 		{
-			mListener = new TcpListener(IPAddress.Loopback, port);
-			mListener.Start();
+			mListener = GameServer.Listen(port, Serve);
 			Port = ((IPEndPoint)mListener.LocalEndpoint).Port;
-			Task.Run(async () =>
-			{
-				while (true)
-				{
-					TcpClient client;
-					try { client = await mListener.AcceptTcpClientAsync(); } catch { return; }
-					_ = Task.Run(() => Serve(client));
-				}
-			});
 		}
 
 		public void Stop()
