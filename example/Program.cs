@@ -1,6 +1,6 @@
 // Runs the game scene (see ExampleScene) on the Unity stand-in's frame loop at a fixed rate, until Ctrl-C or for the
-// number of frames given as the first argument. The resources folder is the second argument, else ACME_RESOURCES,
-// else 003_Acme/Resources found above the program's folder.
+// number of frames given as the first argument. The resources folder is 003_Acme/Resources found above the program's
+// folder.
 using System;
 using System.IO;
 using System.Threading;
@@ -15,11 +15,10 @@ namespace Example
 		static int Main(string[] args)
 		{
 			int frames = args.Length > 0 ? int.Parse(args[0]) : -1;
-			string folder = args.Length > 1 ? args[1] : Environment.GetEnvironmentVariable("ACME_RESOURCES") ?? FindResources();
 			bool stop = false;
 			Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop = true; };
 
-			ExampleScene.Load(folder);
+			ExampleScene.Load(FindResources());
 			for (int i = 0; !stop && i != frames; i++) {
 				PlayerLoop.RunFrame();
 				Thread.Sleep(FrameMs);
@@ -34,7 +33,7 @@ namespace Example
 				var path = Path.Combine(dir.FullName, "003_Acme", "Resources");
 				if (Directory.Exists(path)) return path;
 			}
-			throw new DirectoryNotFoundException("003_Acme/Resources (give it as the second argument or in ACME_RESOURCES)");
+			throw new DirectoryNotFoundException("003_Acme/Resources");
 		}
 	}
 }

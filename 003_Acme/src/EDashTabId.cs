@@ -1,11 +1,7 @@
 /// <summary>
-/// Page index of each dash tab, in the order DashPageScript adds the tabs.
+/// Page index of a dash tab, in the order DashPageScript adds the tabs (Shop, Card, PK, Social, ToDo).
 /// </summary>
 enum EDashTabId
 {
-    Shop = 0,
-    Card = 1,
-    PK = 2,
     Social = 3,
-    ToDo = 4,
 }

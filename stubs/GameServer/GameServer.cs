@@ -163,12 +163,12 @@ namespace GameServerStub
 			On<CS_Player_GetAllData>(CMD_Player.CMD_CS_Player_GetAllData, (s, m) => s.Reply(new SC_Player_GetAllData()));
 			On<CS_Player_GetPlayer>(CMD_Player.CMD_CS_Player_GetPlayer, (s, m) =>
 			{
-				var p = Known(s, m.PlayerId);
+				var p = Known(m.PlayerId);
 				s.Reply(p == null ? new SC_Player_GetPlayer { ErrCode = ErrNotFindPlayer } : new SC_Player_GetPlayer { PlayerData = p.Data(), IsSelf = p == s.P });
 			});
 			On<CS_Player_SearchPlayer>(CMD_Player.CMD_CS_Player_SearchPlayer, (s, m) =>
 			{
-				var p = Known(s, m.PlayerId);
+				var p = Known(m.PlayerId);
 				s.Reply(p == null ? new SC_Player_SearchPlayer { ErrCode = ErrNotFindPlayer } : new SC_Player_SearchPlayer { PlayerData = p.Data() });
 			});
 			On<CS_Player_GetPlayerStatus>(CMD_Player.CMD_CS_Player_GetPlayerStatus, (s, m) =>
@@ -312,7 +312,7 @@ namespace GameServerStub
 				s.Reply(rep);
 			});
 			On<CS_Mail_SendMail>(CMD_Mail.CMD_CS_Mail_SendMail, (s, m) =>
-				s.Reply(Known(s, m.ToPlayerId) == null ? new SC_Mail_SendMail { ErrCode = ErrNotFindPlayer } : new SC_Mail_SendMail { MailId = "M" + s.P.NextSerial() }));
+				s.Reply(Known(m.ToPlayerId) == null ? new SC_Mail_SendMail { ErrCode = ErrNotFindPlayer } : new SC_Mail_SendMail { MailId = "M" + s.P.NextSerial() }));
 			On<CS_Mail_ExtractAttachment>(CMD_Mail.CMD_CS_Mail_ExtractAttachment, (s, m) =>
 			{
 				var mail = s.P.Mails.FirstOrDefault(x => x.MailId == m.MailId);
@@ -330,15 +330,18 @@ namespace GameServerStub
 				s.Reply(s.P.Friends.ContainsKey(m.FriendId) ? new SC_Friend_GetFriend { FirendData = FriendData(m.FriendId, s.P.Friends[m.FriendId]) } : new SC_Friend_GetFriend { ErrCode = ErrNoFriend }));
 			On<CS_Friend_ApplyFriend>(CMD_Friend.CMD_CS_Friend_ApplyFriend, (s, m) =>
 			{
-				int err = m.FriendId == s.P.Id ? ErrAddSelf : Known(s, m.FriendId) == null ? ErrNoFriend : s.P.Friends.ContainsKey(m.FriendId) ? ErrFriendExists : 0;
+				int err = m.FriendId == s.P.Id ? ErrAddSelf : Known(m.FriendId) == null ? ErrNoFriend : s.P.Friends.ContainsKey(m.FriendId) ? ErrFriendExists : 0;
 				s.Reply(new SC_Friend_ApplyFriend { ErrCode = err, FriendId = m.FriendId });
 			});
 			On<CS_Friend_ApproveApply>(CMD_Friend.CMD_CS_Friend_ApproveApply, (s, m) =>
 			{
 				bool applied = IsFriend(s, m.FriendId, Friend_FriendGroup.Applying);
-				if (applied) s.P.Friends[m.FriendId] = Friend_FriendGroup.Approved;
-				// The new friend reaches the approver's list as a pushed SC_Friend_GetFriend.
-				if (applied) s.Push(CMD_Friend.CMD_SC_Friend_GetFriend, new SC_Friend_GetFriend { FirendData = FriendData(m.FriendId, Friend_FriendGroup.Approved) });
+				if (applied)
+				{
+					s.P.Friends[m.FriendId] = Friend_FriendGroup.Approved;
+					// The new friend reaches the approver's list as a pushed SC_Friend_GetFriend.
+					s.Push(CMD_Friend.CMD_SC_Friend_GetFriend, new SC_Friend_GetFriend { FirendData = FriendData(m.FriendId, Friend_FriendGroup.Approved) });
+				}
 				s.Reply(new SC_Friend_ApproveApply { ErrCode = applied ? 0 : ErrNotApplied, FriendId = m.FriendId });
 			});
 			On<CS_Friend_RefuseApply>(CMD_Friend.CMD_CS_Friend_RefuseApply, (s, m) =>
@@ -359,7 +362,7 @@ namespace GameServerStub
 				foreach (var id in s.P.Friends.Where(x => x.Value == Friend_FriendGroup.Approved).Select(x => x.Key))
 				{
 					rep.FriendIdList.Add(id);
-					rep.StatusList.Add(Known(s, id).Status);
+					rep.StatusList.Add(Known(id).Status);
 				}
 				s.Reply(rep);
 			});
@@ -520,9 +523,8 @@ namespace GameServerStub
 			return p;
 		}
 
-		Player Known(Session s, string playerId)
+		Player Known(string playerId)
 		{
-			if (s.P != null && s.P.Id == playerId) return s.P;
 			lock (mPlayers) return mOthers.Concat(mPlayers.Values).FirstOrDefault(x => x.Id == playerId);
 		}
 
@@ -605,12 +607,12 @@ namespace GameServerStub
 			return rep;
 		}
 
-		internal static int ReadInt32(byte[] b, int i)
+		static int ReadInt32(byte[] b, int i)
 		{
 			return (b[i] << 24) | (b[i + 1] << 16) | (b[i + 2] << 8) | b[i + 3];
 		}
 
-		internal static void WriteInt32(byte[] b, int i, int v)
+		static void WriteInt32(byte[] b, int i, int v)
 		{
 			b[i] = (byte)(v >> 24); b[i + 1] = (byte)(v >> 16); b[i + 2] = (byte)(v >> 8); b[i + 3] = (byte)v;
 		}
@@ -687,7 +689,7 @@ namespace GameServerStub
 		{
 			public readonly string Id;
 			public string Nick;
-			public int Head, Lv = 1, Cup, QuestRemain = 3, QuestRefresh = 1;
+			public int Head, Cup, QuestRemain = 3, QuestRefresh = 1;
 			public PlayerStatus Status = PlayerStatus.OutLobby;
 			public readonly Dictionary<long, ECJ> Items = new Dictionary<long, ECJ>();
 			public readonly Dictionary<long, int> CardLv = new Dictionary<long, int>();
@@ -749,7 +751,7 @@ namespace GameServerStub
 
 			public Player_PlayerData Data()
 			{
-				var d = new Player_PlayerData { PlayerId = Id, HeadId = Head, NickName = Nick, PlayerLv = Lv, Cup = Cup, PlayerStatus = Status };
+				var d = new Player_PlayerData { PlayerId = Id, HeadId = Head, NickName = Nick, PlayerLv = 1, Cup = Cup, PlayerStatus = Status };
 				d.CardCaseData.AddRange(Case.Select(x => new TLP { Tid = (int)(x.Value & 0xFFFFFFFF), Level = CardLv[x.Value], Position = x.Key }));
 				return d;
 			}

@@ -10,7 +10,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
-using System.Threading.Tasks;
 
 namespace GameServerStub
 {
@@ -35,11 +34,6 @@ namespace GameServerStub
 		{
 			mListener = GameServer.Listen(port, Serve);
 			Port = ((IPEndPoint)mListener.LocalEndpoint).Port;
-		}
-
-		public void Stop()
-		{
-			mListener.Stop();
 		}
 
 		void Serve(TcpClient client)

@@ -9,17 +9,9 @@ using UnityEngine;
 
 public class Loom : MonoBehaviour
 {
-	private sealed class Job
-	{
-		public Action Call;
-		public bool Safe;
-		public ManualResetEventSlim Done;
-	}
-
-	private static readonly ConcurrentQueue<Job> sQueue = new ConcurrentQueue<Job>();
+	private static readonly ConcurrentQueue<Action> sQueue = new ConcurrentQueue<Action>();
 	private static readonly object sLock = new object();
 	private static Loom sCurrent;
-	private static Thread sMainThread;
 
 	public static Thread StartSingleThread(ThreadStart targetMethod, ThreadPriority priority, bool autoStartThread)
 	{
@@ -31,30 +23,18 @@ public class Loom : MonoBehaviour
 		return thread;
 	}
 
-	// With waitForExecution the caller blocks until the call has run (on the frame thread itself the queue is run at
-	// once); with safeMode an exception of the call is logged instead of thrown.
+	// Every caller queues without waiting (waitForExecution false) and in safe mode (safeMode true): an exception of
+	// the call is logged.
 	public static void DispatchToMainThread(Action dispatchCall, bool waitForExecution, bool safeMode)
 	{
 		Initialize();
-		var job = new Job { Call = dispatchCall, Safe = safeMode, Done = waitForExecution ? new ManualResetEventSlim() : null };
-		sQueue.Enqueue(job);
-		if (!waitForExecution) {
-			return;
-		}
-		if (Thread.CurrentThread == sMainThread) {
-			RunQueue();
-		} else {
-			job.Done.Wait();
-		}
+		sQueue.Enqueue(dispatchCall);
 	}
 
 	private static void Initialize()
 	{
 		lock (sLock) {
 			if (sCurrent == null) {
-				if (sMainThread == null) {
-					sMainThread = Thread.CurrentThread;
-				}
 				var go = new GameObject("Loom");
 				DontDestroyOnLoad(go);
 				sCurrent = go.AddComponent<Loom>();
@@ -64,25 +44,12 @@ public class Loom : MonoBehaviour
 
 	private void Update()
 	{
-		sMainThread = Thread.CurrentThread;
-		RunQueue();
-	}
-
-	private static void RunQueue()
-	{
-		Job job;
-		while (sQueue.TryDequeue(out job)) {
+		Action call;
+		while (sQueue.TryDequeue(out call)) {
 			try {
-				job.Call();
+				call();
 			} catch (Exception e) {
-				if (!job.Safe) {
-					throw;
-				}
 				Debug.LogError(e.ToString());
-			} finally {
-				if (job.Done != null) {
-					job.Done.Set();
-				}
 			}
 		}
 	}

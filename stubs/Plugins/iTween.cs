@@ -1,6 +1,7 @@
 // Stand-in for the iTween tweening plug-in for Unity (compiled into the game's scripts, as in a Unity project).
-// Nothing animates here: each call applies its end value at once, then sends the tween's "onupdate" message with
-// the end value and its "oncomplete" message by name to the target object, as iTween does when a tween ends.
+// Nothing animates here: each call applies its end value at once, as iTween does when a tween ends: MoveTo sets the
+// position and sends its "oncomplete" message, ValueTo sends its "onupdate" message with the end value, by name to
+// the target object (the callers always give these keys).
 using System.Collections;
 using UnityEngine;
 
@@ -31,32 +32,17 @@ public static class iTween
 
 	public static void MoveTo(GameObject target, Hashtable args)
 	{
-		if (args.Contains("position")) {
-			target.transform.position = (Vector3)args["position"];
-		}
-		Complete(target, args);
+		target.transform.position = (Vector3)args["position"];
+		target.SendMessage((string)args["oncomplete"], null);
 	}
 
 	// A shake ends where it began.
 	public static void ShakeRotation(GameObject target, Hashtable args)
 	{
-		Complete(target, args);
 	}
 
 	public static void ValueTo(GameObject target, Hashtable args)
 	{
-		var onupdate = args["onupdate"] as string;
-		if (onupdate != null) {
-			target.SendMessage(onupdate, args["to"]);
-		}
-		Complete(target, args);
-	}
-
-	private static void Complete(GameObject target, Hashtable args)
-	{
-		var oncomplete = args["oncomplete"] as string;
-		if (oncomplete != null) {
-			target.SendMessage(oncomplete, null);
-		}
+		target.SendMessage((string)args["onupdate"], args["to"]);
 	}
 }

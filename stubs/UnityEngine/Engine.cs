@@ -17,13 +17,10 @@ namespace UnityEngine
 {
 	public class Object
 	{
-		private string mName;
 		internal bool mDestroyed;
 
-		public string name {
-			get { var c = this as Component; return c != null ? c.gameObject.name : mName; }
-			set { var c = this as Component; if (c != null) c.gameObject.name = value; else mName = value; }
-		}
+		// Read and set on game objects and assets only.
+		public string name { get; set; }
 
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 
@@ -98,11 +95,10 @@ namespace UnityEngine
 		internal readonly List<KeyValuePair<float, string>> mInvokes = new List<KeyValuePair<float, string>>();
 
 		// Runs the routine up to its first yield now, then one step per frame (see PlayerLoop).
-		public Coroutine StartCoroutine(IEnumerator routine)
+		public void StartCoroutine(IEnumerator routine)
 		{
 			var run = new CoroutineRun(routine);
 			if (run.Step()) mRoutines.Add(run);
-			return new Coroutine();
 		}
 
 		public void Invoke(string methodName, float time)
@@ -157,6 +153,17 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
+		public Component AddComponent(Type type)
+		{
+			foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true)) {
+				if (!Components().Any(req.m_Type0.IsInstanceOfType)) AddComponent(req.m_Type0);
+			}
+			var c = (Component)Activator.CreateInstance(type, true);
+			Attach(c);
+			if (activeInHierarchy) PlayerLoop.Awake(c as MonoBehaviour);
+			return c;
+		}
+
 		public T[] GetComponentsInChildren<T>()
 		{
 			var list = new List<T>();
@@ -193,17 +200,6 @@ namespace UnityEngine
 		{
 			c.mGameObject = this;
 			lock (sLive) mComponents.Add(c);
-		}
-
-		internal Component AddComponent(Type type)
-		{
-			foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true)) {
-				if (!Components().Any(req.m_Type0.IsInstanceOfType)) AddComponent(req.m_Type0);
-			}
-			var c = (Component)Activator.CreateInstance(type, true);
-			Attach(c);
-			if (activeInHierarchy) PlayerLoop.Awake(c as MonoBehaviour);
-			return c;
 		}
 
 		internal void AwakeTree()
@@ -361,11 +357,7 @@ namespace UnityEngine
 
 	//=================================================================================================================
 	// Coroutines
-	public class YieldInstruction { }
-
-	public sealed class Coroutine : YieldInstruction { internal Coroutine() { } }
-
-	public sealed class WaitForSeconds : YieldInstruction
+	public sealed class WaitForSeconds
 	{
 		internal readonly float mSeconds;
 

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
+using N = System.Numerics;
 
 namespace UnityEngine
 {
@@ -43,6 +44,7 @@ namespace UnityEngine
 	}
 
 
+	// Math through System.Numerics, whose quaternions follow the same conventions.
 	public struct Quaternion
 	{
 		public float x;
@@ -50,48 +52,23 @@ namespace UnityEngine
 		public float z;
 		public float w;
 
-		public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+		private Quaternion(N.Quaternion q) { x = q.X; y = q.Y; z = q.Z; w = q.W; }
 
-		public static Quaternion identity { get { return new Quaternion(0f, 0f, 0f, 1f); } }
+		public static Quaternion identity { get { return new Quaternion(N.Quaternion.Identity); } }
 
 		public static Quaternion AngleAxis(float angle, Vector3 axis)
 		{
-			double len = Math.Sqrt(axis.x * axis.x + axis.y * axis.y + axis.z * axis.z);
-			if (len == 0) return identity;
-			double half = angle * Math.PI / 360.0, s = Math.Sin(half) / len;
-			return new Quaternion((float)(axis.x * s), (float)(axis.y * s), (float)(axis.z * s), (float)Math.Cos(half));
+			return new Quaternion(N.Quaternion.CreateFromAxisAngle(N.Vector3.Normalize(new N.Vector3(axis.x, axis.y, axis.z)), angle * Mathf.PI / 180f));
 		}
 
 		// The rotation whose forward (z) axis is `forward` and whose up (y) axis is as near `upwards` as it can be.
 		public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
 		{
-			var f = Normalize(forward);
-			var r = Normalize(Cross(upwards, f));
-			if (float.IsNaN(f.x) || float.IsNaN(r.x)) return identity;
-			var u = Cross(f, r);
-			double trace = r.x + u.y + f.z;
-			if (trace > 0) {
-				double s = Math.Sqrt(trace + 1.0) * 2;
-				return new Quaternion((float)((u.z - f.y) / s), (float)((f.x - r.z) / s), (float)((r.y - u.x) / s), (float)(s / 4));
-			}
-			if (r.x > u.y && r.x > f.z) {
-				double s = Math.Sqrt(1.0 + r.x - u.y - f.z) * 2;
-				return new Quaternion((float)(s / 4), (float)((u.x + r.y) / s), (float)((f.x + r.z) / s), (float)((u.z - f.y) / s));
-			}
-			if (u.y > f.z) {
-				double s = Math.Sqrt(1.0 + u.y - r.x - f.z) * 2;
-				return new Quaternion((float)((u.x + r.y) / s), (float)(s / 4), (float)((f.y + u.z) / s), (float)((f.x - r.z) / s));
-			}
-			double s2 = Math.Sqrt(1.0 + f.z - r.x - u.y) * 2;
-			return new Quaternion((float)((f.x + r.z) / s2), (float)((f.y + u.z) / s2), (float)(s2 / 4), (float)((r.y - u.x) / s2));
-		}
-
-		private static Vector3 Cross(Vector3 a, Vector3 b) { return new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x); }
-
-		private static Vector3 Normalize(Vector3 v)
-		{
-			float len = (float)Math.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
-			return len == 0 ? new Vector3(float.NaN, float.NaN, float.NaN) : new Vector3(v.x / len, v.y / len, v.z / len);
+			var f = N.Vector3.Normalize(new N.Vector3(forward.x, forward.y, forward.z));
+			var r = N.Vector3.Normalize(N.Vector3.Cross(new N.Vector3(upwards.x, upwards.y, upwards.z), f));
+			if (float.IsNaN(r.X)) return identity;
+			var u = N.Vector3.Cross(f, r);
+			return new Quaternion(N.Quaternion.CreateFromRotationMatrix(new N.Matrix4x4(r.X, r.Y, r.Z, 0, u.X, u.Y, u.Z, 0, f.X, f.Y, f.Z, 0, 0, 0, 0, 1)));
 		}
 	}
 
@@ -168,7 +145,6 @@ namespace UnityEngine
 	public enum SystemLanguage
 	{
 		Chinese,
-		English,
 		Unknown,
 	}
 
@@ -179,7 +155,7 @@ namespace UnityEngine
 		public static SystemLanguage systemLanguage {
 			get {
 				var lang = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
-				return lang == "zh" ? SystemLanguage.Chinese : lang == "en" ? SystemLanguage.English : SystemLanguage.Unknown;
+				return lang == "zh" ? SystemLanguage.Chinese : SystemLanguage.Unknown;
 			}
 		}
 
@@ -242,13 +218,9 @@ namespace UnityEngine
 	// Assets
 	public class TextAsset : Object
 	{
-		private readonly byte[] mBytes;
+		internal TextAsset(byte[] bytes) { this.bytes = bytes; }
 
-		internal TextAsset(byte[] bytes) { mBytes = bytes; }
-
-		public byte[] bytes { get { return mBytes; } }
-
-		public string text { get { return Encoding.UTF8.GetString(mBytes); } }
+		public byte[] bytes { get; }
 	}
 
 	public sealed class Sprite : Object { }
@@ -291,9 +263,8 @@ namespace UnityEngine
 
 	public sealed class Animator : Behaviour
 	{
-		private readonly Dictionary<string, int> mIntegers = new Dictionary<string, int>();
-
-		public void SetInteger(string name, int value) { mIntegers[name] = value; }
+		// Nothing animates here.
+		public void SetInteger(string name, int value) { }
 	}
 
 	public static class RectTransformUtility
@@ -325,9 +296,7 @@ namespace UnityEngine
 		public bool isDone { get { return mTask.IsCompleted; } }
 
 		// These wait for the request when read before it is done.
-		public byte[] bytes { get { mTask.Wait(); return mBytes; } }
-
-		public string text { get { return Encoding.UTF8.GetString(bytes); } }
+		public string text { get { mTask.Wait(); return Encoding.UTF8.GetString(mBytes); } }
 
 		// Null on success.
 		public string error { get { mTask.Wait(); return mError; } }
@@ -359,14 +328,11 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-	// No scenes ship: loading a scene records its name and leaves the objects as they are.
+	// No scenes ship: loading a scene logs its name and leaves the objects as they are.
 	public static class SceneManager
 	{
-		public static string LastLoadedScene { get; private set; }
-
 		public static void LoadScene(string sceneName)
 		{
-			LastLoadedScene = sceneName;
 			Debug.Log("SceneManager.LoadScene " + sceneName);
 		}
 	}

@@ -1,8 +1,6 @@
 // Stand-in for the Unity engine's UI, event-system and event types (UnityEngine.UI, UnityEngine.EventSystems,
 // UnityEngine.Events): plain holders of the values the scripts set and read; nothing is drawn or laid out.
-// A host or test clicks a button with button.onClick.Invoke() and drags by calling the handlers with a
-// PointerEventData it fills in.
-using System.Collections.Generic;
+// A host or test clicks a button with button.onClick.Invoke() and drags by calling the handlers with a PointerEventData it fills in.
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 
@@ -35,9 +33,7 @@ namespace UnityEngine.UI
 
 	public class Button : Selectable
 	{
-		public class ButtonClickedEvent : UnityEvent { }
-
-		public ButtonClickedEvent onClick { get; } = new ButtonClickedEvent();
+		public UnityEvent onClick { get; } = new UnityEvent();
 	}
 
 	public class Toggle : Selectable
@@ -50,13 +46,12 @@ namespace UnityEngine.UI
 		[field: SerializeField] public string text { get; set; } = string.Empty;
 	}
 
-	public class ScrollRect : Behaviour, IBeginDragHandler, IDragHandler, IEndDragHandler
+	public class ScrollRect : Behaviour
 	{
 		public enum MovementType
 		{
 			Unrestricted,
 			Elastic,
-			Clamped,
 		}
 
 		[field: SerializeField] public bool horizontal { get; set; } = true;
@@ -66,12 +61,12 @@ namespace UnityEngine.UI
 		[field: SerializeField] public float horizontalNormalizedPosition { get; set; }
 		[field: SerializeField] public float verticalNormalizedPosition { get; set; }
 
-		// No content is laid out here, so a drag leaves the positions as they are.
-		public virtual void OnBeginDrag(PointerEventData eventData) { }
+		// No content is laid out here, so a drag (sent by name) leaves the positions as they are.
+		public void OnBeginDrag(PointerEventData eventData) { }
 
-		public virtual void OnDrag(PointerEventData eventData) { }
+		public void OnDrag(PointerEventData eventData) { }
 
-		public virtual void OnEndDrag(PointerEventData eventData) { }
+		public void OnEndDrag(PointerEventData eventData) { }
 	}
 
 	public static class LayoutRebuilder
@@ -92,19 +87,17 @@ namespace UnityEngine.EventSystems
 		public GameObject pointerDrag { get; set; }
 	}
 
-	public interface IEventSystemHandler { }
+	public interface IBeginDragHandler { void OnBeginDrag(PointerEventData eventData); }
 
-	public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
+	public interface IDragHandler { void OnDrag(PointerEventData eventData); }
 
-	public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
+	public interface IEndDragHandler { void OnEndDrag(PointerEventData eventData); }
 
-	public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
+	public interface IDropHandler { void OnDrop(PointerEventData eventData); }
 
-	public interface IDropHandler : IEventSystemHandler { void OnDrop(PointerEventData eventData); }
+	public interface IPointerDownHandler { void OnPointerDown(PointerEventData eventData); }
 
-	public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
-
-	public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
+	public interface IPointerUpHandler { void OnPointerUp(PointerEventData eventData); }
 }
 
 
@@ -112,16 +105,13 @@ namespace UnityEngine.Events
 {
 	public delegate void UnityAction();
 
+	// No pointer device here, so no click ever comes: the listener is not kept.
 	public class UnityEvent
 	{
-		private readonly List<UnityAction> mListeners = new List<UnityAction>();
+		private UnityAction mCalls;
 
-		public void AddListener(UnityAction call) { mListeners.Add(call); }
+		public void AddListener(UnityAction call) { mCalls += call; }
 
-		// Calls the listeners in the order they were added.
-		public void Invoke()
-		{
-			foreach (var call in mListeners.ToArray()) call();
-		}
+		public void Invoke() { mCalls?.Invoke(); }
 	}
 }

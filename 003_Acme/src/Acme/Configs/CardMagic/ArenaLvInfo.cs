@@ -1,5 +1,3 @@
-using Acme.Configs.CardMagic.Mgr;
-using Acme.Server.Common;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic
@@ -29,15 +27,7 @@ namespace Acme.Configs.CardMagic
 
 		public string GetNameByLangId(string langCode)
 		{
-			if (mName_LangId != 0)
-			{
-				var lang = Singleton<LangCfgCollection>.Instance.GetCfgRow(mName_LangId);
-				if (lang != null)
-				{
-					return lang.GetContent(langCode);
-				}
-			}
-			return Name;
+			return GetLangText(mName_LangId, langCode, Name);
 		}
 
 		public override void Deserialize(JObject rawData)

@@ -27,7 +27,7 @@ namespace Acme.Configs.CardMagic
 		public List<TidCnt> GetUpgradeNeeds(int level)
 		{
 			List<TidCnt> needs;
-			if (mLvUpgradeNeedsMap.TryGetValue(level, out needs) && needs != null)
+			if (mLvUpgradeNeedsMap.TryGetValue(level, out needs))
 			{
 				return needs;
 			}

@@ -15,17 +15,11 @@ namespace Acme.Configs.CardMagic.Mgr
 	/// Loads every table through the reader it is given. A table is a JSON array of row objects;
 	/// the reader gets the table name (e.g. "ItemCfg") and returns the file's bytes (UTF-8).
 	/// </summary>
-	public class CfgRepo
+	public class CfgRepo : Singleton<CfgRepo>
 	{
 		public class CfgRepoCfg
 		{
 			public Func<string, byte[]> CfgReader { get; set; }
-		}
-
-		private static readonly CfgRepo sInstance = new CfgRepo();
-		public static CfgRepo Instance
-		{
-			get { return sInstance; }
 		}
 
 		protected CfgRepoCfg mCfg;

@@ -19,26 +19,22 @@ namespace Acme.Server.Common.Extend
 		}
 
 		/// <summary>
-		/// Boxes the value as the named type (lower case): int/int32, long/int64, float, double,
-		/// bool; anything else stays a string.
+		/// Boxes the value as the named type (lower case): int, long, float, double, bool; anything
+		/// else stays a string.
 		/// </summary>
 		public static object ParseToT(this string s, string typeName)
 		{
 			switch (typeName)
 			{
 				case "int":
-				case "int32":
 					return ParseToInt32(s);
 				case "long":
-				case "int64":
 					return long.Parse(s, CultureInfo.InvariantCulture);
 				case "float":
-				case "single":
 					return float.Parse(s, CultureInfo.InvariantCulture);
 				case "double":
 					return double.Parse(s, CultureInfo.InvariantCulture);
 				case "bool":
-				case "boolean":
 					return bool.Parse(s);
 				default:
 					return s;

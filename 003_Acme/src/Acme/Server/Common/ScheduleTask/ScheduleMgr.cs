@@ -46,7 +46,6 @@ namespace Acme.Server.Common.ScheduleTask
 			}
 			foreach (var tsk in tasks)
 			{
-				tsk.Stop();
 				tsk.Close();
 			}
 		}
