@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using Acme.Protoes;
@@ -605,6 +606,19 @@ namespace GameServerStub
 			var rep = new SC_Friend_GetFriendList { CurSeg = 1, MaxSeg = 1 };
 			rep.FirendDataList.AddRange(p.Friends.Select(x => FriendData(x.Key, x.Value)));
 			return rep;
+		}
+
+		/// <summary>The rows of a table of the client's shipped config (003_Acme/Resources/CfgJson, copied beside the program).</summary>
+		internal static JsonElement[] Rows(string table)
+		{
+			using (var doc = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "CfgJson", table + ".json"))))
+				return doc.RootElement.EnumerateArray().Select(e => e.Clone()).ToArray();
+		}
+
+		/// <summary>A tid as the config writes it ("0x02010100").</summary>
+		internal static int Tid(JsonElement e)
+		{
+			return Convert.ToInt32(e.GetString(), 16);
 		}
 
 		static int ReadInt32(byte[] b, int i)
