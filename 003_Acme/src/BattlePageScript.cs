@@ -116,7 +116,7 @@ class BattlePageScript : PageBaseScript
         DeskEntity desk = Singleton<LobbySvc>.Instance.Desk;
         // Only the new-player arena pattern checks the stored battle marker. The first two battles
         // open the guide page, and the fight start is requested directly only after that.
-        if (desk.Pattern == Lobby_LobbyPattern.Arena)
+        if (desk.Pattern == Lobby_LobbyPattern.Guide)
         {
             if (desk.SelfSeater.ExtData == RemoteStorageEntity.KEY_第1场战斗)
             {

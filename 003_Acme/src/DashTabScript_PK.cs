@@ -101,7 +101,7 @@ class DashTabScript_PK : DashTabBaseScript
             elemFirst.Val = "1";
             // 首次战斗， 初始化一场战斗
             Singleton<RemoteStorageSvc>.Instance.ReqSaveElem(elemFirst);
-            para.Pattern = Acme.Protoes.Lobby_LobbyPattern.Arena;
+            para.Pattern = Acme.Protoes.Lobby_LobbyPattern.Guide;
             // The storage key is passed as ExtData so the match page can tell this is the first
             // story battle.
             para.ExtData = RemoteStorageEntity.KEY_第1场战斗;

@@ -22,11 +22,10 @@ namespace GameServerStub
 	{
 		// Ids handed to the client: rows of the client's shipped config (CfgJson).
 		static readonly int[] CardTids = { 0x02010100, 0x02010200, 0x02010300, 0x02010400 };
-		// The attack cabala of each of CardTids (Sword, Bow, Magic, Rd as in MonsterCardLvCfg); every character gets it with
-		// the level-1 values (Val 20) and the speed cabala 1000005 (Val 3 s). The king (B_C) is a Rd card.
-		static readonly int[] AttCabalaIds = { 1000001, 1000002, 1000003, 1000004 };
+		// Each character is built from its card's MonsterCardLvCfg row for its tid and level. The king (B_C) is a level-1 Rd card.
+		static readonly JsonElement[] CardLvRows = Rows("MonsterCardLvCfg");
 		static readonly int[] GoodsIds = { 1, 2, 3 };
-		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10, CertainSpeedId = 1000005;
+		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10;
 		const int Exp = 0x01000001, Currency = 0x01000003, Coin = 0x01000004, MonsterFrag = 0x01000011, ComsumeFrag = 0x01000012, Cup = 0x01000017;
 		// GameErrCode values.
 		const int ErrPlayerExists = 0x00110002, ErrNotFindPlayer = 0x00110003, ErrNickName = 0x00110006, ErrToken = 0x00210006,
@@ -449,9 +448,9 @@ namespace GameServerStub
 				}
 			};
 			s.Push(CMD_Lobby.CMD_SC_Lobby_GetDeskData, f.Desk);
-			// The client confirms the start itself only for this pattern (BattlePageScript.Start, or the first-battle guide's last
-			// step); otherwise the fight starts confirmed.
-			bool started = pattern != Lobby_LobbyPattern.Arena;
+			// The client confirms the start itself only for the first battle's Guide desk (BattlePageScript.Start, or the guide's
+			// last step); an Arena desk is started by the server.
+			bool started = pattern != Lobby_LobbyPattern.Guide;
 			if (started) f.Clock = Stopwatch.StartNew();
 			var init = new FC_Fight_Initialize
 			{
@@ -472,11 +471,13 @@ namespace GameServerStub
 					sd.OrgCardsInPool.Add(new Fight_CardData { AutoId = autoId, Tid = (int)(cards[i] & 0xFFFFFFFF), Extend = "{\"Lv\":" + p.CardLv[cards[i]] + "}" });
 					sd.CurCardAutoIdList.Add(autoId);
 					f.Tids[autoId] = (int)(cards[i] & 0xFFFFFFFF);
+					f.Lvs[autoId] = p.CardLv[cards[i]];
 					if (seat == 1) f.Hand.Add(autoId);
 				}
 				// The king: a card of its own (auto id seat * 100), on the board at B_C from the start.
 				sd.OrgCardsInPool.Add(new Fight_CardData { AutoId = seat * 100, Tid = CardTids[3], Extend = "{\"Lv\":1}" });
 				f.Tids[seat * 100] = CardTids[3];
+				f.Lvs[seat * 100] = 1;
 				sd.ChaList.Add(f.Cha(seat * 100, 22, 0, true));
 				init.SummonerDataList.Add(sd);
 			}
@@ -636,7 +637,7 @@ namespace GameServerStub
 			public Lobby_LobbyPattern Pattern;
 			public SC_Lobby_GetDeskData Desk;
 			public readonly HashSet<int> Hand = new HashSet<int>(), Chas = new HashSet<int>();
-			public readonly Dictionary<int, int> Tids = new Dictionary<int, int>();
+			public readonly Dictionary<int, int> Tids = new Dictionary<int, int>(), Lvs = new Dictionary<int, int>();
 			int mCabaId;
 			public Stopwatch Clock;
 			public Timer Timer;
@@ -645,15 +646,17 @@ namespace GameServerStub
 
 			public Fight_ChaData Cha(int cardAutoId, int pos, int bornTime, bool isBorn)
 			{
-				var d = new Fight_ChaData { ChaId = cardAutoId, ChaPos = pos, Hp = 100, MaxHp = 100, BornTime = bornTime, IsBorn = isBorn };
-				d.CabalaDataList.Add(Caba(CertainSpeedId, 3));
-				d.CabalaDataList.Add(Caba(AttCabalaIds[Array.IndexOf(CardTids, Tids[cardAutoId])], 20));
+				var row = CardLvRows.First(r => Tid(r.GetProperty("CardItemTid")) == Tids[cardAutoId] && r.GetProperty("Level").GetInt32() == Lvs[cardAutoId]);
+				int hp = row.GetProperty("MaxHp").GetInt32();
+				var d = new Fight_ChaData { ChaId = cardAutoId, ChaPos = pos, Hp = hp, MaxHp = hp, BornTime = bornTime, IsBorn = isBorn };
+				foreach (var r in row.GetProperty("CabalaRefList").EnumerateArray())
+				{
+					var c = new Fight_CabalaData { AutoId = ++mCabaId, CabalaId = r.GetProperty("CabalaId").GetInt32(), SrcTag = "", Extend = "{}" };
+					foreach (var para in r.GetProperty("Paras").EnumerateObject())
+						c.OrgExObjList.Add(new Fight_CabaValOrgExObj { ParaName = para.Name, OrgVal = para.Value.GetSingle() });
+					d.CabalaDataList.Add(c);
+				}
 				return d;
-			}
-
-			Fight_CabalaData Caba(int id, float val)
-			{
-				return new Fight_CabalaData { AutoId = ++mCabaId, CabalaId = id, SrcTag = "", Extend = "{}", OrgExObjList = { new Fight_CabaValOrgExObj { ParaName = "Val", OrgVal = val } } };
 			}
 		}
 

@@ -116,7 +116,7 @@ namespace Acme.Tests
 			LobbySvc.Instance.EnterLobbyEvent += onEnter;
 			FightSvc.Instance.BeginInitEvent += onBegin;
 			FightSvc.Instance.EndInitEvent += onEnd;
-			LobbySvc.Instance.ReqEnterLobby(Lobby_LobbyPattern.Arena, RemoteStorageEntity.KEY_第1场战斗);
+			LobbySvc.Instance.ReqEnterLobby(Lobby_LobbyPattern.Guide, RemoteStorageEntity.KEY_第1场战斗);
 			ServiceHarness.Pump(() => init != null);
 			LobbySvc.Instance.EnterLobbyEvent -= onEnter;
 			FightSvc.Instance.BeginInitEvent -= onBegin;
