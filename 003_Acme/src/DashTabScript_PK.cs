@@ -37,6 +37,7 @@ class DashTabScript_PK : DashTabBaseScript
         Singleton<PlayerSvc>.Instance.Player.CupChangedEvent += OnPlayer_CupChanged;
         Singleton<PlayerSvc>.Instance.ModiNickNameEvent += OnPlayerSvc_ModiNickName;
         Singleton<PlayerSvc>.Instance.ModiHeadIdEvent += OnPlayerSvc_ModiHeadId;
+        Singleton<AnnouncementSvc>.Instance.GetAnnouncementEvent += OnAnnouncementSvc_GetAnnouncement;
     }
 
     protected override void OnDestroy()
@@ -44,6 +45,7 @@ class DashTabScript_PK : DashTabBaseScript
         Singleton<PlayerSvc>.Instance.Player.CupChangedEvent -= OnPlayer_CupChanged;
         Singleton<PlayerSvc>.Instance.ModiNickNameEvent -= OnPlayerSvc_ModiNickName;
         Singleton<PlayerSvc>.Instance.ModiHeadIdEvent -= OnPlayerSvc_ModiHeadId;
+        Singleton<AnnouncementSvc>.Instance.GetAnnouncementEvent -= OnAnnouncementSvc_GetAnnouncement;
         base.OnDestroy();
     }
 
@@ -161,9 +163,6 @@ class DashTabScript_PK : DashTabBaseScript
         mImg_Head.sprite = Singleton<ResourcesSvc>.Instance.GetImg_PlayerHead(newHeadId);
     }
 
-    /// <summary>
-    /// Not subscribed to any event in this class.
-    /// </summary>
     void OnAnnouncementSvc_GetAnnouncement(AnnouncementEntity announcement)
     {
         if (!string.IsNullOrEmpty(announcement.Content))

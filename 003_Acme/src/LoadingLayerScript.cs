@@ -32,7 +32,7 @@ public class LoadingLayerScript : RectTransformBaseScript {
     /// <param name="raycastTar"></param>
     /// <param name="timeoutSecs">-1表示不处理</param>
     public void Show(string content = "", bool raycastTar = true, int timeoutSecs = -1) {
-        mLbl_Content.text = mContent;
+        mLbl_Content.text = content;
         // With raycastTar true, the background blocks input to the UI underneath while the layer
         // is shown.
         mImg_Background.raycastTarget = raycastTar;

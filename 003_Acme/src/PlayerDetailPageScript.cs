@@ -208,16 +208,14 @@ internal class PlayerDetailPageScript : TalreRia.PageBaseScript
     private void OnPlayerSvc_ModiNickName(string newName)
     {
         mLbl_NickName.text = newName;
-        // Both edit callbacks close the edit page that raised them, returning here with the label
-        // already updated.
-        OnBackPage();
+        // Both edit pages have already gone back here when their reply arrives, so both callbacks
+        // only update the profile.
     }
 
     //------------------------------
     private void OnPlayerSvc_ModiHeadId(int newHeadId)
     {
         mImg_Head.sprite = ResourcesSvc.Instance.GetImg_PlayerHead(newHeadId);
-        OnBackPage();
     }
 
     //------------------------------

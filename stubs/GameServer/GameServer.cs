@@ -53,7 +53,7 @@ namespace GameServerStub
 
 		public void Start(int port)
 		{
-			mListener = Listen(port, client => Serve(new Session(client)));
+			mListener = Listen(port, client => { lock (mClients) mClients.Add(client); Serve(new Session(client)); });
 			Port = ((IPEndPoint)mListener.LocalEndpoint).Port;
 		}
 
@@ -77,6 +77,14 @@ namespace GameServerStub
 		public void Stop()
 		{
 			mListener.Stop();
+		}
+
+		readonly List<TcpClient> mClients = new List<TcpClient>();
+
+		/// <summary>Closes every connection accepted so far, as a server that drops its clients.</summary>
+		public void DropClients()
+		{
+			lock (mClients) { mClients.ForEach(c => c.Close()); mClients.Clear(); }
 		}
 
 		/// <summary>A token for the account, as the sign-in server hands it out; ValidateToken checks it.</summary>
