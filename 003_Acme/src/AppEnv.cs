@@ -2,6 +2,7 @@ using Acme.Client.Net;
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
 using Acme.Protoes;
+using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using System.Collections.Generic;

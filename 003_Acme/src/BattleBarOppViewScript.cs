@@ -1,4 +1,5 @@
 using TalreRia;
+using Acme.Server;
 using Acme.Blocks;
 using Acme.Server.CardMagic.Fight;
 using Acme.Server.CardMagic.Fight.GameLogic;

@@ -1,4 +1,6 @@
+using Acme.Configs;
 using Acme.Configs.CardMagic;
+using Acme.Server;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Server.CardMagic.Fight.GameLogic;
 using Acme.Server.Common;

@@ -1,4 +1,5 @@
 using TalreRia;
+using Acme.Configs;
 using Acme.Configs.CardMagic;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,3 +1,4 @@
+using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using UnityEngine;

@@ -1,6 +1,7 @@
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
+using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using System.Collections;

@@ -3,6 +3,7 @@ using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
 using Acme.Protoes;
 using Acme.Server.Common;
+using Acme.Server.Common.Err;
 using Acme.Svc;
 using System.Collections.Generic;
 using System.Linq;

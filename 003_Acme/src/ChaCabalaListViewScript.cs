@@ -1,3 +1,4 @@
+using Acme.Server.CardMagic;
 using Acme.Configs.CardMagic;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Server.CardMagic.Fight.GameLogic;

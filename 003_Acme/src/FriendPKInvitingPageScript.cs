@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using Acme.Protoes;
 using Acme.Svc;
 using Acme.Server.Common;
+using Acme.Server.Common.Err;
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
 

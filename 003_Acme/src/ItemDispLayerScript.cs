@@ -1,5 +1,6 @@
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
+using Acme.Server.Common;
 using Acme.Svc;
 using TalreRia;
 using System.Collections.Generic;

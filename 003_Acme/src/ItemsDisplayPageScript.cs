@@ -6,6 +6,7 @@ using Acme.Protoes;
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
 using Acme.Svc;
+using Acme.Server.Common;
 
 /// <summary>
 /// 道具的展示

@@ -1,5 +1,6 @@
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
+using Acme.Server.Common;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,4 +1,5 @@
 using Acme.Blocks;
+using Acme.Server.Common;
 using Acme.Svc;
 using System;
 using UnityEngine;

@@ -1,5 +1,6 @@
 using Acme.Blocks;
 using Acme.Configs.CardMagic;
+using Acme.Server.Common.Err;
 using Acme.Svc;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,4 +1,5 @@
 using Acme.Protoes;
+using Acme.Server.Common;
 using Acme.Svc;
 
 using UnityEngine;

@@ -1,4 +1,6 @@
 using Acme.Configs.CardMagic;
+using Acme.Server.Common;
+using Acme.Server.Common.Extend;
 
 namespace Acme.Blocks
 {

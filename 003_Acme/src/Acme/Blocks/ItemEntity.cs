@@ -1,4 +1,5 @@
 using Acme.Configs.CardMagic;
+using Acme.Server.Common.Extend;
 
 namespace Acme.Blocks
 {

@@ -1,5 +1,6 @@
 using Acme.Configs.CardMagic;
 using Acme.Protoes;
+using Acme.Server.Common;
 using System.Collections.Generic;
 
 namespace Acme.Blocks

@@ -1,5 +1,7 @@
 using Acme.Protoes;
 using Acme.Blocks;
+using Acme.Server.Common;
+using Acme.Server.Common.Err;
 
 using Acme.Client.Net;
 using Acme.Client.Net.SuperSocket;

@@ -6,6 +6,7 @@ using UnityEngine;
 
 using Acme.Client.Net;
 using Acme.Client.Net.SuperSocket;
+using Acme.Server.Common;
 using Acme.Server.Common.Err;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Server.CardMagic.Fight.GameLogic;

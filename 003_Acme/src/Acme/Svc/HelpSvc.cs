@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using Acme.Server.Common;
 using UnityEngine;
 using Acme.Protoes;
 using Acme.Svc;
 using Acme.Client.Net;
+using Acme.Server.Common.Err;
 
 namespace Acme.Svc
 {

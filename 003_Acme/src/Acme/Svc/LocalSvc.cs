@@ -1,4 +1,5 @@
 using Acme.Blocks;
+using Acme.Server.Common;
 using UnityEngine;
 using Newtonsoft.Json;
 using System.Text;

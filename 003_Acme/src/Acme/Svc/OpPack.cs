@@ -1,6 +1,8 @@
 using Acme.Protoes;
 using Acme.Server.CardMagic.Fight.Blocks;
 using Acme.Server.CardMagic.Fight.GameLogic;
+using Acme.Server.Common;
+using Acme.Server.Common.Err;
 using ProtoBuf;
 using Acme.Server.CardMagic.Fight;
 

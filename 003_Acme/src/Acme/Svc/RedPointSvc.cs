@@ -5,6 +5,8 @@ namespace Acme.Svc
     using Acme.Client.Net.SuperSocket;
     using Acme.Configs.CardMagic.Mgr;
     using Acme.Protoes;
+    using Acme.Server.Common;
+    using Acme.Server.Common.Err;
     using System;
     using UnityEngine;
 

@@ -3,6 +3,8 @@ namespace Acme.Svc
     using Acme.Client.Net;
     using Acme.Client.Net.SuperSocket;
     using Acme.Protoes;
+    using Acme.Server.Common;
+    using Acme.Server.Common.Err;
     using Newtonsoft.Json;
 
     /// <summary>

@@ -5,6 +5,7 @@ namespace Acme.Svc
     using Acme.Client.Net.SuperSocket;
     using Acme.Protoes;
     using Acme.Server.Common;
+    using Acme.Server.Common.Err;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using System;

@@ -1,5 +1,6 @@
 namespace Acme.Svc
 {
+    using Acme.Server.Common;
     using System;
     using UnityEngine;
 

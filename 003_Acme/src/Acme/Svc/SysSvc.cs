@@ -1,5 +1,6 @@
 namespace Acme.Svc
 {
+    using Acme.Server.Common;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using System;

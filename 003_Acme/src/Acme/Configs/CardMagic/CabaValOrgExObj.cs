@@ -1,3 +1,4 @@
+using Acme.Server.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;

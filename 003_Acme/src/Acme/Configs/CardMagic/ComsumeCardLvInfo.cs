@@ -1,6 +1,7 @@
 namespace Acme.Configs.CardMagic {
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Acme.Server.Common.Extend;
 
 public class ComsumeCardLvInfo : CardLvBaseInfo {
 	

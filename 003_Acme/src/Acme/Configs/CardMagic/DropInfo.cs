@@ -2,6 +2,7 @@ using Acme.Server.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic

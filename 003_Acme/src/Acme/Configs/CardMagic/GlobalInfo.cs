@@ -1,3 +1,4 @@
+using Acme.Server.Common;
 using Acme.Server.Common.Extend;
 using System;
 using Newtonsoft.Json.Linq;

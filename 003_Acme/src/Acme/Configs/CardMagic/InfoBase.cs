@@ -1,5 +1,6 @@
 using System;
 using Acme.Server.Common;
+using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic

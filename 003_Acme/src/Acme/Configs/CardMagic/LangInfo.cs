@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Acme.Server.Common.Extend;
 
 /// <summary>
 /// A text row whose keys other than Id and Key are language codes mapped to their text.

@@ -1,6 +1,7 @@
 namespace Acme.Configs.CardMagic {
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Acme.Server.Common.Extend;
 
 /// <summary>
 /// Mail format row; Id, FmtKey and Content are all read without null checks.

@@ -1,6 +1,7 @@
 namespace Acme.Configs.CardMagic {
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Acme.Server.Common.Extend;
 
 /// <summary>
 /// Word row keyed by Id; both fields must be present in the JSON.

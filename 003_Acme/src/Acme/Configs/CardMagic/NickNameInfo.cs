@@ -1,3 +1,5 @@
+using Acme.Server.Common;
+using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic

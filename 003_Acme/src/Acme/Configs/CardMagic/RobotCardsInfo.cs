@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Acme.Server.Common;
 using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;
 

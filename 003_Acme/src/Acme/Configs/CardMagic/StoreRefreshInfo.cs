@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Acme.Server.Common;
+using Acme.Server.Common.Extend;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic

@@ -1,4 +1,6 @@
 using Newtonsoft.Json.Linq;
+using Acme.Server.Common;
+using Acme.Server.Common.Extend;
 
 namespace Acme.Configs.CardMagic.Mgr
 {

@@ -1,4 +1,6 @@
 namespace Acme.Configs.CardMagic.Mgr {
+using Acme.Server.Common;
+using Acme.Server.Common.Extend;
 using Acme.Configs.CardMagic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

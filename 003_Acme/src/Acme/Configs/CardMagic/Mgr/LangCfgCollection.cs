@@ -1,5 +1,6 @@
 namespace Acme.Configs.CardMagic.Mgr {
 using System.Collections.Generic;
+using Acme.Server.Common;
 using Acme.Server.Common.Extend;
 using Acme.Configs.CardMagic;
 using Newtonsoft.Json;

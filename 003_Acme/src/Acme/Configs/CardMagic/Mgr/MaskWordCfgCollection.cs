@@ -1,3 +1,4 @@
+using Acme.Server.Common;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic.Mgr

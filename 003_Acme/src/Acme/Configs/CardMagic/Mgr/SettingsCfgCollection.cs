@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Acme.Server.Common;
 using Newtonsoft.Json.Linq;
 
 namespace Acme.Configs.CardMagic.Mgr

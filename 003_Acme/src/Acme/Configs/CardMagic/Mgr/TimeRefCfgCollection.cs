@@ -1,3 +1,4 @@
+using Acme.Server.Common;
 
 namespace Acme.Configs.CardMagic.Mgr
 {

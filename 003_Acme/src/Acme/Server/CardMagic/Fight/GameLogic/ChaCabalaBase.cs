@@ -3,6 +3,7 @@ using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
 using Acme.Server.Common;
 using Acme.Server.CardMagic.Fight.Blocks;
+using Acme.Server.Common.Extend;
 using Acme.Server.CardMagic.Fight.GameLogic.Operation;
 using UnityEngine;
 using Acme.Protoes;
