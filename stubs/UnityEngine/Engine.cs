@@ -55,10 +55,6 @@ namespace UnityEngine
 		}
 
 		public static bool operator !=(Object x, Object y) { return !(x == y); }
-
-		public override bool Equals(object other) { return this == (other as Object); }
-
-		public override int GetHashCode() { return base.GetHashCode(); }
 	}
 
 

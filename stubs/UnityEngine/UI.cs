@@ -105,7 +105,7 @@ namespace UnityEngine.Events
 {
 	public delegate void UnityAction();
 
-	// No pointer device here, so no click ever comes: the listener is not kept.
+	// No pointer device here, so no click ever comes: the listeners AddListener keeps run on Invoke.
 	public class UnityEvent
 	{
 		private UnityAction mCalls;

@@ -154,7 +154,7 @@ namespace Acme.Tests
 		[Fact]
 		public void ItemPool_MergesStacksOfOneTid_KeepsCardsApartByEid()
 		{
-			ConfigTests.LoadShippedCfg();
+			ServiceHarness.Start();
 			var pool = new ItemPool();
 			pool.Sweep();
 			Assert.Equal(0, pool.GetItem(CertainItemEid.Coin).Cnt);
@@ -172,7 +172,7 @@ namespace Acme.Tests
 		[Fact]
 		public void ItemPool_CheckNeedList_FailsOnAShortOrMissingNeed()
 		{
-			ConfigTests.LoadShippedCfg();
+			ServiceHarness.Start();
 			var pool = new ItemPool();
 			pool.Sweep();
 			var needs = Singleton<ItemCfgCollection>.Instance.GetItemInfo<CardItemInfo>(Sword).GetUpgradeNeeds(1); // 10 frags, 100 coins
@@ -189,7 +189,7 @@ namespace Acme.Tests
 		[Fact]
 		public void CalcCaseStrength_AddsBaseQualityAndLevelPerCard()
 		{
-			ConfigTests.LoadShippedCfg();
+			ServiceHarness.Start();
 			var svc = Singleton<CardCaseSvc>.Instance;
 			// 80 + (25 + (Quality-1)*30) + (25 + (Level-1)*30): mage Q2 Lv2 = 190, heal (a consume card) Q1 Lv3 = 190.
 			var tlps = new List<TLP> { new TLP { Tid = Mage, Level = 2, Position = 1 }, new TLP { Tid = Heal, Level = 3, Position = 2 } };

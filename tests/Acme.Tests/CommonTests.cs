@@ -101,16 +101,5 @@ namespace Acme.Tests
 			Assert.DoesNotContain("none", draws);
 			Assert.InRange(draws.Count(x => x == "b") / 4000.0, 0.72, 0.78);
 		}
-
-		[Fact]
-		public void CntCheckPattern_ComparesTheCountByItsPattern()
-		{
-			var atLeast = new CntCheckPattern<long> { Id = 1, Cnt = 5, Pattern = ">=" };
-			Assert.True(atLeast.Check(5));
-			Assert.False(atLeast.Check(4));
-			var below = new CntCheckPattern<long> { Id = 1, Cnt = 5, Pattern = "<" };
-			Assert.True(below.Check(4));
-			Assert.False(below.Check(5));
-		}
 	}
 }

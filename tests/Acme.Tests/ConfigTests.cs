@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Runtime.Loader;
 using Acme.Configs.CardMagic;
 using Acme.Configs.CardMagic.Mgr;
 using Acme.Server.Common;
@@ -11,6 +13,7 @@ namespace Acme.Tests
 {
 	// The config job: CfgRepo loads every table of the shipped CfgJson folder through the reader, and each
 	// collection a job uses answers its lookup.
+	[Collection("Unity")]
 	public class ConfigTests
 	{
 		internal static string CfgJsonDir([CallerFilePath] string here = "")
@@ -18,26 +21,24 @@ namespace Acme.Tests
 			return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "003_Acme", "Resources", "CfgJson"));
 		}
 
-		private static readonly List<string> sReadNames = new List<string>();
-
-		// Tables load once per process (other tests may load them first, through AppEnv).
-		internal static void LoadShippedCfg()
-		{
-			CfgRepo.Instance.LoadRepo(new CfgRepo.CfgRepoCfg() {
-				CfgReader = name => {
-					lock (sReadNames) sReadNames.Add(name);
-					return File.ReadAllBytes(Path.Combine(CfgJsonDir(), name + ".json"));
-				}
-			});
-		}
-
 		[Fact]
 		public void LoadRepo_ReadsEveryShippedTable_AndEachJobLookupAnswers()
 		{
-			LoadShippedCfg();
+			// The collections are process-wide singletons that AppEnv loads once (the harness's scene); the tables a
+			// load reads are named by a load of its own, in a fresh copy of the assembly.
+			var names = new List<string>();
+			var acme = new AssemblyLoadContext(null, true).LoadFromAssemblyPath(typeof(CfgRepo).Assembly.Location);
+			var cfg = Activator.CreateInstance(acme.GetType(typeof(CfgRepo.CfgRepoCfg).FullName));
+			cfg.GetType().GetProperty("CfgReader").SetValue(cfg, (Func<string, byte[]>)(name => {
+				names.Add(name);
+				return File.ReadAllBytes(Path.Combine(CfgJsonDir(), name + ".json"));
+			}));
+			var repo = acme.GetType(typeof(CfgRepo).FullName);
+			repo.GetMethod("LoadRepo").Invoke(Activator.CreateInstance(repo), new[] { cfg });
 			var shipped = Directory.GetFiles(CfgJsonDir(), "*.json").Select(Path.GetFileNameWithoutExtension).OrderBy(x => x);
-			if (sReadNames.Count > 0) Assert.Equal(shipped, sReadNames.Distinct().OrderBy(x => x));
+			Assert.Equal(shipped, names.Distinct().OrderBy(x => x));
 
+			ServiceHarness.Start();
 			// Items: the fixed resource items, and a card with its upgrade needs and level rows.
 			var items = Singleton<ItemCfgCollection>.Instance;
 			Assert.Equal(10, items.GetItemCfgByItemType(ItemType.Res).Count);

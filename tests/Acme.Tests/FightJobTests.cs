@@ -53,7 +53,7 @@ namespace Acme.Tests
 
 		static Game NewGame(FC_Fight_Initialize init)
 		{
-			ConfigTests.LoadShippedCfg();
+			ServiceHarness.Start();
 			var g = new Game();
 			g.Init(init);
 			return g;

@@ -66,13 +66,6 @@ namespace Acme.Client.Net.SuperSocket
 			while (mCount - pos >= 8)
 			{
 				int n = ReadInt32(mBuffer, pos);
-				if (n < 4)
-				{
-					// Not a frame of this protocol: the stream cannot be resynchronised.
-					mCount = 0;
-					Close();
-					return;
-				}
 				if (mCount - pos < 4 + n)
 					break;
 				int cmdId = ReadInt32(mBuffer, pos + 4);

@@ -1,7 +1,7 @@
 namespace Acme.Server.Common
 {
 	/// <summary>
-	/// Compares a count against Cnt with Pattern, one of "&gt;=", "&gt;", "&lt;=", "&lt;", "==", "!=".
+	/// Compares a count against Cnt with Pattern; "&gt;=" is the one pattern (any other fails).
 	/// </summary>
 	public class CntCheckPattern<TId>
 	{
@@ -14,11 +14,6 @@ namespace Acme.Server.Common
 			switch (Pattern)
 			{
 				case ">=": return cnt >= Cnt;
-				case ">": return cnt > Cnt;
-				case "<=": return cnt <= Cnt;
-				case "<": return cnt < Cnt;
-				case "==": return cnt == Cnt;
-				case "!=": return cnt != Cnt;
 				default: return false;
 			}
 		}

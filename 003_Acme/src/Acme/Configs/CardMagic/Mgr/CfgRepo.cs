@@ -23,23 +23,14 @@ namespace Acme.Configs.CardMagic.Mgr
 		}
 
 		protected CfgRepoCfg mCfg;
-		private readonly object mLock = new object();
 
 		/// <summary>
-		/// The collections are process-wide singletons, so the tables load once: a later call
-		/// (e.g. from a second AppEnv) keeps what is loaded.
+		/// The collections are process-wide singletons, so the tables load once (AppEnv's Init).
 		/// </summary>
 		public void LoadRepo(CfgRepoCfg cfg)
 		{
-			lock (mLock)
-			{
-				if (mCfg != null)
-				{
-					return;
-				}
-				mCfg = cfg;
-				LoadCollections();
-			}
+			mCfg = cfg;
+			LoadCollections();
 		}
 
 		private void LoadCollections()

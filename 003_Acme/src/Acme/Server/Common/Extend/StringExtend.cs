@@ -19,8 +19,7 @@ namespace Acme.Server.Common.Extend
 		}
 
 		/// <summary>
-		/// Boxes the value as the named type (lower case): int, long, float, double, bool; anything
-		/// else stays a string.
+		/// Boxes the value as the named type (lower case): int; anything else stays a string.
 		/// </summary>
 		public static object ParseToT(this string s, string typeName)
 		{
@@ -28,14 +27,6 @@ namespace Acme.Server.Common.Extend
 			{
 				case "int":
 					return ParseToInt32(s);
-				case "long":
-					return long.Parse(s, CultureInfo.InvariantCulture);
-				case "float":
-					return float.Parse(s, CultureInfo.InvariantCulture);
-				case "double":
-					return double.Parse(s, CultureInfo.InvariantCulture);
-				case "bool":
-					return bool.Parse(s);
 				default:
 					return s;
 			}
