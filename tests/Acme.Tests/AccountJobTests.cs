@@ -24,18 +24,6 @@ namespace Acme.Tests
 			return "acc_" + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
-		// Runs the request and collects the error codes SysEventSvc raises meanwhile.
-		static List<int> Errors(Action req, Func<bool> until)
-		{
-			var errs = new List<int>();
-			Action<int> onErr = errs.Add;
-			SysEventSvc.Instance.ErrEvent += onErr;
-			req();
-			ServiceHarness.Pump(() => until() || errs.Count > 0);
-			SysEventSvc.Instance.ErrEvent -= onErr;
-			return errs;
-		}
-
 		[Fact]
 		public void Login_RegisteredAccount_KeepsToken_WrongPasswordRefused()
 		{
@@ -62,10 +50,9 @@ namespace Acme.Tests
 
 			bool? ok = null;
 			Action<bool, Newtonsoft.Json.Linq.JObject> cb = (s, d) => ok = s;
-			AccountSvc.Instance.SelfRegisterFinishedEvent += cb;
-			var errs = Errors(() => AppEnv.Instance.StartCoroutine(AccountSvc.Instance.ReqRegister(id, "other")), () => ok != null);
-			ServiceHarness.Pump(() => ok != null);
-			AccountSvc.Instance.SelfRegisterFinishedEvent -= cb;
+			var errs = new List<int>();
+			ServiceHarness.Await<object>(h => AccountSvc.Instance.SelfRegisterFinishedEvent += cb, h => AccountSvc.Instance.SelfRegisterFinishedEvent -= cb,
+				() => AppEnv.Instance.StartCoroutine(AccountSvc.Instance.ReqRegister(id, "other")), errs);
 			Assert.False(ok);
 			Assert.Equal(new[] { GameErrCode.Account_AccountIsExist }, errs);
 		}
@@ -158,7 +145,8 @@ namespace Acme.Tests
 			PlayerSvc.Instance.GetPlayerEvent += cb;
 			PlayerSvc.Instance.ReqGetPlayer("20001");
 			ServiceHarness.Pump(() => got != null);
-			var errs = Errors(() => PlayerSvc.Instance.ReqGetPlayer("nobody"), () => false);
+			var errs = new List<int>();
+			ServiceHarness.Await<SC_Player_GetPlayer>(h => { }, h => { }, () => PlayerSvc.Instance.ReqGetPlayer("nobody"), errs);
 			PlayerSvc.Instance.GetPlayerEvent -= cb;
 
 			Assert.False(got.IsSelf);
@@ -180,7 +168,8 @@ namespace Acme.Tests
 			PlayerSvc.Instance.ReqModiNickName("Neo");
 			PlayerSvc.Instance.ReqModiHeadId(7);
 			ServiceHarness.Pump(() => name != null && head != 0);
-			var errs = Errors(() => PlayerSvc.Instance.ReqModiNickName(""), () => false);
+			var errs = new List<int>();
+			ServiceHarness.Await<string>(h => { }, h => { }, () => PlayerSvc.Instance.ReqModiNickName(""), errs);
 			PlayerSvc.Instance.ModiNickNameEvent -= onName;
 			PlayerSvc.Instance.ModiHeadIdEvent -= onHead;
 

@@ -137,19 +137,21 @@ namespace Acme.Tests
 			return loginId;
 		}
 
-		// Runs until the reply reaches the listener (handlers run on the frame loop); the error codes raised meanwhile.
+		// Runs until the reply reaches the listener (handlers run on the frame loop) or an error code is raised (a failed
+		// request may reach only the error event); the reply (null when none came) and, in errs, the error codes.
 		public static T Await<T>(Action<Action<T>> subscribe, Action<Action<T>> unsubscribe, Action request, List<int> errs = null) where T : class
 		{
 			T rst = null;
+			bool erred = false;
 			Action<T> onRst = x => rst = x;
-			Action<int> onErr = e => errs?.Add(e);
+			Action<int> onErr = e => { erred = true; errs?.Add(e); };
 			subscribe(onRst);
 			SysEventSvc.Instance.ErrEvent += onErr;
 			request();
-			Pump(() => rst != null);
+			Pump(() => rst != null || erred);
 			SysEventSvc.Instance.ErrEvent -= onErr;
 			unsubscribe(onRst);
-			Assert.NotNull(rst);
+			Assert.True(rst != null || erred && errs != null);
 			return rst;
 		}
 

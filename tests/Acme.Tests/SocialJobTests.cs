@@ -21,18 +21,6 @@ namespace Acme.Tests
 	{
 		const string Friend = "20001", Applicant = "20002", Stranger = "20003";
 
-		// The error codes raised by the reply to a request (for replies whose only outcome on failure is the error event).
-		static List<int> AwaitErr(Action request)
-		{
-			var errs = new List<int>();
-			Action<int> onErr = e => errs.Add(e);
-			SysEventSvc.Instance.ErrEvent += onErr;
-			request();
-			ServiceHarness.Pump(() => errs.Count > 0);
-			SysEventSvc.Instance.ErrEvent -= onErr;
-			return errs;
-		}
-
 		static MailSvc Mail { get { return MailSvc.Instance; } }
 		static FriendSvc Friends { get { return FriendSvc.Instance; } }
 
@@ -196,15 +184,15 @@ namespace Acme.Tests
 			Assert.NotNull(Friends.FriendPool.GetFriend(Friend));
 
 			// Inviting a non-friend: an error, no callback.
-			bool invited = false;
-			Action<SC_Friend_InviteFriendPK> onInvite = x => invited = true;
-			Friends.InviteFriendPKCbEvent += onInvite;
-			Assert.Equal(new[] { GameErrCode.Friend_NotFind }, AwaitErr(() => Friends.ReqInviteFriendPK(Stranger)));
-			Friends.InviteFriendPKCbEvent -= onInvite;
-			Assert.False(invited);
+			var errs = new List<int>();
+			Assert.Null(ServiceHarness.Await<SC_Friend_InviteFriendPK>(h => Friends.InviteFriendPKCbEvent += h, h => Friends.InviteFriendPKCbEvent -= h,
+				() => Friends.ReqInviteFriendPK(Stranger), errs));
+			Assert.Equal(new[] { GameErrCode.Friend_NotFind }, errs);
 
 			// Removing an unknown mail: the pool keeps its mail.
-			Assert.Equal(new[] { GameErrCode.Mail_NoFoundMail }, AwaitErr(() => Mail.ReqRemoveMails(new List<string> { "nope" })));
+			errs.Clear();
+			ServiceHarness.Await<object>(h => { }, h => { }, () => Mail.ReqRemoveMails(new List<string> { "nope" }), errs);
+			Assert.Equal(new[] { GameErrCode.Mail_NoFoundMail }, errs);
 			Assert.Equal(1, Mail.MailPool.GetMailCnt());
 
 			// Searching an unknown id answers null.
