@@ -9,6 +9,7 @@ using Acme.Server.CardMagic.GameErr;
 using Acme.Server.Common.Err;
 using Acme.Svc;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Acme.Tests
@@ -207,6 +208,34 @@ namespace Acme.Tests
 				AppEnv.Instance.SaveLangCode("zh");
 			}
 			Assert.Equal("正在加载服务器列表", AppEnv.Instance.GetLangContent("Pub_LoadServerList"));
+		}
+
+		// SettingsPage's music and sound buttons: SysSvc saves each flag and mutes the AudioMgr; a restart's SysSvc reads
+		// the saved flags back.
+		[Fact]
+		public void MusicAndSound_PageButtonsMuteTheAudioMgr_SavedSettingsReadBack()
+		{
+			ServiceHarness.Start();
+			var page = TalreRiaTests.Go("SettingsPage", null, false).AddComponent<SettingsPageScript>();
+			foreach (var f in new[] { "Lbl_MusicBtn", "Lbl_AudioEffBtn" }) TalreRiaTests.Set(page, f, page.gameObject.AddComponent<Text>());
+			foreach (var f in new[] { "Img_MusicHigh", "Img_AudioEffHigh" }) TalreRiaTests.Set(page, f, TalreRiaTests.Go(f));
+			var audio = AppEnv.Instance.AudioMgr;
+			var sfx = audio.PlaySFX("click", true);
+
+			page.OnMusicBtnClicked();
+			page.OnAudioEffBtnClicked();
+			Assert.True(audio.GetComponent<AudioSource>().mute);
+			Assert.True(sfx.mute);
+			var restarted = new SysSvc();
+			restarted.Init();
+			Assert.False(restarted.IsMusicOn);
+			Assert.False(restarted.IsSFXOn);
+
+			page.OnMusicBtnClicked();
+			page.OnAudioEffBtnClicked();
+			Assert.False(audio.GetComponent<AudioSource>().mute);
+			Assert.False(sfx.mute);
+			audio.StopAllSFX();
 		}
 
 		// What AppEnv does on log-out: drop the socket, sweep SvcLoader's services, clear the account.

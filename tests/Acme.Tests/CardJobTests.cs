@@ -55,6 +55,21 @@ namespace Acme.Tests
 			Assert.Equal(2, Pool.GetItem<CardItemEntity>(card.Eid).Level);
 		}
 
+		// MyCollView's card click: read at once (the server sends no reply), and still read when the items are fetched
+		// again from the server.
+		[Fact]
+		public void ReadCard_StaysReadWhenThePoolIsFetchedAgain()
+		{
+			ServiceHarness.EnterGame();
+			var card = Pool.GetFirstItem<CardItemEntity>(ItemType.MonsterCard, x => x.IsNew);
+			CardSvc.Instance.ReqReadCard(card);
+			Assert.False(card.IsNew);
+
+			ItemSvc.Instance.ReqGetAllItems();
+			Assert.True(ServiceHarness.Pump(() => Pool.GetItem(card.Eid) != card));
+			Assert.False(Pool.GetItem<CardItemEntity>(card.Eid).IsNew);
+		}
+
 		[Fact]
 		public void CompCard_AddsACardOfTheTid_DecompCard_RemovesIt()
 		{
