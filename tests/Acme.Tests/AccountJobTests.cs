@@ -9,6 +9,7 @@ using Acme.Server.CardMagic.GameErr;
 using Acme.Server.Common.Err;
 using Acme.Svc;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Acme.Tests
@@ -22,18 +23,6 @@ namespace Acme.Tests
 		static string NewId()
 		{
 			return "acc_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		// Runs the request and collects the error codes SysEventSvc raises meanwhile.
-		static List<int> Errors(Action req, Func<bool> until)
-		{
-			var errs = new List<int>();
-			Action<int> onErr = errs.Add;
-			SysEventSvc.Instance.ErrEvent += onErr;
-			req();
-			ServiceHarness.Pump(() => until() || errs.Count > 0);
-			SysEventSvc.Instance.ErrEvent -= onErr;
-			return errs;
 		}
 
 		[Fact]
@@ -62,10 +51,9 @@ namespace Acme.Tests
 
 			bool? ok = null;
 			Action<bool, Newtonsoft.Json.Linq.JObject> cb = (s, d) => ok = s;
-			AccountSvc.Instance.SelfRegisterFinishedEvent += cb;
-			var errs = Errors(() => AppEnv.Instance.StartCoroutine(AccountSvc.Instance.ReqRegister(id, "other")), () => ok != null);
-			ServiceHarness.Pump(() => ok != null);
-			AccountSvc.Instance.SelfRegisterFinishedEvent -= cb;
+			var errs = new List<int>();
+			ServiceHarness.Await<object>(h => AccountSvc.Instance.SelfRegisterFinishedEvent += cb, h => AccountSvc.Instance.SelfRegisterFinishedEvent -= cb,
+				() => AppEnv.Instance.StartCoroutine(AccountSvc.Instance.ReqRegister(id, "other")), errs);
 			Assert.False(ok);
 			Assert.Equal(new[] { GameErrCode.Account_AccountIsExist }, errs);
 		}
@@ -158,7 +146,8 @@ namespace Acme.Tests
 			PlayerSvc.Instance.GetPlayerEvent += cb;
 			PlayerSvc.Instance.ReqGetPlayer("20001");
 			ServiceHarness.Pump(() => got != null);
-			var errs = Errors(() => PlayerSvc.Instance.ReqGetPlayer("nobody"), () => false);
+			var errs = new List<int>();
+			ServiceHarness.Await<SC_Player_GetPlayer>(h => { }, h => { }, () => PlayerSvc.Instance.ReqGetPlayer("nobody"), errs);
 			PlayerSvc.Instance.GetPlayerEvent -= cb;
 
 			Assert.False(got.IsSelf);
@@ -180,7 +169,8 @@ namespace Acme.Tests
 			PlayerSvc.Instance.ReqModiNickName("Neo");
 			PlayerSvc.Instance.ReqModiHeadId(7);
 			ServiceHarness.Pump(() => name != null && head != 0);
-			var errs = Errors(() => PlayerSvc.Instance.ReqModiNickName(""), () => false);
+			var errs = new List<int>();
+			ServiceHarness.Await<string>(h => { }, h => { }, () => PlayerSvc.Instance.ReqModiNickName(""), errs);
 			PlayerSvc.Instance.ModiNickNameEvent -= onName;
 			PlayerSvc.Instance.ModiHeadIdEvent -= onHead;
 
@@ -218,6 +208,34 @@ namespace Acme.Tests
 				AppEnv.Instance.SaveLangCode("zh");
 			}
 			Assert.Equal("正在加载服务器列表", AppEnv.Instance.GetLangContent("Pub_LoadServerList"));
+		}
+
+		// SettingsPage's music and sound buttons: SysSvc saves each flag and mutes the AudioMgr; a restart's SysSvc reads
+		// the saved flags back.
+		[Fact]
+		public void MusicAndSound_PageButtonsMuteTheAudioMgr_SavedSettingsReadBack()
+		{
+			ServiceHarness.Start();
+			var page = TalreRiaTests.Go("SettingsPage", null, false).AddComponent<SettingsPageScript>();
+			foreach (var f in new[] { "Lbl_MusicBtn", "Lbl_AudioEffBtn" }) TalreRiaTests.Set(page, f, page.gameObject.AddComponent<Text>());
+			foreach (var f in new[] { "Img_MusicHigh", "Img_AudioEffHigh" }) TalreRiaTests.Set(page, f, TalreRiaTests.Go(f));
+			var audio = AppEnv.Instance.AudioMgr;
+			var sfx = audio.PlaySFX("click", true);
+
+			page.OnMusicBtnClicked();
+			page.OnAudioEffBtnClicked();
+			Assert.True(audio.GetComponent<AudioSource>().mute);
+			Assert.True(sfx.mute);
+			var restarted = new SysSvc();
+			restarted.Init();
+			Assert.False(restarted.IsMusicOn);
+			Assert.False(restarted.IsSFXOn);
+
+			page.OnMusicBtnClicked();
+			page.OnAudioEffBtnClicked();
+			Assert.False(audio.GetComponent<AudioSource>().mute);
+			Assert.False(sfx.mute);
+			audio.StopAllSFX();
 		}
 
 		// What AppEnv does on log-out: drop the socket, sweep SvcLoader's services, clear the account.
