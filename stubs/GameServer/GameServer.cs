@@ -3,7 +3,8 @@
 // with the project's 002 messages through protobuf-net's attribute model. Requests are matched on id & 0xFFFF; a reply goes
 // out under the request's id with the route byte's nibbles swapped (CS 0x06xxxx -> SC 0x60xxxx, CF 0x09xxxx -> FC 0x90xxxx).
 // It keeps one player per account in memory and answers plainly: echoes, ErrCode 0, or an error code where the request is
-// plainly wrong (GameErrCode values). No game rules of its own.
+// plainly wrong (GameErrCode values). What one player sends to another (mail, friend applications, friend PK invitations,
+// plays on a FriendPK desk) is stored on the other player and pushed to its session while it is connected. No game rules.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -25,14 +26,15 @@ namespace GameServerStub
 		// Each character is built from its card's MonsterCardLvCfg row for its tid and level. The king (B_C) is a level-1 Rd card.
 		static readonly JsonElement[] CardLvRows = Rows("MonsterCardLvCfg");
 		static readonly int[] GoodsIds = { 1, 2, 3 };
-		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10;
+		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10, MatchMs = 2000;
 		const int Exp = 0x01000001, Currency = 0x01000003, Coin = 0x01000004, MonsterFrag = 0x01000011, ComsumeFrag = 0x01000012, Cup = 0x01000017;
 		// GameErrCode values.
 		const int ErrPlayerExists = 0x00110002, ErrNotFindPlayer = 0x00110003, ErrNickName = 0x00110006, ErrToken = 0x00210006,
 			ErrItemNotExist = 0x01010002, ErrCasePos = 0x01110001, ErrInCase = 0x01110004, ErrNotInCase = 0x01110005,
-			ErrAlreadyInDesk = 0x01410003, ErrNoDesk = 0x01410005, ErrNoBox = 0x02110001, ErrNoGoods = 0x02210001, ErrNoMail = 0x02510001,
-			ErrNoFriend = 0x02710002, ErrFriendExists = 0x02710003, ErrNotApplied = 0x02710005, ErrAddSelf = 0x02710006,
-			ErrQuestEmpty = 0x02810005, ErrNoRefresh = 0x02810006, ErrNoCha = 0x03210001;
+			ErrAlreadyInDesk = 0x01410003, ErrNoDesk = 0x01410005, ErrInFight = 0x01410010, ErrPosTaken = 0x01410014, ErrNoBox = 0x02110001,
+			ErrNoGoods = 0x02210001, ErrNoMail = 0x02510001, ErrNoFriend = 0x02710002, ErrFriendExists = 0x02710003, ErrNotApplied = 0x02710005,
+			ErrAddSelf = 0x02710006, ErrNoInvition = 0x02710010, ErrQuestEmpty = 0x02810005, ErrNoRefresh = 0x02810006,
+			ErrNoCha = 0x03210001;
 
 		/// <summary>MaxGSpeedTime of a fight in 0.1 s ticks; the end-of-fight message goes out when the clock reaches it.</summary>
 		public int FightTicks = 4800;
@@ -42,6 +44,10 @@ namespace GameServerStub
 		readonly Dictionary<int, string> mTokens = new Dictionary<int, string>();
 		readonly Dictionary<int, Player> mPlayers = new Dictionary<int, Player>();
 		readonly List<Player> mOthers = new List<Player>();
+		// The session of each connected player, by player id.
+		readonly Dictionary<string, Session> mOnline = new Dictionary<string, Session>();
+		// Handlers and timers run under this one lock: a handler may change another player's state or push to its session.
+		readonly object mLock = new object();
 		TcpListener mListener;
 
 		public GameServer()
@@ -103,7 +109,7 @@ namespace GameServerStub
 						continue;
 					}
 					var msg = ProtoBuf.Serializer.NonGeneric.Deserialize(h.Item1, new MemoryStream(body));
-					lock (s)
+					lock (mLock)
 					{
 						s.CurId = id;
 						h.Item2(s, msg);
@@ -115,7 +121,13 @@ namespace GameServerStub
 			}
 			finally
 			{
-				lock (s) EndFight(s, false);
+				lock (mLock)
+				{
+					EndFight(s, false);
+					s.Match?.Dispose();
+					Session o;
+					if (s.P != null && mOnline.TryGetValue(s.P.Id, out o) && o == s) mOnline.Remove(s.P.Id);
+				}
 				s.Client.Close();
 			}
 		}
@@ -148,6 +160,7 @@ namespace GameServerStub
 				p.GiveStartItems();
 				lock (mPlayers) mPlayers[m.UId] = p;
 				s.P = p;
+				mOnline[p.Id] = s;
 				s.Reply(new SC_Player_CreatePlayer());
 				PushAll(s);
 			});
@@ -157,6 +170,7 @@ namespace GameServerStub
 				var p = FindPlayer(m.UId);
 				if (p == null || p.Id != m.PlayerId) { s.Reply(new SC_Player_SelectPlayer { ErrCode = ErrNotFindPlayer }); return; }
 				s.P = p;
+				mOnline[p.Id] = s;
 				s.Reply(new SC_Player_SelectPlayer());
 				PushAll(s);
 			});
@@ -312,7 +326,18 @@ namespace GameServerStub
 				s.Reply(rep);
 			});
 			On<CS_Mail_SendMail>(CMD_Mail.CMD_CS_Mail_SendMail, (s, m) =>
-				s.Reply(Known(m.ToPlayerId) == null ? new SC_Mail_SendMail { ErrCode = ErrNotFindPlayer } : new SC_Mail_SendMail { MailId = "M" + s.P.NextSerial() }));
+			{
+				var to = Known(m.ToPlayerId);
+				if (to == null) { s.Reply(new SC_Mail_SendMail { ErrCode = ErrNotFindPlayer }); return; }
+				var mail = new Mail_MailData
+				{
+					MailId = "M" + to.NextSerial(), SenderId = s.P.Id, SenderName = s.P.Nick, RcvTimestamp = DateTime.Now.Ticks, MailType = Mail_MailType.MailType_Friend,
+					Title = m.Title, MailStatus = Mail_MailStatus.Status_UnRead, Content = m.Content
+				};
+				to.Mails.Add(mail);
+				PushTo(to.Id, CMD_Mail.CMD_SC_Mail_RcvNewMails, new SC_Mail_RcvNewMails { MailDataList = { mail } });
+				s.Reply(new SC_Mail_SendMail { MailId = mail.MailId });
+			});
 			On<CS_Mail_ExtractAttachment>(CMD_Mail.CMD_CS_Mail_ExtractAttachment, (s, m) =>
 			{
 				var mail = s.P.Mails.FirstOrDefault(x => x.MailId == m.MailId);
@@ -331,6 +356,12 @@ namespace GameServerStub
 			On<CS_Friend_ApplyFriend>(CMD_Friend.CMD_CS_Friend_ApplyFriend, (s, m) =>
 			{
 				int err = m.FriendId == s.P.Id ? ErrAddSelf : Known(m.FriendId) == null ? ErrNoFriend : s.P.Friends.ContainsKey(m.FriendId) ? ErrFriendExists : 0;
+				if (err == 0)
+				{
+					// The application is on the target, in its Applying group.
+					Known(m.FriendId).Friends[s.P.Id] = Friend_FriendGroup.Applying;
+					PushTo(m.FriendId, CMD_Friend.CMD_SC_Friend_GetFriend, new SC_Friend_GetFriend { FirendData = FriendData(s.P.Id, Friend_FriendGroup.Applying) });
+				}
 				s.Reply(new SC_Friend_ApplyFriend { ErrCode = err, FriendId = m.FriendId });
 			});
 			On<CS_Friend_ApproveApply>(CMD_Friend.CMD_CS_Friend_ApproveApply, (s, m) =>
@@ -339,21 +370,33 @@ namespace GameServerStub
 				if (applied)
 				{
 					s.P.Friends[m.FriendId] = Friend_FriendGroup.Approved;
-					// The new friend reaches the approver's list as a pushed SC_Friend_GetFriend.
+					Known(m.FriendId).Friends[s.P.Id] = Friend_FriendGroup.Approved;
+					// The new friend reaches each list as a pushed SC_Friend_GetFriend.
 					s.Push(CMD_Friend.CMD_SC_Friend_GetFriend, new SC_Friend_GetFriend { FirendData = FriendData(m.FriendId, Friend_FriendGroup.Approved) });
+					PushTo(m.FriendId, CMD_Friend.CMD_SC_Friend_BeApproved, new SC_Friend_BeApproved { FriendId = s.P.Id });
+					PushTo(m.FriendId, CMD_Friend.CMD_SC_Friend_GetFriend, new SC_Friend_GetFriend { FirendData = FriendData(s.P.Id, Friend_FriendGroup.Approved) });
 				}
 				s.Reply(new SC_Friend_ApproveApply { ErrCode = applied ? 0 : ErrNotApplied, FriendId = m.FriendId });
 			});
 			On<CS_Friend_RefuseApply>(CMD_Friend.CMD_CS_Friend_RefuseApply, (s, m) =>
 			{
 				bool applied = IsFriend(s, m.FriendId, Friend_FriendGroup.Applying);
-				if (applied) s.P.Friends.Remove(m.FriendId);
+				if (applied)
+				{
+					s.P.Friends.Remove(m.FriendId);
+					PushTo(m.FriendId, CMD_Friend.CMD_SC_Friend_BeRefused, new SC_Friend_BeRefused { FriendId = s.P.Id });
+				}
 				s.Reply(new SC_Friend_RefuseApply { ErrCode = applied ? 0 : ErrNotApplied, FriendId = m.FriendId });
 			});
 			On<CS_Friend_RemoveFriendByDoubleSide>(CMD_Friend.CMD_CS_Friend_RemoveFriendByDoubleSide, (s, m) =>
 			{
 				bool ok = IsFriend(s, m.FriendId, Friend_FriendGroup.Approved);
-				if (ok) s.P.Friends.Remove(m.FriendId);
+				if (ok)
+				{
+					s.P.Friends.Remove(m.FriendId);
+					Known(m.FriendId).Friends.Remove(s.P.Id);
+					PushTo(m.FriendId, CMD_Friend.CMD_SC_Friend_RemoveFriendByDoubleSide, new SC_Friend_RemoveFriendByDoubleSide { FriendId = s.P.Id });
+				}
 				s.Reply(new SC_Friend_RemoveFriendByDoubleSide { ErrCode = ok ? 0 : ErrNoFriend, FriendId = m.FriendId });
 			});
 			On<CS_Friend_GetFriendsStatus>(CMD_Friend.CMD_CS_Friend_GetFriendsStatus, (s, m) =>
@@ -362,33 +405,80 @@ namespace GameServerStub
 				foreach (var id in s.P.Friends.Where(x => x.Value == Friend_FriendGroup.Approved).Select(x => x.Key))
 				{
 					rep.FriendIdList.Add(id);
-					rep.StatusList.Add(Known(id).Status);
+					rep.StatusList.Add(StatusOf(Known(id)));
 				}
 				s.Reply(rep);
 			});
+			// A pending invitation is the inviter's PKTo.
 			On<CS_Friend_InviteFriendPK>(CMD_Friend.CMD_CS_Friend_InviteFriendPK, (s, m) =>
-				s.Reply(new SC_Friend_InviteFriendPK { ErrCode = IsFriend(s, m.ToFriendId, Friend_FriendGroup.Approved) ? 0 : ErrNoFriend, ToFriendId = m.ToFriendId }));
+			{
+				bool ok = IsFriend(s, m.ToFriendId, Friend_FriendGroup.Approved);
+				if (ok)
+				{
+					s.P.PKTo = m.ToFriendId;
+					PushTo(m.ToFriendId, CMD_Friend.CMD_SC_Friend_RcvInvition, new SC_Friend_RcvInvition { FromFriendId = s.P.Id });
+				}
+				s.Reply(new SC_Friend_InviteFriendPK { ErrCode = ok ? 0 : ErrNoFriend, ToFriendId = m.ToFriendId });
+			});
 			On<CS_Friend_ApproveInvition>(CMD_Friend.CMD_CS_Friend_ApproveInvition, (s, m) =>
-				s.Reply(new SC_Friend_ApproveInvition { ErrCode = IsFriend(s, m.FromFriendId, Friend_FriendGroup.Approved) ? 0 : ErrNoFriend }));
+			{
+				Session from;
+				mOnline.TryGetValue(m.FromFriendId, out from);
+				int err = !IsFriend(s, m.FromFriendId, Friend_FriendGroup.Approved) ? ErrNoFriend : from == null || from.P.PKTo != s.P.Id ? ErrNoInvition : 0;
+				s.Reply(new SC_Friend_ApproveInvition { ErrCode = err });
+				if (err != 0) return;
+				from.P.PKTo = null;
+				StartFight(Lobby_LobbyPattern.FriendPK, from, "", s);
+			});
 			On<CS_Friend_RefuseInvition>(CMD_Friend.CMD_CS_Friend_RefuseInvition, (s, m) =>
-				s.Reply(new SC_Friend_RefuseInvition { ErrCode = IsFriend(s, m.FromFriendId, Friend_FriendGroup.Approved) ? 0 : ErrNoFriend }));
-			On<CS_Friend_CancleInvite>(CMD_Friend.CMD_CS_Friend_CancleInvite, (s, m) => s.Reply(new SC_Friend_CancleInvite()));
+			{
+				bool ok = IsFriend(s, m.FromFriendId, Friend_FriendGroup.Approved);
+				if (ok)
+				{
+					Known(m.FromFriendId).PKTo = null;
+					PushTo(m.FromFriendId, CMD_Friend.CMD_SC_Friend_InvitionIsRefused, new SC_Friend_InvitionIsRefused { ToFriendId = s.P.Id });
+				}
+				s.Reply(new SC_Friend_RefuseInvition { ErrCode = ok ? 0 : ErrNoFriend });
+			});
+			On<CS_Friend_CancleInvite>(CMD_Friend.CMD_CS_Friend_CancleInvite, (s, m) =>
+			{
+				if (s.P.PKTo != null) PushTo(s.P.PKTo, CMD_Friend.CMD_SC_Friend_CancleInvite, new SC_Friend_CancleInvite());
+				s.P.PKTo = null;
+				s.Reply(new SC_Friend_CancleInvite());
+			});
 
 			// Lobby and fight
 			On<CS_Lobby_EnterLobby>(CMD_Lobby.CMD_CS_Lobby_EnterLobby, (s, m) =>
 			{
-				if (s.F != null) { s.Reply(new SC_Lobby_EnterLobby { ErrCode = ErrAlreadyInDesk, LobbyPattern = m.LobbyPattern }); return; }
+				if (s.F != null || s.Match != null) { s.Reply(new SC_Lobby_EnterLobby { ErrCode = ErrAlreadyInDesk, LobbyPattern = m.LobbyPattern }); return; }
 				s.P.Status = PlayerStatus.InLobby;
 				s.Reply(new SC_Lobby_EnterLobby { LobbyPattern = m.LobbyPattern });
-				StartFight(s, m.LobbyPattern, m.ExtData);
+				// The match is made after MatchMs; ExitLobby before then cancels it.
+				Timer t = null;
+				s.Match = t = new Timer(_ =>
+				{
+					lock (mLock)
+					{
+						t.Dispose();
+						if (s.Match != t) return;
+						s.Match = null;
+						StartFight(m.LobbyPattern, s, m.ExtData);
+					}
+				}, null, MatchMs, Timeout.Infinite);
 			});
 			On<CS_Lobby_ExitLobby>(CMD_Lobby.CMD_CS_Lobby_ExitLobby, (s, m) =>
 			{
-				EndFight(s, false);
+				if (s.F != null) { s.Reply(new SC_Lobby_ExitLobby { ErrCode = ErrInFight }); return; }
+				s.Match?.Dispose();
+				s.Match = null;
+				s.P.Status = PlayerStatus.OutLobby;
 				s.Reply(new SC_Lobby_ExitLobby());
 			});
 			On<CS_Lobby_GetDeskData>(CMD_Lobby.CMD_CS_Lobby_GetDeskData, (s, m) =>
-				s.Reply(s.F == null ? new SC_Lobby_GetDeskData { ErrCode = ErrNoDesk } : s.F.Desk));
+			{
+				if (s.F != null) s.F.Desk.SelfSeatId = s.F.SeatOf(s);
+				s.Reply(s.F == null ? new SC_Lobby_GetDeskData { ErrCode = ErrNoDesk } : s.F.Desk);
+			});
 			On<CS_Lobby_BroadcastMsg>(CMD_Lobby.CMD_CS_Lobby_BroadcastMsg, (s, m) => s.Reply(new SC_Lobby_BroadcastMsg { Msg = m.Msg, SeaterId = 1 }));
 			On<CF_Fight_CfmStartFight>(CMD_Fight.CMD_CF_Fight_CfmStartFight, (s, m) =>
 			{
@@ -399,19 +489,27 @@ namespace GameServerStub
 			On<CF_Fight_UseMonsterCard>(CMD_Fight.CMD_CF_Fight_UseMonsterCard, (s, m) =>
 			{
 				var f = s.F;
-				if (f == null || !f.Hand.Remove(m.MonsterCardAutoId)) { s.Reply(new FC_Fight_UseMonsterCard { ErrCode = f == null ? ErrNoDesk : ErrItemNotExist, MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = 1 }); return; }
+				int seat = f == null ? 0 : f.SeatOf(s);
+				// A seat plays its own hand cards (auto ids seat * 100 + i), on a position where it has no character.
+				int err = f == null ? ErrNoDesk : m.MonsterCardAutoId / 100 != seat || !f.Hand.Contains(m.MonsterCardAutoId) ? ErrItemNotExist
+					: f.Pos.Any(x => x.Key / 100 == seat && x.Value == m.ChaPos) ? ErrPosTaken : 0;
+				if (err != 0) { s.Reply(new FC_Fight_UseMonsterCard { ErrCode = err, MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = seat }); return; }
+				f.Hand.Remove(m.MonsterCardAutoId);
 				f.Chas.Add(m.MonsterCardAutoId);
-				s.Reply(new FC_Fight_UseMonsterCard
+				f.Pos[m.MonsterCardAutoId] = m.ChaPos;
+				f.Send(CMD_Fight.CMD_FC_Fight_UseMonsterCard, new FC_Fight_UseMonsterCard
 				{
-					MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = 1,
+					MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = seat,
 					ChaData = f.Cha(m.MonsterCardAutoId, m.ChaPos, f.Now + 5, false)
 				});
 			});
 			On<CF_Fight_SacrificeCha>(CMD_Fight.CMD_CF_Fight_SacrificeCha, (s, m) =>
 			{
 				var f = s.F;
-				if (f == null || !f.Chas.Remove(m.ChaId)) { s.Reply(new FC_Fight_SacrificeCha { ErrCode = ErrNoCha, SeaterId = 1, ChaId = m.ChaId }); return; }
-				s.Reply(new FC_Fight_SacrificeCha { SeaterId = 1, ChaId = m.ChaId, SacrificeTime = f.Now + 5 });
+				int seat = f == null ? 0 : f.SeatOf(s);
+				if (f == null || m.ChaId / 100 != seat || !f.Chas.Remove(m.ChaId)) { s.Reply(new FC_Fight_SacrificeCha { ErrCode = ErrNoCha, SeaterId = seat, ChaId = m.ChaId }); return; }
+				f.Pos.Remove(m.ChaId);
+				f.Send(CMD_Fight.CMD_FC_Fight_SacrificeCha, new FC_Fight_SacrificeCha { SeaterId = seat, ChaId = m.ChaId, SacrificeTime = f.Now + 5 });
 			});
 			On<CG_Sys_Heartbeat>(CMD_CG.CMD_CG_Sys_Heartbeat, (s, m) => { });
 		}
@@ -433,37 +531,38 @@ namespace GameServerStub
 			s.Push(CMD_Player.CMD_SC_Player_GetAllData, new SC_Player_GetAllData());
 		}
 
-		/// <summary>Desk data and FC_Fight_Initialize; the opponent holds the same cards and does not play.</summary>
-		void StartFight(Session s, Lobby_LobbyPattern pattern, string extData)
+		/// <summary>Desk data and FC_Fight_Initialize to each seat's session: seat 1 is s1, seat 2 the friend s2 of a FriendPK desk,
+		/// else an NPC that holds s1's cards and does not play.</summary>
+		void StartFight(Lobby_LobbyPattern pattern, Session s1, string extData, Session s2 = null)
 		{
-			var p = s.P;
-			var f = s.F = new Fight { Pattern = pattern };
+			var f = new Fight { Pattern = pattern };
+			f.Seats[1] = s1;
+			f.Seats[2] = s2;
+			var owners = new[] { null, s1.P, s2 == null ? s1.P : s2.P };
 			f.Desk = new SC_Lobby_GetDeskData
 			{
-				SelfSeatId = 1,
 				DeskData = new Lobby_DeskData
 				{
 					DeskId = 1, LobbyPattern = pattern,
-					SeaterDataList = { new Lobby_SeaterInfo { SeatId = 1, PlayerData = p.Data(), ExtData = extData }, new Lobby_SeaterInfo { SeatId = 2, PlayerData = mOthers[0].Data(), ExtData = "" } }
+					SeaterDataList = { new Lobby_SeaterInfo { SeatId = 1, PlayerData = s1.P.Data(), ExtData = extData }, new Lobby_SeaterInfo { SeatId = 2, PlayerData = (s2 == null ? mOthers[0] : s2.P).Data(), ExtData = "" } }
 				}
 			};
-			s.Push(CMD_Lobby.CMD_SC_Lobby_GetDeskData, f.Desk);
 			// The client confirms the start itself only for the first battle's Guide desk (BattlePageScript.Start, or the guide's
-			// last step); an Arena desk is started by the server.
+			// last step); Arena and FriendPK desks are started by the server.
 			bool started = pattern != Lobby_LobbyPattern.Guide;
 			if (started) f.Clock = Stopwatch.StartNew();
 			var init = new FC_Fight_Initialize
 			{
-				SelfSeatId = 1,
 				GameData = new Fight_GameData
 				{
 					Id = Guid.NewGuid().ToString("N"), RandomData = new Fight_ManagedRandom { SampleCnt = 1000, RdSeed = Environment.TickCount & 0xFFFF },
 					StartTime = StartTime, MaxGSpeedTime = FightTicks, IsCfmStarted = started
 				}
 			};
-			var cards = p.Case.OrderBy(x => x.Key).Select(x => x.Value).ToList();
 			for (int seat = 1; seat <= 2; seat++)
 			{
+				var p = owners[seat];
+				var cards = p.Case.OrderBy(x => x.Key).Select(x => x.Value).ToList();
 				var sd = new Fight_SummonerData { SeaterId = seat, FeeData = new Fight_FeeData { FeeVal = 5 } };
 				for (int i = 0; i < cards.Count; i++)
 				{
@@ -472,24 +571,31 @@ namespace GameServerStub
 					sd.CurCardAutoIdList.Add(autoId);
 					f.Tids[autoId] = (int)(cards[i] & 0xFFFFFFFF);
 					f.Lvs[autoId] = p.CardLv[cards[i]];
-					if (seat == 1) f.Hand.Add(autoId);
+					f.Hand.Add(autoId);
 				}
 				// The king: a card of its own (auto id seat * 100), on the board at B_C from the start.
 				sd.OrgCardsInPool.Add(new Fight_CardData { AutoId = seat * 100, Tid = CardTids[3], Extend = "{\"Lv\":1}" });
 				f.Tids[seat * 100] = CardTids[3];
 				f.Lvs[seat * 100] = 1;
+				f.Pos[seat * 100] = 22;
 				sd.ChaList.Add(f.Cha(seat * 100, 22, 0, true));
 				init.SummonerDataList.Add(sd);
 			}
-			p.Status = PlayerStatus.Fighting;
-			s.Push(CMD_Fight.CMD_FC_Fight_Initialize, init);
+			foreach (var s in new[] { s1, s2 }.Where(x => x != null))
+			{
+				s.F = f;
+				s.P.Status = PlayerStatus.Fighting;
+				f.Desk.SelfSeatId = init.SelfSeatId = f.SeatOf(s);
+				s.Push(CMD_Lobby.CMD_SC_Lobby_GetDeskData, f.Desk);
+				s.Push(CMD_Fight.CMD_FC_Fight_Initialize, init);
+			}
 			f.Timer = new Timer(_ =>
 			{
-				lock (s)
+				lock (mLock)
 				{
-					if (s.F != f) return;
-					s.Push(CMD_Fight.CMD_FC_Fight_HeatBeat, new FC_Fight_HeatBeat { GSpeedTime = f.Now });
-					if (f.Now >= FightTicks) EndFight(s, true);
+					if (s1.F != f) return;
+					f.Send(CMD_Fight.CMD_FC_Fight_HeatBeat, new FC_Fight_HeatBeat { GSpeedTime = f.Now });
+					if (f.Now >= FightTicks) EndFight(s1, true);
 				}
 			}, null, 1000, 1000);
 		}
@@ -499,8 +605,11 @@ namespace GameServerStub
 			var f = s.F;
 			if (f == null) return;
 			f.Timer?.Dispose();
-			s.F = null;
-			if (s.P != null) s.P.Status = PlayerStatus.OutLobby;
+			foreach (var x in f.Seats.Where(x => x != null))
+			{
+				x.F = null;
+				x.P.Status = PlayerStatus.OutLobby;
+			}
 			if (!timeUp) return;
 			// Time ran out: a draw for both seats.
 			var results = new[] { 1, 2 }.Select(id => new SeaterFResult { SeaterId = id, OverState = 0, SummonerAna = new Ana_Summoner() });
@@ -508,13 +617,13 @@ namespace GameServerStub
 			{
 				var r = new SC_Lobby_FightGG_FriendPK();
 				r.FResultList.AddRange(results);
-				s.Push(CMD_Lobby.CMD_SC_Lobby_FightGG_FriendPK, r);
+				f.Send(CMD_Lobby.CMD_SC_Lobby_FightGG_FriendPK, r);
 			}
 			else
 			{
 				var r = new SC_Lobby_FightGG_Arena();
 				r.FResultList.AddRange(results);
-				s.Push(CMD_Lobby.CMD_SC_Lobby_FightGG_Arena, r);
+				f.Send(CMD_Lobby.CMD_SC_Lobby_FightGG_Arena, r);
 			}
 		}
 
@@ -538,7 +647,22 @@ namespace GameServerStub
 
 		Friend_FriendData FriendData(string id, Friend_FriendGroup group)
 		{
-			return new Friend_FriendData { PlayerData = mOthers.First(x => x.Id == id).Data(), FriendGroup = group };
+			var d = Known(id).Data();
+			d.PlayerStatus = StatusOf(Known(id));
+			return new Friend_FriendData { PlayerData = d, FriendGroup = group };
+		}
+
+		/// <summary>A player's status; a player (not an NPC) that is not connected is Offline.</summary>
+		PlayerStatus StatusOf(Player p)
+		{
+			return mOthers.Contains(p) || mOnline.ContainsKey(p.Id) ? p.Status : PlayerStatus.Offline;
+		}
+
+		/// <summary>Pushes to the player's session while it is connected.</summary>
+		void PushTo(string playerId, Enum cmdId, object msg)
+		{
+			Session o;
+			if (mOnline.TryGetValue(playerId, out o)) o.Push(cmdId, msg);
 		}
 
 		void UpdateItems(Session s, params long[] eids)
@@ -636,13 +760,25 @@ namespace GameServerStub
 		{
 			public Lobby_LobbyPattern Pattern;
 			public SC_Lobby_GetDeskData Desk;
+			/// <summary>The session at each seat (index = seat id); null for an NPC seat.</summary>
+			public readonly Session[] Seats = new Session[3];
 			public readonly HashSet<int> Hand = new HashSet<int>(), Chas = new HashSet<int>();
+			/// <summary>The position of every character on the board, born or not, by its id.</summary>
+			public readonly Dictionary<int, int> Pos = new Dictionary<int, int>();
 			public readonly Dictionary<int, int> Tids = new Dictionary<int, int>(), Lvs = new Dictionary<int, int>();
 			int mCabaId;
 			public Stopwatch Clock;
 			public Timer Timer;
 			/// <summary>The game clock in 0.1 s ticks, behind the countdown of StartTime ticks.</summary>
 			public int Now { get { return Clock == null ? 0 : Math.Max(0, (int)(Clock.ElapsedMilliseconds / 100) - StartTime); } }
+
+			public int SeatOf(Session s) { return Array.IndexOf(Seats, s); }
+
+			/// <summary>To every seat's session.</summary>
+			public void Send(Enum cmdId, object msg)
+			{
+				foreach (var s in Seats) s?.Push(cmdId, msg);
+			}
 
 			public Fight_ChaData Cha(int cardAutoId, int pos, int bornTime, bool isBorn)
 			{
@@ -668,6 +804,8 @@ namespace GameServerStub
 			public int CurId, UId;
 			public Player P;
 			public Fight F;
+			/// <summary>The pending match of EnterLobby.</summary>
+			public Timer Match;
 
 			public Session(TcpClient client)
 			{
@@ -707,6 +845,8 @@ namespace GameServerStub
 			public readonly string Id;
 			public string Nick;
 			public int Head, Cup, QuestRemain = 3, QuestRefresh = 1;
+			/// <summary>The friend this player invited to a FriendPK desk, while the invitation is pending.</summary>
+			public string PKTo;
 			public PlayerStatus Status = PlayerStatus.OutLobby;
 			public readonly Dictionary<long, ECJ> Items = new Dictionary<long, ECJ>();
 			public readonly Dictionary<long, int> CardLv = new Dictionary<long, int>();
