@@ -25,15 +25,20 @@ namespace GameServerStub
 		static readonly int[] CardTids = { 0x02010100, 0x02010200, 0x02010300, 0x02010400 };
 		// Each character is built from its card's MonsterCardLvCfg row for its tid and level. The king (B_C) is a level-1 Rd card.
 		static readonly JsonElement[] CardLvRows = Rows("MonsterCardLvCfg");
-		static readonly int[] GoodsIds = { 1, 2, 3 };
-		const int BoxTid = 0x08000600, QuestId = 1, MaxCaseCount = 8, StartTime = 10, MatchMs = 2000;
-		const int Exp = 0x01000001, Currency = 0x01000003, Coin = 0x01000004, MonsterFrag = 0x01000011, ComsumeFrag = 0x01000012, Cup = 0x01000017;
+		// The cards that can be composed: ItemCfg rows with CompNeeds.
+		static readonly int[] CompTids = Rows("ItemCfg").Where(r => r.TryGetProperty("CompNeeds", out var c) && c.GetArrayLength() > 0).Select(r => Tid(r.GetProperty("Tid"))).ToArray();
+		static readonly JsonElement[] QuestRows = Rows("DailyQuestCfg");
+		const int BoxTid = 0x08000600, MaxCaseCount = 8, StartTime = 10, MatchMs = 2000;
+		const int Exp = 0x01000001, Currency = 0x01000003, Coin = 0x01000004, MonsterFrag = 0x01000011, ComsumeFrag = 0x01000012, Cup = 0x01000017,
+			NickNameCard = 0x01000018;
+		// The stand-in's goods: id, the item paid and the price, the item given and its count.
+		static readonly (int Id, int PayTid, int Price, int Tid, int Cnt)[] GoodsList = { (1, Currency, 100, CardTids[0], 1), (2, Currency, 50, Coin, 1000), (3, Coin, 500, MonsterFrag, 10) };
 		// GameErrCode values.
 		const int ErrPlayerExists = 0x00110002, ErrNotFindPlayer = 0x00110003, ErrNickName = 0x00110006, ErrToken = 0x00210006,
-			ErrItemNotExist = 0x01010002, ErrCasePos = 0x01110001, ErrInCase = 0x01110004, ErrNotInCase = 0x01110005,
+			ErrNotEnough = 0x01010001, ErrItemNotExist = 0x01010002, ErrCasePos = 0x01110001, ErrInCase = 0x01110004, ErrNotInCase = 0x01110005,
 			ErrAlreadyInDesk = 0x01410003, ErrNoDesk = 0x01410005, ErrInFight = 0x01410010, ErrPosTaken = 0x01410014, ErrNoBox = 0x02110001,
 			ErrNoGoods = 0x02210001, ErrNoMail = 0x02510001, ErrNoFriend = 0x02710002, ErrFriendExists = 0x02710003, ErrNotApplied = 0x02710005,
-			ErrAddSelf = 0x02710006, ErrNoInvition = 0x02710010, ErrQuestEmpty = 0x02810005, ErrNoRefresh = 0x02810006,
+			ErrAddSelf = 0x02710006, ErrNoInvition = 0x02710010, ErrQuestNotDone = 0x02810004, ErrQuestEmpty = 0x02810005, ErrNoRefresh = 0x02810006,
 			ErrNoCha = 0x03210001;
 
 		/// <summary>MaxGSpeedTime of a fight in 0.1 s ticks; the end-of-fight message goes out when the clock reaches it.</summary>
@@ -234,7 +239,7 @@ namespace GameServerStub
 			});
 			On<CS_Card_CompCard>(CMD_Card.CMD_CS_Card_CompCard, (s, m) =>
 			{
-				if (!CardTids.Contains(m.CardTid)) { s.Reply(new SC_Card_CompCard { ErrCode = ErrItemNotExist }); return; }
+				if (!CompTids.Contains(m.CardTid)) { s.Reply(new SC_Card_CompCard { ErrCode = ErrItemNotExist }); return; }
 				long eid = s.P.NewCard(m.CardTid);
 				UpdateItems(s, eid);
 				s.Reply(new SC_Card_CompCard { CardEid = eid });
@@ -270,7 +275,23 @@ namespace GameServerStub
 			On<CS_Store_GetCommonGoodsList>(CMD_Store.CMD_CS_Store_GetCommonGoodsList, (s, m) => s.Reply(Goods()));
 			On<CS_Store_GetRefreshedGoodsList>(CMD_Store.CMD_CS_Store_GetRefreshedGoodsList, (s, m) => s.Reply(new SC_Store_GetRefreshedGoodsList()));
 			On<CS_Store_Buy>(CMD_Store.CMD_CS_Store_Buy, (s, m) =>
-				s.Reply(GoodsIds.Contains(m.GoodsId) ? new SC_Store_Buy { GoodsId = m.GoodsId, Cnt = m.Cnt } : new SC_Store_Buy { ErrCode = ErrNoGoods, GoodsId = m.GoodsId }));
+			{
+				var g = GoodsList.FirstOrDefault(x => x.Id == m.GoodsId);
+				ECJ pay;
+				int err = g.Id == 0 ? ErrNoGoods : !s.P.Items.TryGetValue(g.PayTid, out pay) || pay.Cnt < g.Price * m.Cnt ? ErrNotEnough : 0;
+				if (err != 0) { s.Reply(new SC_Store_Buy { ErrCode = err, GoodsId = m.GoodsId }); return; }
+				s.P.Add(g.PayTid, -g.Price * m.Cnt);
+				var eids = new List<long> { g.PayTid };
+				if (CompTids.Contains(g.Tid))
+					for (int i = 0; i < g.Cnt * m.Cnt; i++) eids.Add(s.P.NewCard(g.Tid));
+				else
+				{
+					s.P.Add(g.Tid, g.Cnt * m.Cnt);
+					eids.Add(g.Tid);
+				}
+				UpdateItems(s, eids.ToArray());
+				s.Reply(new SC_Store_Buy { GoodsId = m.GoodsId, Cnt = m.Cnt });
+			});
 
 			// Remote storage, rank, arena, daily quest
 			On<CS_RemoteStorage_GetList>(CMD_RemoteStorage.CMD_CS_RemoteStorage_GetList, (s, m) => s.Reply(Remote(s.P)));
@@ -291,7 +312,13 @@ namespace GameServerStub
 			On<CS_Activity_FinishDailyQuest>(CMD_Activity.CMD_CS_Activity_FinishDailyQuest, (s, m) =>
 			{
 				if (s.P.QuestRemain < 1) { s.Reply(new SC_Activity_FinishDailyQuest { ErrCode = ErrQuestEmpty }); return; }
+				var quest = QuestRows[s.P.Quest];
+				if (s.P.QuestDone < NeedCnt(quest)) { s.Reply(new SC_Activity_FinishDailyQuest { ErrCode = ErrQuestNotDone }); return; }
+				var awards = quest.GetProperty("Awards").EnumerateArray().ToList();
+				foreach (var a in awards) s.P.Add(Tid(a.GetProperty("Tid")), a.GetProperty("Cnt").GetInt32());
+				UpdateItems(s, awards.Select(a => (long)Tid(a.GetProperty("Tid"))).ToArray());
 				s.P.QuestRemain--;
+				s.P.NextQuest();
 				s.Push(CMD_Activity.CMD_SC_Activity_GetDailyQuest, Quest(s.P));
 				s.Reply(new SC_Activity_FinishDailyQuest());
 			});
@@ -299,6 +326,7 @@ namespace GameServerStub
 			{
 				if (s.P.QuestRefresh < 1) { s.Reply(new SC_Activity_MatualRefreshDailyQuest { ErrCode = ErrNoRefresh }); return; }
 				s.P.QuestRefresh--;
+				s.P.NextQuest();
 				s.Push(CMD_Activity.CMD_SC_Activity_GetDailyQuest, Quest(s.P));
 				s.Reply(new SC_Activity_MatualRefreshDailyQuest());
 			});
@@ -696,13 +724,23 @@ namespace GameServerStub
 		static SC_Store_GetCommonGoodsList Goods()
 		{
 			var rep = new SC_Store_GetCommonGoodsList();
-			rep.GoodsList.AddRange(GoodsIds.Select(id => new Store_GoodsData { GoodsId = id }));
+			rep.GoodsList.AddRange(GoodsList.Select(g => new Store_GoodsData { GoodsId = g.Id }));
 			return rep;
 		}
 
 		static SC_Activity_GetDailyQuest Quest(Player p)
 		{
-			return new SC_Activity_GetDailyQuest { CurQuestId = p.QuestRemain > 0 ? QuestId : 0, RemainQuestCnt = p.QuestRemain, ManualRefreshTimes = p.QuestRefresh };
+			// RemainQuestCnt: the claims left after the current quest's.
+			return new SC_Activity_GetDailyQuest
+			{
+				CurQuestId = p.QuestRemain > 0 ? QuestRows[p.Quest].GetProperty("Id").GetInt32() : 0, CurProgressCnt = p.QuestDone,
+				RemainQuestCnt = Math.Max(0, p.QuestRemain - 1), ManualRefreshTimes = p.QuestRefresh
+			};
+		}
+
+		static int NeedCnt(JsonElement quest)
+		{
+			return quest.GetProperty("QuestFuncDescription").GetProperty("NeedCnt").GetInt32();
 		}
 
 		static SC_Arena_GetSeasonData Season()
@@ -844,7 +882,8 @@ namespace GameServerStub
 		{
 			public readonly string Id;
 			public string Nick;
-			public int Head, Cup, QuestRemain = 3, QuestRefresh = 1;
+			/// <summary>Quest: the current row of DailyQuestCfg; QuestDone: its progress.</summary>
+			public int Head, Cup, Quest, QuestDone, QuestRemain = 3, QuestRefresh = 1;
 			/// <summary>The friend this player invited to a FriendPK desk, while the invitation is pending.</summary>
 			public string PKTo;
 			public PlayerStatus Status = PlayerStatus.OutLobby;
@@ -865,7 +904,7 @@ namespace GameServerStub
 
 			public void GiveStartItems()
 			{
-				Add(Exp, 0); Add(Currency, 1000); Add(Coin, 10000); Add(MonsterFrag, 500); Add(ComsumeFrag, 500); Add(GameServer.Cup, 0); Add(BoxTid, 2);
+				Add(Exp, 0); Add(Currency, 1000); Add(Coin, 10000); Add(MonsterFrag, 500); Add(ComsumeFrag, 500); Add(GameServer.Cup, 0); Add(BoxTid, 2); Add(NickNameCard, 1);
 				foreach (var tid in CardTids)
 				{
 					long eid = NewCard(tid);
@@ -880,6 +919,15 @@ namespace GameServerStub
 				});
 				Friends["20001"] = Friend_FriendGroup.Approved;
 				Friends["20002"] = Friend_FriendGroup.Applying;
+				// The first quest starts finished, so that it can be claimed.
+				QuestDone = NeedCnt(QuestRows[0]);
+			}
+
+			/// <summary>The next row of DailyQuestCfg, not yet started.</summary>
+			public void NextQuest()
+			{
+				Quest = (Quest + 1) % QuestRows.Length;
+				QuestDone = 0;
 			}
 
 			public long NextSerial() { return ++mSerial; }
