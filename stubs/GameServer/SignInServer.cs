@@ -88,9 +88,10 @@ namespace GameServerStub
 						mAccounts[id] = Tuple.Create(pwd ?? "", ++mNextUserId);
 						return new { state = 0, data = new { loginId = id, loginPwd = pwd ?? "" } };
 					case "/user/AutoRegister":
-						id = "guest" + (mNextUserId + 1);
+						// A guest id that no account holds.
+						do id = "guest" + ++mNextUserId; while (mAccounts.ContainsKey(id));
 						pwd = Guid.NewGuid().ToString("N").Substring(0, 8);
-						mAccounts[id] = Tuple.Create(pwd, ++mNextUserId);
+						mAccounts[id] = Tuple.Create(pwd, mNextUserId);
 						return Login(id, pwd);
 					case "/user/login":
 						return Login(id ?? "", pwd ?? "");
