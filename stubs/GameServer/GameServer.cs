@@ -64,7 +64,7 @@ namespace GameServerStub
 
 		public void Start(int port)
 		{
-			mListener = Listen(port, client => { lock (mClients) mClients.Add(client); Serve(new Session(client)); });
+			mListener = Listen(port, client => Serve(new Session(client)));
 			Port = ((IPEndPoint)mListener.LocalEndpoint).Port;
 		}
 
@@ -90,12 +90,10 @@ namespace GameServerStub
 			mListener.Stop();
 		}
 
-		readonly List<TcpClient> mClients = new List<TcpClient>();
-
-		/// <summary>Closes every connection accepted so far, as a server that drops its clients.</summary>
+		/// <summary>Closes the connection of every player in the game, as a server that drops its clients.</summary>
 		public void DropClients()
 		{
-			lock (mClients) { mClients.ForEach(c => c.Close()); mClients.Clear(); }
+			lock (mLock) foreach (var s in mOnline.Values.ToList()) s.Client.Close();
 		}
 
 		/// <summary>A token for the account, as the sign-in server hands it out; ValidateToken checks it.</summary>
@@ -314,7 +312,7 @@ namespace GameServerStub
 				s.P.Remote[m.Elem.Key] = m.Elem.Val;
 				s.Reply(new SC_RemoteStorage_SaveElem { Elem = m.Elem });
 			});
-			On<CS_Rank_GetCupRankList>(CMD_Rank.CMD_CS_Rank_GetCupRankList, (s, m) => s.Reply(Rank(s.P)));
+			On<CS_Rank_GetCupRankList>(CMD_Rank.CMD_CS_Rank_GetCupRankList, (s, m) => s.Reply(Rank()));
 			On<CS_Arena_GetSeasonData>(CMD_Arena.CMD_CS_Arena_GetSeasonData, (s, m) => s.Reply(Season()));
 			On<CS_Activity_GetDailyQuest>(CMD_Activity.CMD_CS_Activity_GetDailyQuest, (s, m) => s.Reply(Quest(s.P)));
 			On<CS_Activity_FinishDailyQuest>(CMD_Activity.CMD_CS_Activity_FinishDailyQuest, (s, m) =>
@@ -561,7 +559,7 @@ namespace GameServerStub
 			s.Push(CMD_Store.CMD_SC_Store_GetCommonGoodsList, Goods());
 			s.Push(CMD_Activity.CMD_SC_Activity_GetDailyQuest, Quest(p));
 			s.Push(CMD_Arena.CMD_SC_Arena_GetSeasonData, Season());
-			s.Push(CMD_Rank.CMD_SC_Rank_GetCupRankList, Rank(p));
+			s.Push(CMD_Rank.CMD_SC_Rank_GetCupRankList, Rank());
 			s.Push(CMD_Mail.CMD_SC_Mail_GetMailList, Mails(p));
 			s.Push(CMD_Friend.CMD_SC_Friend_GetFriendList, Friends(p));
 			s.Push(CMD_Player.CMD_SC_Player_GetAllData, new SC_Player_GetAllData());
@@ -756,11 +754,11 @@ namespace GameServerStub
 			return new SC_Arena_GetSeasonData { EndSeasonTime = DateTime.Now.AddDays(30).Ticks };
 		}
 
-		SC_Rank_GetCupRankList Rank(Player p)
+		SC_Rank_GetCupRankList Rank()
 		{
 			var rep = new SC_Rank_GetCupRankList { CurSeg = 1, MaxSeg = 1, NextRefreshTime = DateTime.Now.AddMinutes(10).Ticks };
 			int i = 0;
-			foreach (var x in new[] { p }.Concat(mOthers).OrderByDescending(x => x.Cup))
+			foreach (var x in mOthers.Concat(mPlayers.Values).OrderByDescending(x => x.Cup))
 				rep.RankElemList.Add(new RankElem { PlayerId = x.Id, PlayerName = x.Nick, PlayerHead = x.Head, Ranking = ++i, Val = x.Cup });
 			return rep;
 		}

@@ -187,8 +187,8 @@ namespace Acme.Tests
 			ServiceHarness.EnterGame();
 			var list = RankSvc.Instance.CupRankElemList;
 
-			Assert.Equal(4, list.Count);
-			Assert.Equal(new[] { 1, 2, 3, 4 }, list.Select(x => x.Ranking));
+			Assert.True(list.Count >= 4);
+			Assert.Equal(Enumerable.Range(1, list.Count), list.Select(x => x.Ranking));
 			Assert.Equal(PlayerSvc.Instance.Player.PlayerId, RankSvc.Instance.GetMyCupRankElem().PlayerId);
 			Assert.True(RankSvc.Instance.LocalTime_CupRankRefresh > DateTime.Now.AddMinutes(5));
 		}
