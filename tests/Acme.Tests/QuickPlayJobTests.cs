@@ -1,4 +1,5 @@
 using System;
+using Acme.Blocks;
 using Acme.Svc;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -35,7 +36,10 @@ namespace Acme.Tests
 			var second = AutoRegister();
 			Assert.DoesNotContain(second.Value<string>("loginId"), new[] { firstId, taken });
 			Assert.True(ServiceHarness.Login(taken, "pwd"));
-			Assert.True(ServiceHarness.Login(firstId, first.Value<string>("loginPwd")));
+			// UgLoginPage.OnSelfLoginFinished saves the reply's login; the next quick play logs in with it.
+			LocalSvc.Instance.SetSelfLogin(new SelfLoginEntity { LoginId = firstId, LoginPwd = first.Value<string>("loginPwd") });
+			var saved = LocalSvc.Instance.GetSelfLogin();
+			Assert.True(ServiceHarness.Login(saved.LoginId, saved.LoginPwd));
 		}
 	}
 }
