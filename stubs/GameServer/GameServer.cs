@@ -51,7 +51,8 @@ namespace GameServerStub
 		readonly List<Player> mOthers = new List<Player>();
 		// The session of each connected player, by player id.
 		readonly Dictionary<string, Session> mOnline = new Dictionary<string, Session>();
-		// Handlers and timers run under this one lock: a handler may change another player's state or push to its session.
+		// Handlers and timers, and so every send and every use of the players, run under this one lock: a handler may change
+		// another player's state or push to its session.
 		readonly object mLock = new object();
 		TcpListener mListener;
 
@@ -169,7 +170,7 @@ namespace GameServerStub
 				if (FindPlayer(m.UId) != null) { s.Reply(new SC_Player_CreatePlayer { ErrCode = ErrPlayerExists }); return; }
 				var p = new Player(m.UId, string.IsNullOrEmpty(m.NickName) ? "Player" + m.UId : m.NickName, m.HeadId == 0 ? 1 : m.HeadId);
 				p.GiveStartItems();
-				lock (mPlayers) mPlayers[m.UId] = p;
+				mPlayers[m.UId] = p;
 				s.P = p;
 				mOnline[p.Id] = s;
 				s.Reply(new SC_Player_CreatePlayer());
@@ -664,13 +665,13 @@ namespace GameServerStub
 		Player FindPlayer(int uid)
 		{
 			Player p;
-			lock (mPlayers) mPlayers.TryGetValue(uid, out p);
+			mPlayers.TryGetValue(uid, out p);
 			return p;
 		}
 
 		Player Known(string playerId)
 		{
-			lock (mPlayers) return mOthers.Concat(mPlayers.Values).FirstOrDefault(x => x.Id == playerId);
+			return mOthers.Concat(mPlayers.Values).FirstOrDefault(x => x.Id == playerId);
 		}
 
 		bool IsFriend(Session s, string id, Friend_FriendGroup group)
@@ -681,8 +682,9 @@ namespace GameServerStub
 
 		Friend_FriendData FriendData(string id, Friend_FriendGroup group)
 		{
-			var d = Known(id).Data();
-			d.PlayerStatus = StatusOf(Known(id));
+			var p = Known(id);
+			var d = p.Data();
+			d.PlayerStatus = StatusOf(p);
 			return new Friend_FriendData { PlayerData = d, FriendGroup = group };
 		}
 
@@ -844,7 +846,6 @@ namespace GameServerStub
 		{
 			public readonly TcpClient Client;
 			public readonly NetworkStream Stream;
-			readonly object mSendLock = new object();
 			public int CurId, UId;
 			public Player P;
 			public Fight F;
@@ -877,10 +878,7 @@ namespace GameServerStub
 				var frame = ms.ToArray();
 				WriteInt32(frame, 0, frame.Length - 4);
 				WriteInt32(frame, 4, cmdId);
-				lock (mSendLock)
-				{
-					try { Stream.Write(frame, 0, frame.Length); } catch (Exception e) when (e is IOException || e is ObjectDisposedException) { }
-				}
+				try { Stream.Write(frame, 0, frame.Length); } catch (Exception e) when (e is IOException || e is ObjectDisposedException) { }
 			}
 		}
 
