@@ -130,7 +130,7 @@ namespace Acme.Tests
 		}
 
 		// BattlePage.Update runs the looper each frame; here each pumped frame does.
-		static bool PumpFight(Func<bool> until)
+		internal static bool PumpFight(Func<bool> until)
 		{
 			return ServiceHarness.Pump(() => { FightSvc.Instance.Game.ExeLooper.Update(); return until(); });
 		}
@@ -153,7 +153,7 @@ namespace Acme.Tests
 			return born;
 		}
 
-		static void LeaveFight()
+		internal static void LeaveFight()
 		{
 			LobbySvc.Instance.ReqExitLobby();
 			FightSvc.Instance.Clear();

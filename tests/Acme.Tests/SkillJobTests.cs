@@ -22,13 +22,12 @@ namespace Acme.Tests
 			var row = king.MonsterCard.LvInfo;
 			Assert.Equal(row.MaxHp, king.MaxHp);
 
-			// ChaViewScript listens to TriggerCabalaEvent; BattlePage.Update runs the looper each frame.
+			// ChaViewScript listens to TriggerCabalaEvent.
 			ChaCabalaBase triggered = null;
 			king.TriggerCabalaEvent += (caba, delay) => triggered = caba;
-			Assert.True(ServiceHarness.Pump(() => { game.ExeLooper.Update(); return triggered != null; }));
+			Assert.True(FightJobTests.PumpFight(() => triggered != null));
 			Assert.Contains(triggered.Info.Id, row.CabalaRefDict.Keys);
-			LobbySvc.Instance.ReqExitLobby();
-			FightSvc.Instance.Clear();
+			FightJobTests.LeaveFight();
 		}
 	}
 }
