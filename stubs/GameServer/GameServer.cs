@@ -514,7 +514,12 @@ namespace GameServerStub
 				if (s.F != null) s.F.Desk.SelfSeatId = s.F.SeatOf(s);
 				s.Reply(s.F == null ? new SC_Lobby_GetDeskData { ErrCode = ErrNoDesk } : s.F.Desk);
 			});
-			On<CS_Lobby_BroadcastMsg>(CMD_Lobby.CMD_CS_Lobby_BroadcastMsg, (s, m) => s.Reply(new SC_Lobby_BroadcastMsg { Msg = m.Msg, SeaterId = 1 }));
+			On<CS_Lobby_BroadcastMsg>(CMD_Lobby.CMD_CS_Lobby_BroadcastMsg, (s, m) =>
+			{
+				// A face: to every seat on the sender's desk, with the sender's seat.
+				if (s.F == null) s.Reply(new SC_Lobby_BroadcastMsg { Msg = m.Msg, SeaterId = 1 });
+				else s.F.Send(CMD_Lobby.CMD_SC_Lobby_BroadcastMsg, new SC_Lobby_BroadcastMsg { Msg = m.Msg, SeaterId = s.F.SeatOf(s) });
+			});
 			On<CF_Fight_CfmStartFight>(CMD_Fight.CMD_CF_Fight_CfmStartFight, (s, m) =>
 			{
 				if (s.F == null) { s.Reply(new FC_Fight_CfmStartFight { ErrCode = ErrNoDesk }); return; }
@@ -525,8 +530,8 @@ namespace GameServerStub
 			{
 				var f = s.F;
 				int seat = f == null ? 0 : f.SeatOf(s);
-				// A seat plays its own hand cards (auto ids seat * 100 + i), on a position where it has no character.
-				int err = f == null ? ErrNoDesk : m.MonsterCardAutoId / 100 != seat || !f.Hand.Contains(m.MonsterCardAutoId) ? ErrItemNotExist
+				// A seat plays its own hand cards (auto ids seat * 100 + i) that have a MonsterCardLvCfg row, on a position where it has no character.
+				int err = f == null ? ErrNoDesk : m.MonsterCardAutoId / 100 != seat || !f.Hand.Contains(m.MonsterCardAutoId) || f.Row(m.MonsterCardAutoId).ValueKind == JsonValueKind.Undefined ? ErrItemNotExist
 					: f.Pos.Any(x => x.Key / 100 == seat && x.Value == m.ChaPos) ? ErrPosTaken : 0;
 				if (err != 0) { s.Reply(new FC_Fight_UseMonsterCard { ErrCode = err, MonsterCardAutoId = m.MonsterCardAutoId, ChaPos = m.ChaPos, SeaterId = seat }); return; }
 				f.Hand.Remove(m.MonsterCardAutoId);
@@ -645,8 +650,9 @@ namespace GameServerStub
 				x.F = null;
 				x.P.Status = PlayerStatus.OutLobby;
 			}
-			if (!timeUp) return;
-			// Time ran out: a draw for both seats.
+			// Time ran out, or a FriendPK seat's connection dropped: a draw for both seats, sent to the seats still there.
+			if (!timeUp && f.Pattern != Lobby_LobbyPattern.FriendPK) return;
+			if (!timeUp) f.Seats[f.SeatOf(s)] = null;
 			var results = new[] { 1, 2 }.Select(id => new SeaterFResult { SeaterId = id, OverState = 0, SummonerAna = new Ana_Summoner() });
 			if (f.Pattern == Lobby_LobbyPattern.FriendPK)
 			{
@@ -826,9 +832,15 @@ namespace GameServerStub
 				foreach (var s in Seats) s?.Push(cmdId, msg);
 			}
 
+			/// <summary>The card's MonsterCardLvCfg row; Undefined for a card that has none, such as a consume card.</summary>
+			public JsonElement Row(int cardAutoId)
+			{
+				return CardLvRows.FirstOrDefault(r => Tid(r.GetProperty("CardItemTid")) == Tids[cardAutoId] && r.GetProperty("Level").GetInt32() == Lvs[cardAutoId]);
+			}
+
 			public Fight_ChaData Cha(int cardAutoId, int pos, int bornTime, bool isBorn)
 			{
-				var row = CardLvRows.First(r => Tid(r.GetProperty("CardItemTid")) == Tids[cardAutoId] && r.GetProperty("Level").GetInt32() == Lvs[cardAutoId]);
+				var row = Row(cardAutoId);
 				int hp = row.GetProperty("MaxHp").GetInt32();
 				var d = new Fight_ChaData { ChaId = cardAutoId, ChaPos = pos, Hp = hp, MaxHp = hp, BornTime = bornTime, IsBorn = isBorn };
 				foreach (var r in row.GetProperty("CabalaRefList").EnumerateArray())

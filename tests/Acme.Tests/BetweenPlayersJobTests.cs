@@ -108,6 +108,13 @@ namespace Acme.Tests
 				Assert.Equal(new[] { 1, 2 }, new[] { theirs.SelfSeatId, mine.SelfSeatId });
 				Assert.Equal(Lobby_LobbyPattern.FriendPK, LobbySvc.Instance.Desk.Pattern);
 				Assert.Equal(other.Id, LobbySvc.Instance.Desk.OppSeater.Player.PlayerId);
+
+				// A face (FacePageScript) comes back to BattlePageScript's BroadcastEvent with this player's seat, and reaches the friend with it.
+				SC_Lobby_BroadcastMsg face = null;
+				var theirFace = other.Get<SC_Lobby_BroadcastMsg>(CMD_Lobby.CMD_SC_Lobby_BroadcastMsg, () => face = ServiceHarness.Await<SC_Lobby_BroadcastMsg>(
+					h => LobbySvc.Instance.BroadcastEvent += h, h => LobbySvc.Instance.BroadcastEvent -= h, () => LobbySvc.Instance.ReqBroadcastMsg("3")));
+				Assert.Equal(new[] { "3", "3" }, new[] { face.Msg, theirFace.Msg });
+				Assert.Equal(new[] { 2, 2 }, new[] { face.SeaterId, theirFace.SeaterId });
 			}
 			finally
 			{
