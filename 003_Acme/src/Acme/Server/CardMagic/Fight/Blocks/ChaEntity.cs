@@ -408,7 +408,8 @@ namespace Acme.Server.CardMagic.Fight.Blocks
                 // logic that raised them.
                 Loom.DispatchToMainThread(() =>
                 {
-                    HpChangedEvent(this, offval, mTag, delaySecs);
+                    if (HpChangedEvent != null)
+                        HpChangedEvent(this, offval, mTag, delaySecs);
                 }, false, true);
             }
         }
@@ -420,7 +421,8 @@ namespace Acme.Server.CardMagic.Fight.Blocks
             {
                 Loom.DispatchToMainThread(() =>
                 {
-                    ChaAttEvent(ctx);
+                    if (ChaAttEvent != null)
+                        ChaAttEvent(ctx);
                 }, false, true);
             }
         }
@@ -432,7 +434,8 @@ namespace Acme.Server.CardMagic.Fight.Blocks
             {
                 Loom.DispatchToMainThread(() =>
                 {
-                    DieEvent(this);
+                    if (DieEvent != null)
+                        DieEvent(this);
                 }, false, true);
             }
         }
@@ -447,7 +450,8 @@ namespace Acme.Server.CardMagic.Fight.Blocks
             {
                 Loom.DispatchToMainThread(() =>
                 {
-                    TriggerCabalaEvent(mCaba, delay);
+                    if (TriggerCabalaEvent != null)
+                        TriggerCabalaEvent(mCaba, delay);
                 }, false, true);
             }
         }
@@ -459,7 +463,8 @@ namespace Acme.Server.CardMagic.Fight.Blocks
             {
                 Loom.DispatchToMainThread(() =>
                 {
-                    CabalaChangedEvent(this, newCaba);
+                    if (CabalaChangedEvent != null)
+                        CabalaChangedEvent(this, newCaba);
                 }, false, true);
             }
         }
