@@ -287,9 +287,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 			bool eff_Own = this.Cha.GetChaCabala<ChaCabala_QuanLiYiFu>() != null;
 			if (!eff_Own)
 			{
-				// When the attacker has ChaCabala_QuanLiYiFu this check is skipped, yet the
-				// dictionary lookup below still throws for a position that is not a key, such as
-				// F_C or B_C.
+				// When the attacker has ChaCabala_QuanLiYiFu this check is skipped, and the
+				// lookup below returns for a position that is not a key, such as F_C or B_C.
 				if (!this.mAttPosDict.ContainsKey(this.Cha.ChaPos))
 					return;
 			}
@@ -298,7 +297,9 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 			SummonerEntity oppSummoner = this.Game.GetOppSummoner(this.Summoner);
 
 			//获取可攻击的位置
-			List<EChaPos> atPos = this.mAttPosDict[this.Cha.ChaPos];
+			List<EChaPos> atPos;
+			if (!this.mAttPosDict.TryGetValue(this.Cha.ChaPos, out atPos))
+				return;
 			//攻击目标
 			ChaEntity targetCha = null;
 
