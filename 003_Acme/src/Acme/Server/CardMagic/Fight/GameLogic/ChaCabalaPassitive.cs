@@ -58,10 +58,10 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 				val_para2.SetEx(value.Src, value);
 			}
 
-			// skill2 is the same object as skill, so this writes to the same key again. The second
-			// value is computed from the total after the first entry, which is the original value
-			// plus the first entry.
-			if (skill2 != null)
+			// skill2 is the same object as skill, so this block is skipped when they match; otherwise
+			// its value would be computed from the total after the first entry, which is the original
+			// value plus the first entry.
+			if (skill2 != null && skill2 != skill)
 			{
 				var val_para = skill2.CabalaRef.GetPara("Val");
 				float val = val_para.GetTotalVal();
