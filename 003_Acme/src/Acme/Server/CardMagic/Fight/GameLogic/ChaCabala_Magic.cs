@@ -47,7 +47,11 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
                 return;
             }
             var oppsummoner = this.Game.GetOppSummoner(this.Summoner);
-            var attPosList = mAttPosDict[Cha.ChaPos];
+            List<EChaPos> attPosList;
+            if (!mAttPosDict.TryGetValue(Cha.ChaPos, out attPosList))
+            {
+                attPosList = mAttPosDict[ColumnKey(Cha.ChaPos)];
+            }
             ChaEntity attCha = null;
             foreach (var pos in attPosList)
             {
@@ -73,6 +77,16 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
             else
             {
                 // 攻击不到本回合作废
+            }
+        }
+
+        private static EChaPos ColumnKey(EChaPos pos)
+        {
+            switch (pos)
+            {
+                case EChaPos.F_L: return EChaPos.B_L;
+                case EChaPos.F_R: return EChaPos.B_R;
+                default: return EChaPos.F_C;
             }
         }
     }
