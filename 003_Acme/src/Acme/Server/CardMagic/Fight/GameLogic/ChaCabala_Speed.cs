@@ -75,14 +75,14 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
         {
             base.InitWithPbData(cabaladata);
             var extend = JsonConvert.DeserializeObject<JObject>(cabaladata.Extend);
-            // This read is overwritten by ResetSpeedTime below.
-            mRemainSpeedTime = extend.GetValue<int>("RemainSpeedTime", 0);
+            // The saved time left replaces the full period when present.
+            ResetSpeedTime();
+            mRemainSpeedTime = extend.GetValue<float>("RemainSpeedTime", mRemainSpeedTime);
             var mSpeedConf = mCabalaRef.GetPara("Val");
             // Removing first keeps the handler from being attached twice when this runs more than
             // once.
             mSpeedConf.ValueChangedEvent -= OnSpeedValChanged;
             mSpeedConf.ValueChangedEvent += OnSpeedValChanged;
-            ResetSpeedTime();
         }
     }
 }
