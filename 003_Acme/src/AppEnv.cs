@@ -93,8 +93,8 @@ class AppEnv : DontDestroyScript {
         SysEventSvc.Instance.ErrEvent -= OnErr;
         FriendSvc.Instance.RcvInvitionEvent -= OnFriendSvc_RcvInvition;
 
-        // The socket is closed only when it is connected.
-        if (NetSvc.SocketSvcInstance.IsConnected) {
+        // Only the kept instance closes the socket, and only when it is connected.
+        if (instance == this && NetSvc.SocketSvcInstance.IsConnected) {
             NetSvc.SocketSvcInstance.Close();
         }
     }
