@@ -78,6 +78,10 @@ public class ReconnectLayerScript : RectTransformBaseScript {
             //token验证未通过
             ReLogin();
         }
+        else if (validateRst.PlayerInfoList.Count == 0) {
+            //还没有玩家，无需选择
+            Hide();
+        }
         else {
             //选择玩家
             PlayerSvc.Instance.ReqSelectPlayer(validateRst.PlayerInfoList[0].PlayerId, (rst) => {
