@@ -141,6 +141,8 @@ public class SelectServerPageScript : TalreRia.PageBaseScript
 
         // Old rows are removed before the new list is built.
         HelpSvc.Instance.DestroyChildren(mServerElemContainer);
+        mServerElemDict.Clear();
+        mSelectedServerElem = null;
 
         foreach (var server in ServerListSvc.Instance.ServerList)
         {
