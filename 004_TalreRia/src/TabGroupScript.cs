@@ -31,6 +31,7 @@ public class TabGroupScript : RectTransformBaseScript {
     }
 
     public void AddTabBtn(TabButtonScript tabBtn) {
+        tabBtn.SetTabGroup(this);
         mTabBtnList.Add(tabBtn);
     }
 
