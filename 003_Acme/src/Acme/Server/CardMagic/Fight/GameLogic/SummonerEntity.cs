@@ -287,7 +287,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
                 // returned.
                 Loom.DispatchToMainThread(() =>
                 {
-                    ChaBornEvent(cha);
+                    if (ChaBornEvent != null)
+                        ChaBornEvent(cha);
                 }, false, true);
             }
         }
@@ -303,7 +304,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
             {
                 Loom.DispatchToMainThread(() =>
                 {
-                    ChaDieEvent(cha);
+                    if (ChaDieEvent != null)
+                        ChaDieEvent(cha);
                 }, false, true);
             }
         }
