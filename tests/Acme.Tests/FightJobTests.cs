@@ -20,7 +20,8 @@ namespace Acme.Tests
 	[Collection("Unity")]
 	public class FightJobTests
 	{
-		const int Speed = 1000005, Sword = 1000001, Heal = 2000001, Shield = 2000002, Stun = 2000003;
+		const int Speed = 1000005, Sword = 1000001, Bow = 1000002, Magic = 1000003, Heal = 2000001, Shield = 2000002, Stun = 2000003,
+			WenYi = 2000006, QuanLiYiFu = 2000010;
 		static readonly MethodInfo sTick = typeof(Game).GetMethod("OnPassSpeedTime", BindingFlags.NonPublic | BindingFlags.Instance);
 
 		static Fight_CabalaData Caba(int id, string extend, params (string name, float val)[] paras)
@@ -312,6 +313,32 @@ namespace Acme.Tests
 			Assert.Equal(new[] { 20, 40 }, TicksOfHit(hp[1]));
 			// D still acts on the tick it is stunned (its turn was queued first), then misses 25 and 45 while stunned.
 			Assert.Equal(new[] { 5, 10, 15, 20, 30, 35, 40, 50 }, TicksOfHit(hp[0]));
+			g.Sweep();
+		}
+
+		[Fact]
+		public void Skills_QuanLiYiFu_MagicStrikesWholeFromAnyPosition_BowInTheCentreColumnHoldsFire()
+		{
+			// A (F_L) casts for 20 every 1 s, down its column and then the centre; D (F_C) shoots for 20 every 1 s.
+			var g = NewGame(
+				Side(1, Cha(11, EChaPos.F_L, 1, Caba(Magic, "{}", ("Val", 20)), Caba(QuanLiYiFu, "{}"))),
+				Side(2, Cha(21, EChaPos.F_C, 1, Caba(Bow, "{}", ("Val", 20)), Caba(QuanLiYiFu, "{}"))));
+			var hp = HpByTick(g, 10, g.GetCha(11), g.GetCha(21));
+			Assert.Equal(new[] { 100, 80 }, new[] { hp[0][10], hp[1][10] });
+			g.Sweep();
+		}
+
+		[Fact]
+		public void Skills_PlagueCutsTheSwordByItsPercent_ASavedTurnResumes()
+		{
+			// D acts every 0.5 s = 5 ticks and plagues A's sword (40) by 25%. A acts every 1 s = 10 ticks, with 4 ticks left
+			// in its saved turn.
+			var a = Cha(11, EChaPos.F_C, 1, Caba(Sword, "{}", ("Val", 40)));
+			a.CabalaDataList[0].Extend = "{\"RemainSpeedTime\":4}";
+			var g = NewGame(Side(1, a), Side(2, Cha(21, EChaPos.F_C, 0.5f, Caba(WenYi, "{}", ("ValPer", 25), ("Val_Duration", 10)))));
+			var hp = HpByTick(g, 14, g.GetCha(21))[0];
+			Assert.Equal(new[] { 4, 14 }, TicksOfHit(hp));
+			Assert.Equal(new[] { 60, 30 }, new[] { hp[4], hp[14] });
 			g.Sweep();
 		}
 	}
