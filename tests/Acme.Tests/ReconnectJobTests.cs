@@ -38,5 +38,24 @@ namespace Acme.Tests
 				PageMgr.Instance.ClearAllPages(false);
 			}
 		}
+
+		// Dropped before the player is created: the token check finds no player to select, and the layer hides.
+		[Fact]
+		public void ConnectionDroppedOnCreateRole_LayerValidatesAndHides()
+		{
+			ServiceHarness.EnterGame(false);
+			ProfileJobTests.AddPage<TrPageB>();
+			PageMgr.Instance.ShowPage<TrPageB>(); // CreateRolePage
+			var layer = AppEnv.Instance.TopGUI.ReconnectLayer.gameObject;
+			try {
+				NetSvc.SocketSvcInstance.Close(); // the stand-in drops only the players in the game
+				Assert.True(ServiceHarness.Pump(() => layer.activeSelf));
+				Assert.True(ServiceHarness.Pump(() => !layer.activeSelf));
+				Assert.True(NetSvc.SocketSvcInstance.IsConnected);
+			}
+			finally {
+				PageMgr.Instance.ClearAllPages(false);
+			}
+		}
 	}
 }

@@ -95,8 +95,9 @@ namespace Acme.Tests
 		// A new account, logged in and in the game: what AppEnv does on log-out (drop the socket, sweep the services,
 		// clear the account), then log-in, SelectServerPage's server list, connect, token check and create (a new
 		// account has no player) until GetAllDataFinishedEvent. Leaves the socket connected and the player's data
-		// pushed (PlayerSvc.Instance.Player, the pools). Returns the login id (password "pwd").
-		public static string EnterGame()
+		// pushed (PlayerSvc.Instance.Player, the pools). Returns the login id (password "pwd"). Without create, it stops at
+		// the token check, where CreateRolePage would open.
+		public static string EnterGame(bool create = true)
 		{
 			Start();
 			NetSvc.SocketSvcInstance.DistablishSocket();
@@ -128,7 +129,8 @@ namespace Acme.Tests
 			UserSvc.Instance.ReqValidateToken(v => {
 				err = v.ErrCode;
 				if (!ErrInfo.CheckIsSucc(v.ErrCode)) return;
-				if (v.PlayerInfoList.Count == 0) PlayerSvc.Instance.ReqCreatePlayer(0, string.Empty, r => err = r.ErrCode);
+				if (v.PlayerInfoList.Count == 0 && !create) done = true;
+				else if (v.PlayerInfoList.Count == 0) PlayerSvc.Instance.ReqCreatePlayer(0, string.Empty, r => err = r.ErrCode);
 				else PlayerSvc.Instance.ReqSelectPlayer(v.PlayerInfoList[0].PlayerId, r => err = r.ErrCode);
 			});
 			Pump(() => done || (err != -1 && !ErrInfo.CheckIsSucc(err)));
