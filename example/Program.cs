@@ -1,5 +1,5 @@
 // Runs the game scene (see ExampleScene) on the Unity stand-in's frame loop at a fixed rate, until Ctrl-C or for the
-// number of frames given as the first argument. The resources folder is 003_Acme/Resources found above the program's
+// number of frames given as the first argument. The resources folder is Acme/Resources found above the program's
 // folder.
 using System;
 using System.IO;
@@ -30,10 +30,10 @@ namespace Example
 		static string FindResources()
 		{
 			for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent) {
-				var path = Path.Combine(dir.FullName, "003_Acme", "Resources");
+				var path = Path.Combine(dir.FullName, "Acme", "Resources");
 				if (Directory.Exists(path)) return path;
 			}
-			throw new DirectoryNotFoundException("003_Acme/Resources");
+			throw new DirectoryNotFoundException("Acme/Resources");
 		}
 	}
 }

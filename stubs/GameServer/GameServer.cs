@@ -785,7 +785,7 @@ namespace GameServerStub
 			return rep;
 		}
 
-		/// <summary>The rows of a table of the client's shipped config (003_Acme/Resources/CfgJson, copied beside the program).</summary>
+		/// <summary>The rows of a table of the client's shipped config (Acme/Resources/CfgJson, copied beside the program).</summary>
 		internal static JsonElement[] Rows(string table)
 		{
 			using (var doc = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "CfgJson", table + ".json"))))

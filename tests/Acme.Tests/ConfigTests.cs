@@ -18,7 +18,7 @@ namespace Acme.Tests
 	{
 		internal static string CfgJsonDir([CallerFilePath] string here = "")
 		{
-			return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "003_Acme", "Resources", "CfgJson"));
+			return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "Acme", "Resources", "CfgJson"));
 		}
 
 		[Fact]
