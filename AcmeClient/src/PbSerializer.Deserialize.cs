@@ -43,56 +43,56 @@ namespace Acme.Client
 				case 8:
 					return Read((Acme.Protoes.CG_Sys_Heartbeat)value, source);
 				case 9:
-					// Keys 9 through 28 go to numbered helpers rather than to a typed Read call.
-					// Which type each helper reads is not visible from this switch, so check the
-					// helper before renumbering any of these keys.
-					return _9(value, source);
+					// Keys 9 through 28 go to ReadBoxed_ helpers rather than to a typed Read call.
+					// Each helper is named after the enum type it reads, so a key and the helper it
+					// calls must change together.
+					return ReadBoxed_CMD_Activity(value, source);
 				case 10:
-					return _10(value, source);
+					return ReadBoxed_CMD_Arena(value, source);
 				case 11:
-					return _11(value, source);
+					return ReadBoxed_CMD_Box(value, source);
 				case 12:
-					return _12(value, source);
+					return ReadBoxed_CMD_Card(value, source);
 				case 13:
-					return _13(value, source);
+					return ReadBoxed_CMD_CardCase(value, source);
 				case 14:
-					return _14(value, source);
+					return ReadBoxed_CMD_CG(value, source);
 				case 15:
-					return _15(value, source);
+					return ReadBoxed_CMD_Conference(value, source);
 				case 16:
-					return _16(value, source);
+					return ReadBoxed_CMD_Fight(value, source);
 				case 17:
-					return _17(value, source);
+					return ReadBoxed_CMD_Friend(value, source);
 				case 18:
-					return _18(value, source);
+					return ReadBoxed_CMD_Item(value, source);
 				case 19:
-					return _19(value, source);
+					return ReadBoxed_CMD_Lobby(value, source);
 				case 20:
-					return _20(value, source);
+					return ReadBoxed_CMD_Mail(value, source);
 				case 21:
-					return _21(value, source);
+					return ReadBoxed_CMD_Misc(value, source);
 				case 22:
-					return _22(value, source);
+					return ReadBoxed_CMD_Player(value, source);
 				case 23:
-					return _23(value, source);
+					return ReadBoxed_CMD_Rank(value, source);
 				case 24:
-					return _24(value, source);
+					return ReadBoxed_CMD_RemoteStorage(value, source);
 				case 25:
-					return _25(value, source);
+					return ReadBoxed_CMD_ShortMsg(value, source);
 				case 26:
-					return _26(value, source);
+					return ReadBoxed_CMD_Store(value, source);
 				case 27:
-					return _27(value, source);
+					return ReadBoxed_CMD_TimeRef(value, source);
 				case 28:
-					return _28(value, source);
+					return ReadBoxed_CMD_User(value, source);
 				case 29:
 					// After the helper run, typed Read calls resume. Keys 29 and 30 are followed
-					// by one more numbered helper at key 31.
+					// by one more ReadBoxed_ helper at key 31.
 					return Read((Acme.Protoes.Conference_ConferenceData)value, source);
 				case 30:
 					return Read((Acme.Protoes.Conference_ConferenceMember)value, source);
 				case 31:
-					return _31(value, source);
+					return ReadBoxed_Conference_Honor(value, source);
 				case 32:
 					// From here the key order follows the sorted type names. Request types come
 					// first, under the CS_ prefix.
@@ -318,36 +318,35 @@ namespace Acme.Client
 				case 139:
 					return Read((Acme.Protoes.Friend_FriendData)value, source);
 				case 140:
-					// Keys 140, 143, 146, 149, 150, 153 and 251 go to numbered helpers placed
-					// among the typed reads. Their target types come from those helpers, not from
-					// anything in this switch.
-					return _140(value, source);
+					// Keys 140, 143, 146, 149, 150, 153 and 251 go to ReadBoxed_ helpers placed
+					// among the typed reads. Each helper's name gives the enum type it reads.
+					return ReadBoxed_Friend_FriendGroup(value, source);
 				case 141:
 					return Read((Acme.Protoes.GC_Sys_BroadCastToClient)value, source);
 				case 142:
 					return Read((Acme.Protoes.GC_Sys_ReadyToDisconnectClient)value, source);
 				case 143:
-					return _143(value, source);
+					return ReadBoxed_ItemSrcType(value, source);
 				case 144:
 					return Read((Acme.Protoes.KeyVal)value, source);
 				case 145:
 					return Read((Acme.Protoes.Lobby_DeskData)value, source);
 				case 146:
-					return _146(value, source);
+					return ReadBoxed_Lobby_LobbyPattern(value, source);
 				case 147:
 					return Read((Acme.Protoes.Lobby_SeaterInfo)value, source);
 				case 148:
 					return Read((Acme.Protoes.Mail_MailData)value, source);
 				case 149:
-					return _149(value, source);
+					return ReadBoxed_Mail_MailStatus(value, source);
 				case 150:
-					return _150(value, source);
+					return ReadBoxed_Mail_MailType(value, source);
 				case 151:
 					return Read((Acme.Protoes.MonserterCardItem)value, source);
 				case 152:
 					return Read((Acme.Protoes.Player_PlayerData)value, source);
 				case 153:
-					return _153(value, source);
+					return ReadBoxed_PlayerStatus(value, source);
 				case 154:
 					return Read((Acme.Protoes.RankElem)value, source);
 				case 155:
@@ -546,7 +545,7 @@ namespace Acme.Client
 				case 250:
 					return Read((Acme.Protoes.SeaterFResult)value, source);
 				case 251:
-					return _251(value, source);
+					return ReadBoxed_ShortMsg_Channel(value, source);
 				case 252:
 					return Read((Acme.Protoes.ShortMsg_ExtData)value, source);
 				case 253:
