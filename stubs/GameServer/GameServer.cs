@@ -1,6 +1,6 @@
 // Stand-in for the game server. One TCP listener on 127.0.0.1 speaking the client's frame, all integers big-endian:
 //   [int32 N = 4 + body length][int32 command id][N - 4 bytes protobuf body, may be empty]
-// with the project's 002 messages through protobuf-net's attribute model. Requests are matched on id & 0xFFFF; a reply goes
+// with the project's AcmeProtoes messages through protobuf-net's attribute model. Requests are matched on id & 0xFFFF; a reply goes
 // out under the request's id with the route byte's nibbles swapped (CS 0x06xxxx -> SC 0x60xxxx, CF 0x09xxxx -> FC 0x90xxxx).
 // It keeps one player per account in memory and answers plainly: echoes, ErrCode 0, or an error code where the request is
 // plainly wrong (GameErrCode values). What one player sends to another (mail, friend applications, friend PK invitations,

@@ -1,4 +1,4 @@
-extern alias gs; // the game-server stand-in, which compiles its own copy of the 002 messages
+extern alias gs; // the game-server stand-in, which compiles its own copy of the AcmeProtoes messages
 
 using System;
 using System.Collections.Generic;
