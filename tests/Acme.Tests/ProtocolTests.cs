@@ -60,7 +60,7 @@ namespace Acme.Tests
         }
 
         [Fact]
-        public void AddedConferenceMembers_RoundTripBetweenSerializerAndAttributeModel()
+        public void ConferenceMembers_RoundTripBetweenSerializerAndAttributeModel()
         {
             var msg = new SC_Conference_GetMembers { ErrCode = 0 };
             msg.Members.Add(new Conference_ConferenceMember { Honor = Conference_Honor.Creator, ContributionCnt = 12, PlayerData = Player("c1", PlayerStatus.OutLobby) });
