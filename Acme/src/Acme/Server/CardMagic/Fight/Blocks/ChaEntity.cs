@@ -400,7 +400,7 @@ namespace Acme.Server.CardMagic.Fight.Blocks
         #region 事件
 
         public event Action<ChaEntity, int, string, float> HpChangedEvent;
-        public void RaiseHpChangedEvent(int offval, string mTag, float delaySecs)
+        public void RaiseHpChangedEvent(int offval, string tag, float delaySecs)
         {
             if (HpChangedEvent != null)
             {
@@ -409,7 +409,7 @@ namespace Acme.Server.CardMagic.Fight.Blocks
                 Loom.DispatchToMainThread(() =>
                 {
                     if (HpChangedEvent != null)
-                        HpChangedEvent(this, offval, mTag, delaySecs);
+                        HpChangedEvent(this, offval, tag, delaySecs);
                 }, false, true);
             }
         }
@@ -444,14 +444,14 @@ namespace Acme.Server.CardMagic.Fight.Blocks
         /// <summary>
         /// 触发技能事件
         /// </summary>
-        public void Raise_TriggerCabala(ChaCabalaBase mCaba, float delay)
+        public void Raise_TriggerCabala(ChaCabalaBase caba, float delay)
         {
             if (TriggerCabalaEvent != null)
             {
                 Loom.DispatchToMainThread(() =>
                 {
                     if (TriggerCabalaEvent != null)
-                        TriggerCabalaEvent(mCaba, delay);
+                        TriggerCabalaEvent(caba, delay);
                 }, false, true);
             }
         }

@@ -23,8 +23,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 
         ~ChaCabala_Speed()
         {
-            var mSpeedConf = mCabalaRef.GetPara("Val");
-            mSpeedConf.ValueChangedEvent -= OnSpeedValChanged;
+            var speedConf = mCabalaRef.GetPara("Val");
+            speedConf.ValueChangedEvent -= OnSpeedValChanged;
         }
         public override void Run(CtxBase ctx)
         {
@@ -40,8 +40,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
         }
         public void ResetSpeedTime()
         {
-            var mSpeedConf = mCabalaRef.GetPara("Val");
-            mRemainSpeedTime = GetSpeedTimeFromSeconds(mSpeedConf.GetTotalVal());
+            var speedConf = mCabalaRef.GetPara("Val");
+            mRemainSpeedTime = GetSpeedTimeFromSeconds(speedConf.GetTotalVal());
         }
 
 
@@ -78,11 +78,11 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
             // The saved time left replaces the full period when present.
             ResetSpeedTime();
             mRemainSpeedTime = extend.GetValue<float>("RemainSpeedTime", mRemainSpeedTime);
-            var mSpeedConf = mCabalaRef.GetPara("Val");
+            var speedConf = mCabalaRef.GetPara("Val");
             // Removing first keeps the handler from being attached twice when this runs more than
             // once.
-            mSpeedConf.ValueChangedEvent -= OnSpeedValChanged;
-            mSpeedConf.ValueChangedEvent += OnSpeedValChanged;
+            speedConf.ValueChangedEvent -= OnSpeedValChanged;
+            speedConf.ValueChangedEvent += OnSpeedValChanged;
         }
     }
 }

@@ -13,12 +13,12 @@ namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
         
         public InitializeOp(Game game,
               List<SummonerEntity> toSummonerList,
-            bool mIsReconnect = false)
+            bool isReconnect = false)
             :base(game)
         {                                               
             
             this.mToSummonerList.AddRange(toSummonerList);
-            this.mIsReconnected = mIsReconnect;
+            this.mIsReconnected = isReconnect;
         }
         List<SummonerEntity> mToSummonerList = new List<SummonerEntity>();
 
