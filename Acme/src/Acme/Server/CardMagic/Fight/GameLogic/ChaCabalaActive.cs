@@ -68,9 +68,9 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 			if (att == null)
 				return;
 
-			ChaEntity Invoker = att.BeAtter;
+			ChaEntity beAtter = att.BeAtter;
 			//如果有百草技能。不触发CD
-			if (Invoker.GetChaCabala<ChaCabala_BaiCao>() != null)
+			if (beAtter.GetChaCabala<ChaCabala_BaiCao>() != null)
 				return;
 
 			if (!this.CheckTrigger())

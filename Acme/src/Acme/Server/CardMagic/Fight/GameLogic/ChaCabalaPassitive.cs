@@ -319,11 +319,11 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 
 
 			//获取 弓攻增加
-			var Cha_Sword = this.Cha.GetChaCabala<ChaCabala_Bow>();
-			if (Cha_Sword != null)
+			var Cha_Bow = this.Cha.GetChaCabala<ChaCabala_Bow>();
+			if (Cha_Bow != null)
 			{
 				float val_per = this.CabalaRef.GetPara("ValPer_Att").GetTotalVal();
-				var oldPara = Cha_Sword.CabalaRef.GetPara("Val");
+				var oldPara = Cha_Bow.CabalaRef.GetPara("Val");
 				float oldvalOfAtt = oldPara.GetTotalVal();
 				// Same rule as the sword buff, applied here to the card's bow Val.
 				int incVal = (int)(oldvalOfAtt * (val_per / 100f));
