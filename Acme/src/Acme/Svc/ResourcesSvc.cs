@@ -182,21 +182,21 @@ namespace Acme.Svc
 
         public Sprite GetImg_CardPropBg(string propName)
         {
-            string colorStr = string.Empty;
+            string bgName = string.Empty;
             // Matching ignores case; any name other than hp or armor gets the round background.
             switch (propName.ToLower())
             {
                 case "hp":
-                    colorStr = "Card_HpBg";
+                    bgName = "Card_HpBg";
                     break;
                 case "armor":
-                    colorStr = "Card_ArmorBg";
+                    bgName = "Card_ArmorBg";
                     break;
                 default:
-                    colorStr = "Card_CirleBg";
+                    bgName = "Card_CirleBg";
                     break;
             }
-            return GetImg(string.Format("UITexture/Card/{0}",colorStr));
+            return GetImg(string.Format("UITexture/Card/{0}",bgName));
         }
 
         #endregion

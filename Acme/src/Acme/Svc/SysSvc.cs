@@ -181,13 +181,13 @@ namespace Acme.Svc
         public event Action<VerionCheckResult> CheckVersionFinishedEvent;
         public IEnumerator ReqCheckVersion(int appId, int verCode, string version, int channelId)
         {
-            string loginUrl = string.Format("http://{0}/VerMgr/CheckVersion",this.Host_U8);
+            string checkUrl = string.Format("http://{0}/VerMgr/CheckVersion",this.Host_U8);
             WWWForm form = new WWWForm();
             form.AddField("appId", appId);
             form.AddField("verCode", verCode);
             form.AddField("version", version);
             form.AddField("channelId", channelId);
-            WWW www = new WWW(loginUrl, form);
+            WWW www = new WWW(checkUrl, form);
             yield return www;
             VerionCheckResult rst = null;
             try
