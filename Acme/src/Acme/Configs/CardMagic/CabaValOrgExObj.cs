@@ -35,9 +35,9 @@ namespace Acme.Configs.CardMagic
 		{
 			// The delta is taken before the base value is overwritten, for example 10 to 14
 			// reports +4.
-			float num = orgVal - this.mOrgVal;
+			float offset = orgVal - this.mOrgVal;
 			base.SetOrgVal(orgVal);
-			this.RaiseValueChangedEvent(num);
+			this.RaiseValueChangedEvent(offset);
 		}
 
 		public override void SetEx(string src, CabaExSrcVal val)
@@ -45,8 +45,8 @@ namespace Acme.Configs.CardMagic
 			CabaExSrcVal ex = this.GetEx(src);
 			// A new source counts as an old value of 0, so a bonus of 3 replacing 5 reports -2 and
 			// a new 3 reports +3.
-			float num = (ex == null) ? 0f : ex.Val;
-			float offset = val.Val - num;
+			float oldVal = (ex == null) ? 0f : ex.Val;
+			float offset = val.Val - oldVal;
 			base.SetEx(src, val);
 			this.RaiseValueChangedEvent(offset);
 		}

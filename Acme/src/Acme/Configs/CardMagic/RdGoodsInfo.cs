@@ -40,7 +40,7 @@ namespace Acme.Configs.CardMagic
             get { return mCntList; }
         }
 
-        int tmpTotalDiscountCntWeight = 0;
+        int mTotalDiscountCntWeight = 0;
 
         /// <summary>
         /// The sum is cached lazily and 0 means "not yet computed", so an all-zero weight list is
@@ -50,15 +50,15 @@ namespace Acme.Configs.CardMagic
         {
             get
             {
-                if (tmpTotalDiscountCntWeight == 0)
+                if (mTotalDiscountCntWeight == 0)
                 {
                     foreach (var weight in this.DiscountCntWeightList)
                     {
-                        tmpTotalDiscountCntWeight += weight;
+                        mTotalDiscountCntWeight += weight;
                     }
                 }
 
-                return tmpTotalDiscountCntWeight;
+                return mTotalDiscountCntWeight;
             }
         }
 
