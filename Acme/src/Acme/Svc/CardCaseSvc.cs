@@ -143,9 +143,6 @@ namespace Acme.Svc
         {
             int strength = 0;
 
-            List<TLP> monsTLPList = new List<TLP>();
-            List<TLP> comsTLPList = new List<TLP>();
-
             foreach (TLP tlp in tlpList)
             {
                 ItemInfo itemInfo = Singleton<ItemCfgCollection>.Instance.GetCfgRow(tlp.Tid);

@@ -72,11 +72,10 @@ namespace Acme.Svc
             }
 
             List<int> numUnitValueList = new List<int>();
-            int remind = num;
-            int originValue = remind;
+            int originValue = num;
             // Collects three-digit groups from least to most significant; the reverse below puts
             // the leading group first.
-            numUnitValueList.Add(remind % 1000);
+            numUnitValueList.Add(num % 1000);
             while (true)
             {
                 originValue = originValue / 1000;

@@ -38,7 +38,6 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
                // Next's upper bound is exclusive, so every index in the list can be picked.
                targetCha = chalist[this.Game.Rd.Next(0, chalist.Count)];
             }
-            var converPos = targetCha.ChaPos;
             var targetPos = EChaPos.B_L;
             // Next(0,100) gives 0..99; values 51..99 pick B_R (49 in 100), the rest B_L (51 in
             // 100).

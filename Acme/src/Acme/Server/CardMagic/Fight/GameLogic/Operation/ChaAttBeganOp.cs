@@ -29,8 +29,6 @@ namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
 
         public override void Run()
         {
-            var atter = this.Cha;
-
             if (!CanBeginAttack()) { return; }
 
             var beAtter = this.mBeAtter;
