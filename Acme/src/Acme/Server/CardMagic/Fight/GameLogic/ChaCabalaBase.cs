@@ -10,7 +10,7 @@ using Acme.Protoes;
 
 namespace Acme.Server.CardMagic.Fight.GameLogic
 {
-	#region CabalaBase
+	#region ChaCabalaBase
 	/// <summary>
 	/// 技能基类，所有卡牌的技能类
 	/// </summary>
@@ -83,7 +83,7 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 	#endregion
 
 
-	#region ChaCabalaBase
+	#region ChaPassitiveCabalaBase
 	/// <summary>
 	/// Base for skills that do nothing when run. Their effect comes from being present on a card or
 	/// from OnAddToCha/Overlay.

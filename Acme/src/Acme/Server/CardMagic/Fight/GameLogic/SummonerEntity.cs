@@ -192,7 +192,7 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
         public ChaEntity SetChaAtPos(EChaPos tarPos, ChaEntity srcCha)
         {
             ChaEntity tarCha = null;
-            // Placing at none is a no-op, so the none key is never written here.
+            // Placing at none is a no-op.
             if (tarPos == EChaPos.none)
             { }
             else if (srcCha == null)
@@ -297,8 +297,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
         public event Action<ChaEntity> ChaDieEvent;
         public void RaiseChaDieEvent(ChaEntity cha)
         {
-            // The character's own die event is raised right away; only the summoner-level
-            // listeners are queued to the main thread.
+            // The character's own die event is raised first; its listeners, like the summoner-level
+            // ones, are queued to the main thread.
             cha.RaiseDieEvent();
             if (ChaDieEvent != null)
             {
