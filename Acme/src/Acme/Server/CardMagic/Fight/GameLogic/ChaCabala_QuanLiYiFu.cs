@@ -9,8 +9,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
     internal class ChaCabala_QuanLiYiFu : ChaPassitiveCabalaBase
     {
         /// <summary>
-        /// Passive marker; Sword and Magic check for it to skip the position rules that halve or
-        /// block attacks.
+        /// Passive marker; Sword, Bow and Magic check for it to skip the position rule that halves
+        /// attacks, and Bow and Magic to skip the one that blocks them.
         /// </summary>
         public ChaCabala_QuanLiYiFu(ChaEntity cha, CabalaRefData refInfo) : base(cha, refInfo)
         {
