@@ -19,9 +19,9 @@ public class DeleteSelfScript : MonoBehaviour
 		StartCoroutine (DelayDestroySelf (secs));
 	}
 
-	IEnumerator DelayDestroySelf (float source)
+	IEnumerator DelayDestroySelf (float secs)
 	{
-		yield return new WaitForSeconds (source);
+		yield return new WaitForSeconds (secs);
 		OnDeleteSelf ();
 	}
 }
