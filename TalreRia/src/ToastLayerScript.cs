@@ -21,7 +21,7 @@ public class ToastLayerScript : RectTransformBaseScript {
     private List<ToastElemData> mCandiElemDataList = new List<ToastElemData>();
 
     public void ShowToast(string content) {
-        ShowToast(new ToastElemData { Content = content, ToastElemType = 0});
+        ShowToast(new ToastElemData { Content = content, ToastElemType = (int)EToastElemType.Default});
     }
 
     public void ShowToast(ToastElemData elemData) {
