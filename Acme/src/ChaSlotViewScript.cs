@@ -30,8 +30,8 @@ class ChaSlotViewScript : ElemSlotViewScript<ChaSlotViewScript, ChaViewScript>, 
     #endregion
 
     /// <summary>
-    /// The new modifier hides the base member of the same name, so the flag is only read through a
-    /// ChaSlotViewScript reference; OnDrop checks this field.
+    /// No base class has a member of this name, so the new modifier hides nothing; OnDrop checks
+    /// this field.
     /// </summary>
     public new bool IsSupportDrag { get { return mIsSupportDrag; } set { mIsSupportDrag = value; } }
 
