@@ -19,7 +19,7 @@ class AudioMgr : DontDestroyScript {
     /// This counts frames, not seconds: destroyed sources are purged from the list every 60 frames.
     /// </summary>
     const int LIST_CLEAN_TIME = 60;
-    int pCleanLists = LIST_CLEAN_TIME;
+    int mFramesToCleanLists = LIST_CLEAN_TIME;
 
     #region 组件生命周期
     protected override void Awake() {
@@ -33,9 +33,9 @@ class AudioMgr : DontDestroyScript {
 
     protected override void Update() {
         base.Update();
-        pCleanLists--;
-        if (pCleanLists <= 0) {
-            pCleanLists = LIST_CLEAN_TIME;
+        mFramesToCleanLists--;
+        if (mFramesToCleanLists <= 0) {
+            mFramesToCleanLists = LIST_CLEAN_TIME;
             CleanAudioSourcesList();
         }
     }

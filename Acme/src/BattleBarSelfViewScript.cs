@@ -23,7 +23,7 @@ public class BattleBarSelfViewScript : CtlCompBaseScript {
     /// Starts at -1 so the first Update brings it to 0 and refreshes at once; after that energy
     /// refreshes every third frame.
     /// </summary>
-    private int tmpUpdTimes = -1;
+    private int mUpdTimes = -1;
 
     protected override void Start() {
         base.Start();
@@ -45,10 +45,10 @@ public class BattleBarSelfViewScript : CtlCompBaseScript {
 
     protected override void Update() {
         base.Update();
-        this.tmpUpdTimes++;
-        if(tmpUpdTimes % 3 == 0) {
+        this.mUpdTimes++;
+        if(mUpdTimes % 3 == 0) {
             // Reset to zero keeps the counter from growing without bound.
-            tmpUpdTimes = 0;
+            mUpdTimes = 0;
             this.RefreshUI_CurFeeVal();
         }
     }

@@ -253,18 +253,18 @@ class BattlePageScript : PageBaseScript
             StartCoroutine(ShowOppFaceAsync(broadcastMsg.Msg));
         }
     }
-    long tmpSelfFaceId;
-    long tmpOppFaceId;
+    long mSelfFaceToken;
+    long mOppFaceToken;
     IEnumerator ShowSelfFaceAsync(string faceId)
     {
         // Each emote stamps a fresh token. An older coroutine that sees a newer token leaves the
         // bubble visible, so the newest emote still gets its full 1.5 seconds.
-        tmpSelfFaceId = DateTime.Now.Ticks;
+        mSelfFaceToken = DateTime.Now.Ticks;
         this.mSelfFaceNode.gameObject.SetActive(true); this.mImg_SelfFace.sprite = Singleton<ResourcesSvc>.Instance.GetImg_Face(faceId);
-        long localFaceId = tmpSelfFaceId;
+        long faceToken = mSelfFaceToken;
         yield return new WaitForSeconds(1.5f);
 
-        if (localFaceId == tmpSelfFaceId)
+        if (faceToken == mSelfFaceToken)
         {
             this.mSelfFaceNode.gameObject.SetActive(false);
         }
@@ -273,12 +273,12 @@ class BattlePageScript : PageBaseScript
     {
         // Same token scheme as the own bubble, kept separate so the two sides do not cancel each
         // other.
-        tmpOppFaceId = DateTime.Now.Ticks;
+        mOppFaceToken = DateTime.Now.Ticks;
         this.mOppFaceNode.gameObject.SetActive(true); this.mImg_OppFace.sprite = Singleton<ResourcesSvc>.Instance.GetImg_Face(faceId);
-        long localFaceId = tmpOppFaceId;
+        long faceToken = mOppFaceToken;
         yield return new WaitForSeconds(1.5f);
 
-        if (localFaceId == tmpOppFaceId)
+        if (faceToken == mOppFaceToken)
         {
             this.mOppFaceNode.gameObject.SetActive(false);
         }

@@ -29,13 +29,13 @@ internal class HandCardSlotViewScript : ElemSlotViewScript<HandCardSlotViewScrip
         set { mIsToChaing = value; }
     }
 
-    private bool tmpIsBeganDrag;
+    private bool mIsBeganDrag;
 
     public override void OnClicked()
     {
         // A drag that began sets this flag, so the pointer release that ends it is not also
         // treated as a click.
-        if (tmpIsBeganDrag)
+        if (mIsBeganDrag)
         {
             return;
         }
@@ -75,7 +75,7 @@ internal class HandCardSlotViewScript : ElemSlotViewScript<HandCardSlotViewScrip
     public void OnBeginDrag(PointerEventData eventData)
     {
         // Reset first so a refused drag leaves OnDrag and OnEndDrag doing nothing.
-        tmpIsBeganDrag = false;
+        mIsBeganDrag = false;
 
         if (mIsToChaing)
         {
@@ -86,7 +86,7 @@ internal class HandCardSlotViewScript : ElemSlotViewScript<HandCardSlotViewScrip
         HandCardViewScript handCard = GetElemView<HandCardViewScript>();
         if (null != handCard && handCard.CanToCha())
         {
-            tmpIsBeganDrag = true;
+            mIsBeganDrag = true;
 
             RaiseHandCardSlotBeginDragEvent();
         }
@@ -98,7 +98,7 @@ internal class HandCardSlotViewScript : ElemSlotViewScript<HandCardSlotViewScrip
 
     public void OnDrag(PointerEventData eventData)
     {
-        if (!tmpIsBeganDrag)
+        if (!mIsBeganDrag)
         {
             return;
         }
@@ -119,13 +119,13 @@ internal class HandCardSlotViewScript : ElemSlotViewScript<HandCardSlotViewScrip
 
     public void OnEndDrag(PointerEventData eventData)
     {
-        if (!tmpIsBeganDrag)
+        if (!mIsBeganDrag)
         {
             return;
         }
 
         // Cleared before raising the event so handlers see the drag as finished.
-        tmpIsBeganDrag = false;
+        mIsBeganDrag = false;
 
         RaiseHandCardSlotEndDragEvent();
 
