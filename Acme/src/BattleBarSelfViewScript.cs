@@ -78,11 +78,11 @@ public class BattleBarSelfViewScript : CtlCompBaseScript {
             var selfSummoner = Singleton<FightSvc>.Instance.Game.SelfSummoner;
             var curFeeVal = selfSummoner.FeeVal;
             this.mLbl_CurFeeVal.text = ((int)curFeeVal).ToString();
-            var rtsSzSpfFeeVal = mImg_FeeProgress.rectTransform.sizeDelta;
+            var feeBarSize = mImg_FeeProgress.rectTransform.sizeDelta;
             // Bar width is 50 units per point of energy, e.g. 2.5 energy gives 125; the label
             // truncates to 2.
-            rtsSzSpfFeeVal.x = 50f * curFeeVal;
-            mImg_FeeProgress.rectTransform.sizeDelta = rtsSzSpfFeeVal;
+            feeBarSize.x = 50f * curFeeVal;
+            mImg_FeeProgress.rectTransform.sizeDelta = feeBarSize;
         }
     }
 

@@ -247,15 +247,15 @@ class CardUpgradePageScript : PageBaseScript
             nextLv = Singleton<ComsumeCardLvCfgCollection>.Instance.GetLvInfo(this.CardItem.Tid, this.CardItem.Level + 1);
         }
 
-        List<CabalaRefData> list = curLv.CabalaRefDict.Values.ToList<CabalaRefData>();
-        List<CabalaRefData> list2 = nextLv.CabalaRefDict.Values.ToList<CabalaRefData>();
+        List<CabalaRefData> curCabalaList = curLv.CabalaRefDict.Values.ToList<CabalaRefData>();
+        List<CabalaRefData> nextCabalaList = nextLv.CabalaRefDict.Values.ToList<CabalaRefData>();
         // Sorts by ascending CabalaId so both columns list cabalas in the same order; subtraction
         // is used as the comparer.
-        list.Sort((CabalaRefData x, CabalaRefData y) => { return x.CabalaId - y.CabalaId; });
-        list2.Sort((CabalaRefData x, CabalaRefData y) => { return x.CabalaId - y.CabalaId; });
+        curCabalaList.Sort((CabalaRefData x, CabalaRefData y) => { return x.CabalaId - y.CabalaId; });
+        nextCabalaList.Sort((CabalaRefData x, CabalaRefData y) => { return x.CabalaId - y.CabalaId; });
 
-        this.AddCabala(list, this.mCabalaContent);
-        this.AddCabala(list2, this.mCabalaContent_2);
+        this.AddCabala(curCabalaList, this.mCabalaContent);
+        this.AddCabala(nextCabalaList, this.mCabalaContent_2);
     }
 
     private void AddCabala(List<CabalaRefData> cabalaList, Transform container)

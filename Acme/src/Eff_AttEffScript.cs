@@ -7,12 +7,12 @@ using UnityEngine.UI;
 /// </summary>
 public class Eff_AttEffScript : RectTransformBaseScript
 {
-    public virtual void SetData(RectTransform mTar)
+    public virtual void SetData(RectTransform tar)
     {
         // Replaced by the localRotation set at the end.
-        RectTrans.rotation = Quaternion.LookRotation(mTar.position - RectTrans.position, new Vector3(0, 0, 1));
+        RectTrans.rotation = Quaternion.LookRotation(tar.position - RectTrans.position, new Vector3(0, 0, 1));
 
-        Vector3 tarPos = mTar.position;
+        Vector3 tarPos = tar.position;
         Vector3 ownPos = RectTrans.position;
 
         float angle = 0;

@@ -18,10 +18,10 @@ internal class Eff_CabaTriggerScript : RectTransformBaseScript
 
 
 
-    public void SetData(ChaCabalaBase mCaba)
+    public void SetData(ChaCabalaBase caba)
     {
-        mLbl_CabaName.text = mCaba.Info.Name;
-        mImg_Caba.sprite = Singleton<ResourcesSvc>.Instance.GetImg_CabalaIcon(mCaba.Info.Icon);
+        mLbl_CabaName.text = caba.Info.Name;
+        mImg_Caba.sprite = Singleton<ResourcesSvc>.Instance.GetImg_CabalaIcon(caba.Info.Icon);
     }
 
 }

@@ -7,12 +7,12 @@ using UnityEngine.UI;
 /// </summary>
 public class Eff_RdAttEffScript :Eff_AttEffScript
 {
-    public override void SetData(RectTransform mTar)
+    public override void SetData(RectTransform tar)
     {
-        Vector3 mTarPos = mTar.position;
+        Vector3 tarPos = tar.position;
 
         // iTween calls "OnArrivedTar" by name, so renaming that method breaks the call.
-        iTween.MoveTo(gameObject, iTween.Hash("position", mTarPos, "easetype", iTween.EaseType.linear, "time", 0.2f, "oncomplete", "OnArrivedTar", "delay", 0.2f));
+        iTween.MoveTo(gameObject, iTween.Hash("position", tarPos, "easetype", iTween.EaseType.linear, "time", 0.2f, "oncomplete", "OnArrivedTar", "delay", 0.2f));
 
     }
 

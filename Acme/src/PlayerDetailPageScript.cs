@@ -197,11 +197,11 @@ internal class PlayerDetailPageScript : TalreRia.PageBaseScript
     private void OnPlayerSvc_GetPlayer(SC_Player_GetPlayer pbdata)
     {
         // Each reply builds a fresh entity; nothing is cached on the page.
-        PlayerEntity gData = new PlayerEntity();
+        PlayerEntity player = new PlayerEntity();
 
-        gData.ParseFromPb(pbdata.PlayerData);
+        player.ParseFromPb(pbdata.PlayerData);
 
-        RefreshUI(gData);
+        RefreshUI(player);
     }
 
     //------------------------------
