@@ -45,7 +45,7 @@ public class CardCaseTitleViewScript : CtlCompBaseScript
         if (cardEids.Count > 0)
         {
             // Example: fees 3, 4 and 5 give 12 / 3 = 4.0.
-            avFee = (float) sumFee / cardEids.Count;
+            avFee = sumFee / cardEids.Count;
         }
 
         // The "#.0" format drops a zero integer part: 0.5 shows as ".5" and an empty deck as ".0".

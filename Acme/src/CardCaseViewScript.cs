@@ -137,7 +137,7 @@ internal class CardCaseEditorViewScript : CardCaseBaseViewScript
 
         if (mCardSlotClickCb != null)
         {
-            mCardSlotClickCb(slot as CardSlotViewScript);
+            mCardSlotClickCb(editorSlot);
         }
     }
 
