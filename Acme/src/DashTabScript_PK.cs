@@ -169,8 +169,7 @@ class DashTabScript_PK : DashTabBaseScript
         {
             if(announcement.SerId == Singleton<ServerListSvc>.Instance.CurServer.SerId)
             {  }
-            var para = announcement;
-            PageMgr.Instance.ShowPage<AnnouncementPageScript>(para);
+            PageMgr.Instance.ShowPage<AnnouncementPageScript>(announcement);
         }
     }
 }

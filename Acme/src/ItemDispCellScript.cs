@@ -44,8 +44,7 @@ public class ItemDispCellScript : RectTransformBaseScript {
         mCnt = cnt;
         ItemEntity item = ItemSvc.Instance.ItemPool.GetItem(ItemInfo.GetBaseEid(tid));
         // The label shows the passed count formatted by HelpSvc.
-        string itemName = HelpSvc.Instance.FormatNormalNum(cnt);
-        mLbl_ItemCnt.text = itemName.ToString();
+        mLbl_ItemCnt.text = HelpSvc.Instance.FormatNormalNum(cnt);
     }
 
     internal virtual void SetData(TidCnt tc, bool isDispOwnCnt) {

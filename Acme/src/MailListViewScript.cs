@@ -48,12 +48,11 @@ class MailListViewScript : ElemCollBaseViewScript<MailSlotViewScript, MailElemVi
     }
     protected override void OnElemSlotClicked(MailSlotViewScript slot)
     {
-        var elemView = slot.GetElemView();
-        if (null == elemView)
+        var mailView = slot.GetElemView();
+        if (null == mailView)
         {
             return;
         }
-        var mailView = elemView;
         var mail = mailView.GetElem<MailEntity>();
 
         var para = new MailDetailPageScript.Para()

@@ -66,7 +66,6 @@ class MainBarView : TalreRia.CtlCompBaseScript
     {
         PlayerEntity player = Singleton<PlayerSvc>.Instance.Player;
         ItemPool itemPool = Singleton<ItemSvc>.Instance.ItemPool;
-        int playerLv = player.PlayerLv;
         var exp = itemPool.GetItem(CertainItemEid.Exp);
         var coin = itemPool.GetItem(CertainItemEid.Coin);
         // The diamond label reads the Currency entity.
