@@ -235,7 +235,7 @@ class ChaViewScript : ElemBaseViewScript {
     }
 
     protected virtual void OnCha_Die(ChaEntity cha) {
-        // Position 22 is skipped outright: the view stays in its slot and is not destroyed.
+        // The king's position, B_C, is skipped outright: the view stays in its slot and is not destroyed.
         if (Slot.Pos == (int)EChaPos.B_C) return;
         
         // Frees the slot at once so a new fighter can take it, and destroys the view one second
