@@ -39,7 +39,6 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 
 			//获取卡牌的剑技能，使技能伤害降低
 			ChaCabala_Sword skill = this.Cha.GetChaCabala<ChaCabala_Sword>();
-			ChaCabala_Sword skill2 = this.Cha.GetChaCabala<ChaCabala_Sword>();
 
 			if (skill != null)
 			{
@@ -56,24 +55,6 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 
 
 				val_para2.SetEx(value.Src, value);
-			}
-
-			// skill2 is the same object as skill, so this block is skipped when they match; otherwise
-			// its value would be computed from the total after the first entry, which is the original
-			// value plus the first entry.
-			if (skill2 != null && skill2 != skill)
-			{
-				var val_para = skill2.CabalaRef.GetPara("Val");
-				float val = val_para.GetTotalVal();
-
-				int val2 = (int)(-val * (dec_val_per / 100));
-
-				CabaExSrcVal value = new CabaExSrcVal();
-				value.Src = this.AutoId.ToString();
-				value.SetVal(val2);
-
-
-				val_para.SetEx(value.Src, value);
 			}
 
 		}
