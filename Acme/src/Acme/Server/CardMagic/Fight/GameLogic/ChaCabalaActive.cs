@@ -285,18 +285,11 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 		{
 			//精灵女皇buf不影响自己
 			bool eff_Own = this.Cha.GetChaCabala<ChaCabala_QuanLiYiFu>() != null;
-			if (!eff_Own)
-			{
-				// When the attacker has ChaCabala_QuanLiYiFu this check is skipped, and the
-				// lookup below returns for a position that is not a key, such as F_C or B_C.
-				if (!this.mAttPosDict.ContainsKey(this.Cha.ChaPos))
-					return;
-			}
-
 			//获取 攻击目标
 			SummonerEntity oppSummoner = this.Game.GetOppSummoner(this.Summoner);
 
 			//获取可攻击的位置
+			// A position that is not a key, such as F_C or B_C, has no targets, with QuanLiYiFu or without.
 			List<EChaPos> atPos;
 			if (!this.mAttPosDict.TryGetValue(this.Cha.ChaPos, out atPos))
 				return;
