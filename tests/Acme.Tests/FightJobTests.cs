@@ -299,6 +299,10 @@ namespace Acme.Tests
 					Caba(Heal, "{\"RemainSpassTime\":15}", ("Val_Interval", 1.5f), ("Val_Hp", 3))));
 			var hp = HpByTick(g, 30, g.GetCha(21))[0];
 			Assert.Equal(new[] { 90, 93, 83, 76 }, new[] { hp[10], hp[15], hp[20], hp[30] });
+			// The heal taken off the king heals no more: 66 after the hit at 40, still 66 at 45.
+			var king = g.GetCha(200);
+			new ChaLoseCabalaListOp(king, new List<ChaCabalaBase> { king.GetChaCabala<ChaCabala_ZhiLiao>() }).Run();
+			Assert.Equal(66, HpByTick(g, 15, g.GetCha(21))[0][15]);
 			g.Sweep();
 		}
 

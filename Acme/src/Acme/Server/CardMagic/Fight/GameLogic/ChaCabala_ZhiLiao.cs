@@ -85,6 +85,12 @@ namespace Acme.Server.CardMagic.Fight.GameLogic
 
         protected virtual void OnCha_SpeedTimePassed()
         {
+            // An ability taken off its character drops its handler here instead of healing on.
+            if (!mCha.ChaCabalaList.Contains(this))
+            {
+                mCha.SpeedTimePassedEvent -= OnCha_SpeedTimePassed;
+                return;
+            }
             // Counts one per speed tick; an interval of zero or less fires on every tick.
             mRemainSpassTime--;
             if (mRemainSpassTime <= 0)
