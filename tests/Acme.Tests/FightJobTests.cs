@@ -266,6 +266,10 @@ namespace Acme.Tests
 			EnterArena();
 			var fight = FightSvc.Instance;
 			var self = fight.Game.SelfSummoner;
+			// A hand card sacrificed for energy leaves the hand.
+			var card = self.GetHandCardList()[0];
+			new SacrificeCardOp(self, card).Run();
+			Assert.DoesNotContain(card, self.GetHandCardList());
 			var cha = PlaceCard(EChaPos.F_L);
 
 			// ChaDetailPageScript hides the button for the king; the server refuses it too.

@@ -1,4 +1,6 @@
 using Acme.Server.CardMagic.Fight.Blocks;
+using Acme.Server.Common;
+using Acme.Svc;
 
 namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
 {
@@ -17,6 +19,8 @@ namespace Acme.Server.CardMagic.Fight.GameLogic.Operation
         {           
             //1 法力值
             Summoner.AddFeeVal(1);  
+            Summoner.RemoveCard(mCard);
+            Singleton<FightSvc>.Instance.RaiseDeleteCardEvent(mCard);
         }               
     }
 }
